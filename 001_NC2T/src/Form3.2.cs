@@ -4,8 +4,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 //--Program constants---------------
-using static NC2T.Mdl_N;
-using static NC2T.Function;
 using System.IO;
 using System.Text;
 using System.Data.Common;

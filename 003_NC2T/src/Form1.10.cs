@@ -9,58 +9,6 @@ namespace NC2T
 {
     public partial class Form1 : Form
     {
-        Form2 form2 = null;
-
-        public System.Windows.Forms.TextBox textBox1;
-
-        private System.Windows.Forms.OpenFileDialog openFileDialog1;
-
-        public System.Windows.Forms.TextBox F1tOfset;
-
-        public System.Windows.Forms.TextBox F1tSXY;
-
-        private System.Windows.Forms.RadioButton radioButton2;
-
-        public System.Windows.Forms.TextBox F1tNextTolerance;
-
-        private System.Windows.Forms.Button button3;
-        private System.Windows.Forms.Button buttonErase;
-
-        public System.Windows.Forms.TextBox textBoxOffsetN;
-
-        private System.Windows.Forms.TextBox textBoxCAM_CirH;
-        private System.Windows.Forms.TextBox textBoxQ2;
-        private System.Windows.Forms.TextBox textBoxZ3;
-        private System.Windows.Forms.TextBox textBoxF2;
-        private System.Windows.Forms.TextBox textBoxZ2;
-        private System.Windows.Forms.TextBox textBoxF1;
-        private System.Windows.Forms.TextBox textBoxZ1;
-        private System.Windows.Forms.CheckBox checkBoxG84;
-        private System.Windows.Forms.CheckBox checkBoxG83;
-        private System.Windows.Forms.CheckBox checkBoxG81;
-        private System.Windows.Forms.TextBox textBoxT3;
-        private System.Windows.Forms.TextBox textBoxT2;
-        private System.Windows.Forms.TextBox textBoxT1;
-        private System.Windows.Forms.TextBox textBoxS3;
-        private System.Windows.Forms.TextBox textBoxS2;
-        private System.Windows.Forms.TextBox textBoxS1;
-        private System.Windows.Forms.TextBox textBoxF3;
-
-        private System.Windows.Forms.RadioButton radioButtonOriH;
-        private System.Windows.Forms.RadioButton radioButtonFrH;
-        private System.Windows.Forms.TextBox textBoxR3;
-        private System.Windows.Forms.TextBox textBoxR2;
-        private System.Windows.Forms.TextBox textBoxR1;
-        private System.Windows.Forms.TextBox textBoxG3;
-        private System.Windows.Forms.TextBox textBoxG2;
-        private System.Windows.Forms.TextBox textBoxG1;
-        private System.Windows.Forms.TextBox textBoxCAM_CirH0;
-
-        public string sDXFfileName;
-        public string sSavefileName;
-        public int dotLen;
-
-        public List<DXFdata> LdxfShape;
 
         public void Scanning3(netDxf.DxfDocument dxf = null)
         {

@@ -1,6 +1,5 @@
 using MathNet.Numerics.Statistics;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.Logging;
 using netDxf;
 using netDxf.Entities;
 using netDxf.Header;

@@ -1,12 +1,10 @@
 using netDxf;
 using netDxf.Entities;
 using netDxf.Header;
-using netDxf.Header.Internal;
 using netDxf.Tables;
 using OpenTK;
 using OpenTK.Graphics;
 using OpenTK.Graphics.OpenGL4;
-using smL3Console;
 using System;
 using System.Data;
 using System.Drawing;
@@ -14,8 +12,6 @@ using System.IO;
 using System.Numerics;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using static smL3Console.Form3;
-using static smL3Console.Form5;
 
 namespace NC2T
 {

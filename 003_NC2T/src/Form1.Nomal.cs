@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using netDxf;
 using netDxf.Entities;
-using ClipperLib;
-using static ClipperLib.Clipper;
 using System.Text;
 using netDxf.Collections;
 using System.Linq;

@@ -13,7 +13,7 @@ namespace NC2T
         private Form7 form7 = new Form7();
         private Form6 form6= new Form6();
         private Form4 form4= new Form4();
-        private Form3 form3= new Form3();
+        private Form3 form3;
         private Form2 form2= new Form2();
         public const float PIs180 = 57.29578f;
         public const float PIs180I = 0.017453292f;
@@ -36,6 +36,9 @@ namespace NC2T
         int iSend_Receive_Loop;
         bool Send_flag;
         bool Receive_flag;
+        public static int errorMessageNum;
+        string sSecondPart;
+        bool bSplitText;
 
         private GLControl glControl1;
         private Button button1;
