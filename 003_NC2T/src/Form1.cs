@@ -38,7 +38,7 @@ namespace NC2T
         bool Receive_flag;
         public static int errorMessageNum;
         string sSecondPart;
-        bool bSplitText;
+        public static bool bSplitText;
 
         private GLControl glControl1;
         private Button button1;
