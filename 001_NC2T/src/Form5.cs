@@ -24,6 +24,7 @@ namespace NC2T
         private RadioButton rB_MAKINO;
         private Label label1;
         private CheckBox F5checkBoxG90;
+        private CheckBox F5checkBoxOSP;
 
 
 
@@ -75,6 +76,7 @@ namespace NC2T
             F5checkBoxSlash.Checked = Properties.Settings.Default.D_F5checkBoxSlash;    // 先頭に／のある行を処理しないか
             F5checkBoxG51.Checked = Properties.Settings.Default.D_F5checkBoxG51;    // 平面以外のG51を無視するか
             F5checkBoxFirstZ.Checked = Properties.Settings.Default.D_F5checkBoxFirstZ;  // 最初のXYZの位置をプログラム通りにするか
+            F5checkBoxG90.Checked = Properties.Settings.Default.D_F5checkBoxG90;    // 初期設定 G90/G91
 
             F5checkBoxAllAnalysis.Checked = Properties.Settings.Default.D_AllAnalysis;  // 常に全行解析するか
 
@@ -99,6 +101,7 @@ namespace NC2T
 
             F5checkBox2.Checked = Properties.Settings.Default.D_F5checkBox2;    // L以外にKによる回数指定も解析するか
             F5checkBox4.Checked = Properties.Settings.Default.D_F5checkBox4;    // ;をサポートするか
+            F5checkBoxOSP.Checked = Properties.Settings.Default.D_OSP;    // OSP か FANUC か
         }
 
 
@@ -225,19 +228,14 @@ namespace NC2T
         {
             Color CTempColor;
 
-            if (Properties.Settings.Default.D_MELDAS012 == 0)
+            Properties.Settings.Default.D_OSP = F5checkBoxOSP.Checked;
+            if (F5checkBoxOSP.Checked)
             {
-                CTempColor = Color.DeepPink;
-
-            }
-            else if (Properties.Settings.Default.D_MELDAS012 == 1)
-            {
-                CTempColor = Color.LightGray;
-
+                CTempColor = Color.Aquamarine;
             }
             else
             {
-                CTempColor = Color.Coral;
+                CTempColor = Color.Yellow;
             }
 
             CheckBoxChanged?.Invoke(this, CTempColor);
@@ -336,6 +334,7 @@ namespace NC2T
             this.rB_MAKINO = new System.Windows.Forms.RadioButton();
             this.label1 = new System.Windows.Forms.Label();
             this.F5checkBoxG90 = new System.Windows.Forms.CheckBox();
+            this.F5checkBoxOSP = new System.Windows.Forms.CheckBox();
             this.SuspendLayout();
             // 
             // F5label1
@@ -525,11 +524,26 @@ namespace NC2T
             this.F5checkBoxG90.UseVisualStyleBackColor = true;
             this.F5checkBoxG90.CheckedChanged += new System.EventHandler(this.F5checkBoxG90_CheckedChanged);
             // 
+            // F5checkBoxOSP
+            // 
+            this.F5checkBoxOSP.AutoSize = true;
+            this.F5checkBoxOSP.Checked = true;
+            this.F5checkBoxOSP.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.F5checkBoxOSP.Location = new System.Drawing.Point(14, 121);
+            this.F5checkBoxOSP.Name = "F5checkBoxOSP";
+            this.F5checkBoxOSP.Size = new System.Drawing.Size(208, 16);
+            this.F5checkBoxOSP.TabIndex = 17;
+            this.F5checkBoxOSP.Text = "NC言語 ： OSP （ オフ ： FANUC ）";
+            this.F5toolTip.SetToolTip(this.F5checkBoxOSP, "解析する NC言語（OSP / FANUC）を替えます。");
+            this.F5checkBoxOSP.UseVisualStyleBackColor = true;
+            this.F5checkBoxOSP.CheckedChanged += new System.EventHandler(this.F5checkBoxOSP_CheckedChanged);
+            // 
             // Form5
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(284, 361);
+            this.Controls.Add(this.F5checkBoxOSP);
             this.Controls.Add(this.F5checkBoxG90);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.rB_MAKINO);

@@ -1855,6 +1855,7 @@ namespace NC2T
 
         public string CommentCut(string analysisText)
             {   // コメント削除と字句解析
+                LineTopNC(analysisText);    // 行番号、最初のチャンクなら初期化
                 // 全角は学ばせるか回避するかできないから回避
                 byte[] bytes = System.Text.Encoding.GetEncoding(932).GetBytes(analysisText);
                 if (bytes.Length != analysisText.Length)
@@ -1878,8 +1879,8 @@ namespace NC2T
                     analysisText = analysisText.Replace("  ", " ");
                     analysisText = analysisText.Replace(" (", "(");
                     analysisText = analysisText.Replace(") ", ")");
-                    analysisText = analysisText.Replace("\n \r\n", "\n");
-                    analysisText = analysisText.Replace("\n \n", "\n");
+                    analysisText = analysisText.Replace("\n \r\n", "\n\r\n");
+                    analysisText = analysisText.Replace("\n \n", "\n\n");
                     if (analysisText.Substring(analysisText.Length-2, 2) == " \r") analysisText = analysisText.Substring(0, analysisText.Length - 2);  //□の発生防止
 
                     if (analysisText.Substring(0, 1) == "/" )
@@ -1913,14 +1914,14 @@ namespace NC2T
                             }
                             else if (analysisText.IndexOf("\n/") > -1 && NC2T.Properties.Settings.Default.D_F5checkBoxSlash == false)
                             { //Text中のすべてのスラッシュを無視する場合
-                                analysisText = analysisText.Replace("\n/", "");
+                                analysisText = analysisText.Replace("\n/", "\n");
                             }
                             else if (analysisText.IndexOf("\n/") > -1)
                             {
                                 analysisTextB = analysisText.IndexOf("\n/");
                                 analysisTextC = analysisText.IndexOf('\r', analysisTextB);
                                 analysisTextA = analysisText.Substring(analysisTextB, analysisTextC - analysisTextB + 1);
-                                analysisText = analysisText.Replace(analysisTextA, "");
+                                analysisText = analysisText.Replace(analysisTextA, "\n");
                             }
                             else
                             {//無いならおけ
@@ -1968,10 +1969,6 @@ namespace NC2T
 
                     analysisText = analysisText.Replace("\r", "\n");                    // LFのみが有効
 
-                    analysisText = analysisText.Replace("\n\n\n\n\n", "\n");            // 改行整理、先入力以外OK
-                    analysisText = analysisText.Replace("\n\n\n\n", "\n");
-                    analysisText = analysisText.Replace("\n\n\n", "\n");
-                    analysisText = analysisText.Replace("\n\n", "\n");
                     analysisText = analysisText.Replace("GOTO", "GOTO ");               // GOTOの解析のため
                     analysisText = analysisText.Replace(" [", "[");
                     analysisText = analysisText.Replace("\n ", "\n");
@@ -1984,7 +1981,7 @@ namespace NC2T
                     analysisText = analysisText.Replace("N0", "N");
                     analysisText = analysisText.Replace("N ", "N");
                     analysisText = Microsoft.VisualBasic.Strings.StrConv(analysisText, Microsoft.VisualBasic.VbStrConv.Narrow, 0);       // 半角に変換
-                    if (NC2T.Properties.Settings.Default.D_F5checkBox3)
+                    if (NC2T.Properties.Settings.Default.D_F5checkBox4)
                     {//文末「;」の整理
                         analysisText = analysisText.Replace(";\n", "\n");
                         if (analysisText.LastIndexOf(";") == analysisText.Length-1) 
@@ -2012,7 +2009,6 @@ namespace NC2T
                     if (analysisText != "" && analysisText != "\n")
                     {                                        // 字句解析
                         if (!(analysisText.LastIndexOf("\n") + 1 == analysisText.Length)) analysisText = analysisText + "\n";                    // 行の終了判定
-                        if (analysisText.Substring(0, 1) == "\n") analysisText = analysisText.Substring(1, analysisText.Length - 1);
                         try
                         {
                             analysisTextOrigin = analysisText;                  //Call用

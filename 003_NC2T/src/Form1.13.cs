@@ -281,7 +281,7 @@ namespace NC2T
             form3.Opacity = 1;      // 透明解除
             form3.Show();           // 表示
             form3.Activate();      // 前面に表示
-            form3.F3tabControl.SelectedIndex = 4;
+            form3.F3tabControl.SelectedIndex = 5;
         }
 
         private void checkBoxSTLViwe_CheckedChanged(object sender, EventArgs e)

@@ -166,7 +166,7 @@ namespace NC2T
             form3.Opacity = 1;
             form3.Show();
             form3.Activate();
-            if(form3.F3tabControl.SelectedIndex == 3)form3.F3tabControl.SelectedIndex = 0;
+            if(form3.F3tabControl.SelectedIndex == 4)form3.F3tabControl.SelectedIndex = 0;
         }
 
         #endregion
@@ -314,7 +314,7 @@ namespace NC2T
             form3.Opacity = 1;
             form3.Show();
             form3.Activate();
-            form3.F3tabControl.SelectedIndex = 5;
+            form3.F3tabControl.SelectedIndex = 6;
         }
 
         #endregion

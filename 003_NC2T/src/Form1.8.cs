@@ -46,6 +46,13 @@ namespace NC2T
             float xmax;
             float ymin;
 
+            // 走査線モードを保存（設定画面ではオレンジ表示のモード）
+            Properties.Settings.Default.D_F1radioB_Ps = F1radioB_Ps.Checked || F1radioB_Ps.ForeColor == Color.OrangeRed;
+            Properties.Settings.Default.D_F1radioB_PsI = F1radioB_PsI.Checked || F1radioB_PsI.ForeColor == Color.OrangeRed;
+            Properties.Settings.Default.D_F1radioB_Is = F1radioB_Is.Checked || F1radioB_Is.ForeColor == Color.OrangeRed;
+            Properties.Settings.Default.D_F1radioB_IsS = F1radioB_IsS.Checked || F1radioB_IsS.ForeColor == Color.OrangeRed;
+            Properties.Settings.Default.D_F1radioB_T = F1radioB_T.Checked || F1radioB_T.ForeColor == Color.OrangeRed;
+
             if (dxf == null)
             {
                 // File Dialogのオープン
@@ -486,8 +493,8 @@ namespace NC2T
                                 if (wdata.lac == 3) // 円弧の方向と始終点入替え
                                 {
                                     wdata.lac = 2;
-                                    (wdata.ea, wdata.sa) = (wdata.sa, wdata.ea); // swap
                                 }
+                                else if (wdata.lac == 2) wdata.lac = 3;
                                 DXFdata wdata1 = new DXFdata(wdata.lac, wdata.ex, wdata.ey, wdata.sx, wdata.sy, wdata.cx, wdata.cy, wdata.r, wdata.ea, wdata.sa);
                                 Ldxfa.Add(wdata1);
                                 Ldxfb.RemoveAt(i);
@@ -522,16 +529,10 @@ namespace NC2T
                             if (wdata.lac == 2) // CW
                             {
                                 wdata.lac = 3;
-                                float temp = wdata.ea;
-                                wdata.ea = wdata.sa;
-                                wdata.sa = temp;
                             }
                             else if (wdata.lac == 3) // CCW
                             {
                                 wdata.lac = 2;
-                                float temp = wdata.ea;
-                                wdata.ea = wdata.sa;
-                                wdata.sa = temp;
                             }
 
                             DXFdata wdata1 = new DXFdata(wdata.lac, wdata.ex, wdata.ey, wdata.sx, wdata.sy, wdata.cx, wdata.cy, wdata.r, wdata.ea, wdata.sa);
@@ -555,8 +556,8 @@ namespace NC2T
                         if (wdata.lac == 3) // 円弧の方向と始終点入替え
                         {
                             wdata.lac = 2;
-                            (wdata.ea, wdata.sa) = (wdata.sa, wdata.ea); // swap
                         }
+                        else if (wdata.lac == 2) wdata.lac = 3;
                         DXFdata wdata1 = new DXFdata(wdata.lac, wdata.ex, wdata.ey, wdata.sx, wdata.sy, wdata.cx, wdata.cy, wdata.r, wdata.ea, wdata.sa);
                         Ldxfa.Add(wdata1);
                     }
@@ -1065,7 +1066,6 @@ namespace NC2T
                             if (b) break;
                         }
                     }
-                    LdxfOffset.AddRange(LdxfOffset); // 走査線下っ面処理プログラム実行用
                 }
                 catch
                 {

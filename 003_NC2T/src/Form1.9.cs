@@ -30,12 +30,12 @@ namespace NC2T
                     double startAngle = seg.sa * Math.PI / 180.0;
                     double endAngle = seg.ea * Math.PI / 180.0;
 
-                    // lac 3：終止角度不大於起始角度
-                    if (seg.lac == 3 && endAngle > startAngle)
+                    // lac 2：終止角度不大於起始角度
+                    if (seg.lac == 2 && endAngle > startAngle)
                         endAngle -= Math.PI * 2;
 
-                    // lac 2：終止角度不小於起始角度
-                    if (seg.lac == 2 && endAngle < startAngle)
+                    // lac 3：終止角度不小於起始角度
+                    if (seg.lac == 3 && endAngle < startAngle)
                         endAngle += Math.PI * 2;
 
                     int steps = 12;
