@@ -12,7 +12,7 @@ namespace NC2T
 
         /// <summary>
         /// DXF の円を円弧補間（G03 半円×2）で削る NC プログラムを textBox1 に書きます。
-        /// 直径が textBoxCa_Cir 以下の円はスタート円などの目印として加工しません。
+        /// 対象は直径が textBoxCa_Cir 以下の円（Scanning2 のスタート円と同じ判定、原点レイヤの円は除く）。
         /// </summary>
         public void Scanning4(netDxf.DxfDocument dxf = null)
         {
@@ -86,14 +86,14 @@ namespace NC2T
                     }
                     OriginC = true;
                 }
-                else if ((float)Item.Radius > caCir * 0.5f)
+                else if ((float)Item.Radius <= caCir * 0.5f)
                 {
                     circles.Add(((float)Item.Center.X, (float)Item.Center.Y, (float)Item.Radius));
                 }
             }
             if (circles.Count == 0)
             {
-                textBox1.Text = "MISSING ( CIRCLE SIZE > " + ((caCir == Math.Floor(caCir)) ? caCir.ToString("F1") : caCir.ToString("0.####")) + " MM )\r\n";
+                textBox1.Text = "MISSING ( CIRCLE SIZE <= " + ((caCir == Math.Floor(caCir)) ? caCir.ToString("F1") : caCir.ToString("0.####")) + " MM )\r\n";
                 return;
             }
             for (int n = 0; n < circles.Count; n++) circles[n] = (circles[n].x + movx, circles[n].y + movy, circles[n].r);

@@ -151,6 +151,7 @@ namespace NC2T
                     if (sSavefileName != "") this.Text = "NCくD F (FANUC) - " + Path.GetFileName(sSavefileName);
                     else this.Text = "NCくD F (FANUC)";
                 }
+                Redraw();   // 選んだ NC言語 で解析し直す
             };
 
             form5.Show();

@@ -374,6 +374,7 @@ namespace NC2T
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
+            this.groupBoxG4142.SuspendLayout();
             this.tabControl0.SuspendLayout();
             this.tabPage7.SuspendLayout();
             this.panel2.SuspendLayout();
@@ -408,7 +409,6 @@ namespace NC2T
             this.tabPage1.SuspendLayout();
             this.groupBoxOffset.SuspendLayout();
             this.panel6.SuspendLayout();
-            this.groupBoxG4142.SuspendLayout();
             this.SuspendLayout();
             // 
             // menuStrip1
@@ -724,6 +724,7 @@ namespace NC2T
             // 
             // splitContainer1.Panel1
             // 
+            this.splitContainer1.Panel1.Controls.Add(this.groupBoxG4142);
             this.splitContainer1.Panel1.Controls.Add(this.textBox1);
             this.splitContainer1.Panel1.Controls.Add(this.tabControl0);
             this.splitContainer1.Panel1.Controls.Add(this.tabControl1);
@@ -750,7 +751,6 @@ namespace NC2T
             this.splitContainer1.Panel2.Controls.Add(this.labelCursorPositionX);
             this.splitContainer1.Panel2.Controls.Add(this.labelCursorPositionY);
             this.splitContainer1.Panel2.Controls.Add(this.labelCursorPositionZ);
-            this.splitContainer1.Panel2.Controls.Add(this.groupBoxG4142);
             this.splitContainer1.Panel2.Controls.Add(this.F2labelMagentaXYZmax);
             this.splitContainer1.Panel2.Controls.Add(this.F2labelMagentaXYZmin);
             this.splitContainer1.Panel2.Controls.Add(this.F2labelXYZ);
@@ -759,6 +759,62 @@ namespace NC2T
             this.splitContainer1.SplitterDistance = 450;
             this.splitContainer1.TabIndex = 0;
             this.splitContainer1.SplitterMoved += new System.Windows.Forms.SplitterEventHandler(this.splitContainer1_SplitterMoved);
+            // 
+            // groupBoxG4142
+            // 
+            this.groupBoxG4142.Controls.Add(this.label56);
+            this.groupBoxG4142.Controls.Add(this.F1tOfsetC);
+            this.groupBoxG4142.Controls.Add(this.buttonG4142);
+            this.groupBoxG4142.Controls.Add(this.checkBoxE_Cr);
+            this.groupBoxG4142.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
+            this.groupBoxG4142.BackColor = System.Drawing.SystemColors.Control;
+            this.groupBoxG4142.Location = new System.Drawing.Point(238, 613);
+            this.groupBoxG4142.Name = "groupBoxG4142";
+            this.groupBoxG4142.Size = new System.Drawing.Size(190, 74);
+            this.groupBoxG4142.TabIndex = 15;
+            this.groupBoxG4142.TabStop = false;
+            this.groupBoxG4142.Text = "G41/G42 オフセット";
+            this.groupBoxG4142.Visible = false;
+            // 
+            // label56
+            // 
+            this.label56.AutoSize = true;
+            this.label56.Location = new System.Drawing.Point(8, 21);
+            this.label56.Name = "label56";
+            this.label56.Size = new System.Drawing.Size(73, 12);
+            this.label56.TabIndex = 0;
+            this.label56.Text = "オフセット量";
+            // 
+            // F1tOfsetC
+            // 
+            this.F1tOfsetC.Location = new System.Drawing.Point(84, 18);
+            this.F1tOfsetC.Name = "F1tOfsetC";
+            this.F1tOfsetC.Size = new System.Drawing.Size(50, 19);
+            this.F1tOfsetC.TabIndex = 1;
+            this.F1tOfsetC.Text = "0.0";
+            this.F1tOfsetC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.F1tOfsetC.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBoxNumberKeyChecker);
+            // 
+            // buttonG4142
+            // 
+            this.buttonG4142.Location = new System.Drawing.Point(138, 14);
+            this.buttonG4142.Name = "buttonG4142";
+            this.buttonG4142.Size = new System.Drawing.Size(46, 26);
+            this.buttonG4142.TabIndex = 2;
+            this.buttonG4142.Text = "実行";
+            this.buttonG4142.UseVisualStyleBackColor = true;
+            this.F1toolTip1.SetToolTip(this.buttonG4142, "G41/G42 の補正経路をオフセットした NC に書き換える");
+            this.buttonG4142.Click += new System.EventHandler(this.buttonG4142_Click);
+            // 
+            // checkBoxE_Cr
+            // 
+            this.checkBoxE_Cr.AutoSize = true;
+            this.checkBoxE_Cr.Location = new System.Drawing.Point(10, 48);
+            this.checkBoxE_Cr.Name = "checkBoxE_Cr";
+            this.checkBoxE_Cr.Size = new System.Drawing.Size(90, 16);
+            this.checkBoxE_Cr.TabIndex = 3;
+            this.checkBoxE_Cr.Text = "角を延長する";
+            this.checkBoxE_Cr.UseVisualStyleBackColor = true;
             // 
             // textBox1
             // 
@@ -3760,65 +3816,93 @@ namespace NC2T
             // 
             // panel6
             // 
-            this.panel6.Controls.Add(this.F1radioB_Ps);
-            this.panel6.Controls.Add(this.F1radioB_PsI);
-            this.panel6.Controls.Add(this.F1radioB_Is);
+            this.panel6.Controls.Add(this.F1radioB_Text);
+            this.panel6.Controls.Add(this.F1radioB_Ca);
+            this.panel6.Controls.Add(this.F1radioB_Set);
+            this.panel6.Controls.Add(this.F1radioB_HC);
+            this.panel6.Controls.Add(this.F1radioB_SCP);
             this.panel6.Controls.Add(this.F1radioB_IsS);
             this.panel6.Controls.Add(this.F1radioB_T);
-            this.panel6.Controls.Add(this.F1radioB_SCP);
-            this.panel6.Controls.Add(this.F1radioB_HC);
-            this.panel6.Controls.Add(this.F1radioB_Ca);
-            this.panel6.Controls.Add(this.F1radioB_Text);
-            this.panel6.Controls.Add(this.F1radioB_Set);
+            this.panel6.Controls.Add(this.F1radioB_Is);
+            this.panel6.Controls.Add(this.F1radioB_PsI);
+            this.panel6.Controls.Add(this.F1radioB_Ps);
             this.panel6.Location = new System.Drawing.Point(3, 3);
             this.panel6.Name = "panel6";
             this.panel6.Size = new System.Drawing.Size(444, 42);
             this.panel6.TabIndex = 7;
             // 
-            // F1radioB_Ps
+            // F1radioB_Text
             // 
-            this.F1radioB_Ps.AutoSize = true;
-            this.F1radioB_Ps.Checked = global::NC2T.Properties.Settings.Default.D_F1radioB_Ps;
-            this.F1radioB_Ps.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::NC2T.Properties.Settings.Default, "D_F1radioB_Ps", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.F1radioB_Ps.Location = new System.Drawing.Point(3, 3);
-            this.F1radioB_Ps.Name = "F1radioB_Ps";
-            this.F1radioB_Ps.Size = new System.Drawing.Size(66, 16);
-            this.F1radioB_Ps.TabIndex = 0;
-            this.F1radioB_Ps.TabStop = true;
-            this.F1radioB_Ps.Text = "ポケット";
-            this.F1radioB_Ps.UseVisualStyleBackColor = true;
-            this.F1toolTip1.SetToolTip(this.F1radioB_Ps, "ポケット：領域ごとにオフセットして走査線加工");
-            this.F1radioB_Ps.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
+            this.F1radioB_Text.AutoSize = true;
+            this.F1radioB_Text.Location = new System.Drawing.Point(249, 23);
+            this.F1radioB_Text.Name = "F1radioB_Text";
+            this.F1radioB_Text.Size = new System.Drawing.Size(108, 16);
+            this.F1radioB_Text.TabIndex = 8;
+            this.F1radioB_Text.TabStop = true;
+            this.F1radioB_Text.Text = "歯車・文字・STL";
+            this.F1radioB_Text.UseVisualStyleBackColor = true;
+            this.F1toolTip1.SetToolTip(this.F1radioB_Text, "歯車・文字輪郭・STL断面の図形作成");
+            this.F1radioB_Text.CheckedChanged += new System.EventHandler(this.F1radioB_Text_CheckedChanged);
             // 
-            // F1radioB_PsI
+            // F1radioB_Ca
             // 
-            this.F1radioB_PsI.AutoSize = true;
-            this.F1radioB_PsI.Checked = global::NC2T.Properties.Settings.Default.D_F1radioB_PsI;
-            this.F1radioB_PsI.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::NC2T.Properties.Settings.Default, "D_F1radioB_PsI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.F1radioB_PsI.Location = new System.Drawing.Point(79, 3);
-            this.F1radioB_PsI.Name = "F1radioB_PsI";
-            this.F1radioB_PsI.Size = new System.Drawing.Size(90, 16);
-            this.F1radioB_PsI.TabIndex = 1;
-            this.F1radioB_PsI.TabStop = true;
-            this.F1radioB_PsI.Text = "ポケット(遠)";
-            this.F1radioB_PsI.UseVisualStyleBackColor = true;
-            this.F1toolTip1.SetToolTip(this.F1radioB_PsI, "ポケット：遠い領域から順に走査線加工");
-            this.F1radioB_PsI.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
+            this.F1radioB_Ca.AutoSize = true;
+            this.F1radioB_Ca.Checked = global::NC2T.Properties.Settings.Default.D_F1radioB_Ca;
+            this.F1radioB_Ca.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::NC2T.Properties.Settings.Default, "D_F1radioB_Ca", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.F1radioB_Ca.Location = new System.Drawing.Point(179, 23);
+            this.F1radioB_Ca.Name = "F1radioB_Ca";
+            this.F1radioB_Ca.Size = new System.Drawing.Size(30, 16);
+            this.F1radioB_Ca.TabIndex = 7;
+            this.F1radioB_Ca.TabStop = true;
+            this.F1radioB_Ca.Text = "円";
+            this.F1radioB_Ca.UseVisualStyleBackColor = true;
+            this.F1toolTip1.SetToolTip(this.F1radioB_Ca, "円：円の加工");
+            this.F1radioB_Ca.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
             // 
-            // F1radioB_Is
+            // F1radioB_Set
             // 
-            this.F1radioB_Is.AutoSize = true;
-            this.F1radioB_Is.Checked = global::NC2T.Properties.Settings.Default.D_F1radioB_Is;
-            this.F1radioB_Is.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::NC2T.Properties.Settings.Default, "D_F1radioB_Is", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.F1radioB_Is.Location = new System.Drawing.Point(179, 3);
-            this.F1radioB_Is.Name = "F1radioB_Is";
-            this.F1radioB_Is.Size = new System.Drawing.Size(54, 16);
-            this.F1radioB_Is.TabIndex = 2;
-            this.F1radioB_Is.TabStop = true;
-            this.F1radioB_Is.Text = "島残し";
-            this.F1radioB_Is.UseVisualStyleBackColor = true;
-            this.F1toolTip1.SetToolTip(this.F1radioB_Is, "島残し：全領域をオフセットしてから走査線加工");
-            this.F1radioB_Is.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
+            this.F1radioB_Set.AutoSize = true;
+            this.F1radioB_Set.Checked = global::NC2T.Properties.Settings.Default.D_F1radioB_Set;
+            this.F1radioB_Set.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::NC2T.Properties.Settings.Default, "D_F1radioB_Set", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.F1radioB_Set.Location = new System.Drawing.Point(372, 23);
+            this.F1radioB_Set.Name = "F1radioB_Set";
+            this.F1radioB_Set.Size = new System.Drawing.Size(42, 16);
+            this.F1radioB_Set.TabIndex = 9;
+            this.F1radioB_Set.TabStop = true;
+            this.F1radioB_Set.Text = "設定";
+            this.F1radioB_Set.UseVisualStyleBackColor = true;
+            this.F1toolTip1.SetToolTip(this.F1radioB_Set, "DXF 読込と Clipper2 の設定");
+            this.F1radioB_Set.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
+            // 
+            // F1radioB_HC
+            // 
+            this.F1radioB_HC.AutoSize = true;
+            this.F1radioB_HC.Checked = global::NC2T.Properties.Settings.Default.D_F1radioB_HC;
+            this.F1radioB_HC.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::NC2T.Properties.Settings.Default, "D_F1radioB_HC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.F1radioB_HC.Location = new System.Drawing.Point(79, 23);
+            this.F1radioB_HC.Name = "F1radioB_HC";
+            this.F1radioB_HC.Size = new System.Drawing.Size(54, 16);
+            this.F1radioB_HC.TabIndex = 6;
+            this.F1radioB_HC.TabStop = true;
+            this.F1radioB_HC.Text = "穴あけ";
+            this.F1radioB_HC.UseVisualStyleBackColor = true;
+            this.F1toolTip1.SetToolTip(this.F1radioB_HC, "穴あけ：円を固定サイクルで加工");
+            this.F1radioB_HC.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
+            // 
+            // F1radioB_SCP
+            // 
+            this.F1radioB_SCP.AutoSize = true;
+            this.F1radioB_SCP.Checked = global::NC2T.Properties.Settings.Default.D_F1radioB_SCP;
+            this.F1radioB_SCP.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::NC2T.Properties.Settings.Default, "D_F1radioB_SCP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.F1radioB_SCP.Location = new System.Drawing.Point(3, 23);
+            this.F1radioB_SCP.Name = "F1radioB_SCP";
+            this.F1radioB_SCP.Size = new System.Drawing.Size(66, 16);
+            this.F1radioB_SCP.TabIndex = 5;
+            this.F1radioB_SCP.TabStop = true;
+            this.F1radioB_SCP.Text = "外形輪郭";
+            this.F1radioB_SCP.UseVisualStyleBackColor = true;
+            this.F1toolTip1.SetToolTip(this.F1radioB_SCP, "外形輪郭：工具径補正 (G41/G42) 付きの輪郭加工");
+            this.F1radioB_SCP.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
             // 
             // F1radioB_IsS
             // 
@@ -3850,78 +3934,50 @@ namespace NC2T
             this.F1toolTip1.SetToolTip(this.F1radioB_T, "輪郭：オフセット輪郭を加工");
             this.F1radioB_T.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
             // 
-            // F1radioB_SCP
+            // F1radioB_Is
             // 
-            this.F1radioB_SCP.AutoSize = true;
-            this.F1radioB_SCP.Checked = global::NC2T.Properties.Settings.Default.D_F1radioB_SCP;
-            this.F1radioB_SCP.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::NC2T.Properties.Settings.Default, "D_F1radioB_SCP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.F1radioB_SCP.Location = new System.Drawing.Point(3, 23);
-            this.F1radioB_SCP.Name = "F1radioB_SCP";
-            this.F1radioB_SCP.Size = new System.Drawing.Size(66, 16);
-            this.F1radioB_SCP.TabIndex = 5;
-            this.F1radioB_SCP.TabStop = true;
-            this.F1radioB_SCP.Text = "外形輪郭";
-            this.F1radioB_SCP.UseVisualStyleBackColor = true;
-            this.F1toolTip1.SetToolTip(this.F1radioB_SCP, "外形輪郭：工具径補正 (G41/G42) 付きの輪郭加工");
-            this.F1radioB_SCP.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
+            this.F1radioB_Is.AutoSize = true;
+            this.F1radioB_Is.Checked = global::NC2T.Properties.Settings.Default.D_F1radioB_Is;
+            this.F1radioB_Is.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::NC2T.Properties.Settings.Default, "D_F1radioB_Is", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.F1radioB_Is.Location = new System.Drawing.Point(179, 3);
+            this.F1radioB_Is.Name = "F1radioB_Is";
+            this.F1radioB_Is.Size = new System.Drawing.Size(54, 16);
+            this.F1radioB_Is.TabIndex = 2;
+            this.F1radioB_Is.TabStop = true;
+            this.F1radioB_Is.Text = "島残し";
+            this.F1radioB_Is.UseVisualStyleBackColor = true;
+            this.F1toolTip1.SetToolTip(this.F1radioB_Is, "島残し：全領域をオフセットしてから走査線加工");
+            this.F1radioB_Is.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
             // 
-            // F1radioB_HC
+            // F1radioB_PsI
             // 
-            this.F1radioB_HC.AutoSize = true;
-            this.F1radioB_HC.Checked = global::NC2T.Properties.Settings.Default.D_F1radioB_HC;
-            this.F1radioB_HC.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::NC2T.Properties.Settings.Default, "D_F1radioB_HC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.F1radioB_HC.Location = new System.Drawing.Point(79, 23);
-            this.F1radioB_HC.Name = "F1radioB_HC";
-            this.F1radioB_HC.Size = new System.Drawing.Size(54, 16);
-            this.F1radioB_HC.TabIndex = 6;
-            this.F1radioB_HC.TabStop = true;
-            this.F1radioB_HC.Text = "穴あけ";
-            this.F1radioB_HC.UseVisualStyleBackColor = true;
-            this.F1toolTip1.SetToolTip(this.F1radioB_HC, "穴あけ：円を固定サイクルで加工");
-            this.F1radioB_HC.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
+            this.F1radioB_PsI.AutoSize = true;
+            this.F1radioB_PsI.Checked = global::NC2T.Properties.Settings.Default.D_F1radioB_PsI;
+            this.F1radioB_PsI.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::NC2T.Properties.Settings.Default, "D_F1radioB_PsI", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.F1radioB_PsI.Location = new System.Drawing.Point(79, 3);
+            this.F1radioB_PsI.Name = "F1radioB_PsI";
+            this.F1radioB_PsI.Size = new System.Drawing.Size(90, 16);
+            this.F1radioB_PsI.TabIndex = 1;
+            this.F1radioB_PsI.TabStop = true;
+            this.F1radioB_PsI.Text = "ポケット(遠)";
+            this.F1radioB_PsI.UseVisualStyleBackColor = true;
+            this.F1toolTip1.SetToolTip(this.F1radioB_PsI, "ポケット：遠い領域から順に走査線加工");
+            this.F1radioB_PsI.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
             // 
-            // F1radioB_Ca
+            // F1radioB_Ps
             // 
-            this.F1radioB_Ca.AutoSize = true;
-            this.F1radioB_Ca.Checked = global::NC2T.Properties.Settings.Default.D_F1radioB_Ca;
-            this.F1radioB_Ca.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::NC2T.Properties.Settings.Default, "D_F1radioB_Ca", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.F1radioB_Ca.Location = new System.Drawing.Point(179, 23);
-            this.F1radioB_Ca.Name = "F1radioB_Ca";
-            this.F1radioB_Ca.Size = new System.Drawing.Size(30, 16);
-            this.F1radioB_Ca.TabIndex = 7;
-            this.F1radioB_Ca.TabStop = true;
-            this.F1radioB_Ca.Text = "円";
-            this.F1radioB_Ca.UseVisualStyleBackColor = true;
-            this.F1toolTip1.SetToolTip(this.F1radioB_Ca, "円：円の加工");
-            this.F1radioB_Ca.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
-            // 
-            // F1radioB_Text
-            // 
-            this.F1radioB_Text.AutoSize = true;
-            this.F1radioB_Text.Location = new System.Drawing.Point(249, 23);
-            this.F1radioB_Text.Name = "F1radioB_Text";
-            this.F1radioB_Text.Size = new System.Drawing.Size(108, 16);
-            this.F1radioB_Text.TabIndex = 8;
-            this.F1radioB_Text.TabStop = true;
-            this.F1radioB_Text.Text = "歯車・文字・STL";
-            this.F1radioB_Text.UseVisualStyleBackColor = true;
-            this.F1toolTip1.SetToolTip(this.F1radioB_Text, "歯車・文字輪郭・STL断面の図形作成");
-            this.F1radioB_Text.CheckedChanged += new System.EventHandler(this.F1radioB_Text_CheckedChanged);
-            // 
-            // F1radioB_Set
-            // 
-            this.F1radioB_Set.AutoSize = true;
-            this.F1radioB_Set.Checked = global::NC2T.Properties.Settings.Default.D_F1radioB_Set;
-            this.F1radioB_Set.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::NC2T.Properties.Settings.Default, "D_F1radioB_Set", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.F1radioB_Set.Location = new System.Drawing.Point(372, 23);
-            this.F1radioB_Set.Name = "F1radioB_Set";
-            this.F1radioB_Set.Size = new System.Drawing.Size(42, 16);
-            this.F1radioB_Set.TabIndex = 9;
-            this.F1radioB_Set.TabStop = true;
-            this.F1radioB_Set.Text = "設定";
-            this.F1radioB_Set.UseVisualStyleBackColor = true;
-            this.F1toolTip1.SetToolTip(this.F1radioB_Set, "DXF 読込と Clipper2 の設定");
-            this.F1radioB_Set.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
+            this.F1radioB_Ps.AutoSize = true;
+            this.F1radioB_Ps.Checked = global::NC2T.Properties.Settings.Default.D_F1radioB_Ps;
+            this.F1radioB_Ps.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::NC2T.Properties.Settings.Default, "D_F1radioB_Ps", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.F1radioB_Ps.Location = new System.Drawing.Point(3, 3);
+            this.F1radioB_Ps.Name = "F1radioB_Ps";
+            this.F1radioB_Ps.Size = new System.Drawing.Size(66, 16);
+            this.F1radioB_Ps.TabIndex = 0;
+            this.F1radioB_Ps.TabStop = true;
+            this.F1radioB_Ps.Text = "ポケット";
+            this.F1radioB_Ps.UseVisualStyleBackColor = true;
+            this.F1toolTip1.SetToolTip(this.F1radioB_Ps, "ポケット：領域ごとにオフセットして走査線加工");
+            this.F1radioB_Ps.CheckedChanged += new System.EventHandler(this.F1radioB_Ps_CheckedChanged);
             // 
             // button1
             // 
@@ -4099,62 +4155,6 @@ namespace NC2T
             this.labelCursorPositionZ.TabIndex = 7;
             this.labelCursorPositionZ.Text = "";
             // 
-            // groupBoxG4142
-            // 
-            this.groupBoxG4142.Controls.Add(this.label56);
-            this.groupBoxG4142.Controls.Add(this.F1tOfsetC);
-            this.groupBoxG4142.Controls.Add(this.buttonG4142);
-            this.groupBoxG4142.Controls.Add(this.checkBoxE_Cr);
-            this.groupBoxG4142.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.groupBoxG4142.BackColor = System.Drawing.SystemColors.Control;
-            this.groupBoxG4142.Location = new System.Drawing.Point(614, 56);
-            this.groupBoxG4142.Name = "groupBoxG4142";
-            this.groupBoxG4142.Size = new System.Drawing.Size(190, 74);
-            this.groupBoxG4142.TabIndex = 8;
-            this.groupBoxG4142.TabStop = false;
-            this.groupBoxG4142.Text = "G41/G42 オフセット";
-            this.groupBoxG4142.Visible = false;
-            // 
-            // label56
-            // 
-            this.label56.AutoSize = true;
-            this.label56.Location = new System.Drawing.Point(8, 21);
-            this.label56.Name = "label56";
-            this.label56.Size = new System.Drawing.Size(73, 12);
-            this.label56.TabIndex = 0;
-            this.label56.Text = "オフセット量";
-            // 
-            // F1tOfsetC
-            // 
-            this.F1tOfsetC.Location = new System.Drawing.Point(84, 18);
-            this.F1tOfsetC.Name = "F1tOfsetC";
-            this.F1tOfsetC.Size = new System.Drawing.Size(50, 19);
-            this.F1tOfsetC.TabIndex = 1;
-            this.F1tOfsetC.Text = "0.0";
-            this.F1tOfsetC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.F1tOfsetC.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBoxNumberKeyChecker);
-            // 
-            // buttonG4142
-            // 
-            this.buttonG4142.Location = new System.Drawing.Point(138, 14);
-            this.buttonG4142.Name = "buttonG4142";
-            this.buttonG4142.Size = new System.Drawing.Size(46, 26);
-            this.buttonG4142.TabIndex = 2;
-            this.buttonG4142.Text = "実行";
-            this.buttonG4142.UseVisualStyleBackColor = true;
-            this.F1toolTip1.SetToolTip(this.buttonG4142, "G41/G42 の補正経路をオフセットした NC に書き換える");
-            this.buttonG4142.Click += new System.EventHandler(this.buttonG4142_Click);
-            // 
-            // checkBoxE_Cr
-            // 
-            this.checkBoxE_Cr.AutoSize = true;
-            this.checkBoxE_Cr.Location = new System.Drawing.Point(10, 48);
-            this.checkBoxE_Cr.Name = "checkBoxE_Cr";
-            this.checkBoxE_Cr.Size = new System.Drawing.Size(90, 16);
-            this.checkBoxE_Cr.TabIndex = 3;
-            this.checkBoxE_Cr.Text = "角を延長する";
-            this.checkBoxE_Cr.UseVisualStyleBackColor = true;
-            // 
             // F2labelMagentaXYZmax
             // 
             this.F2labelMagentaXYZmax.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left));
@@ -4164,7 +4164,7 @@ namespace NC2T
             this.F2labelMagentaXYZmax.Location = new System.Drawing.Point(4, 664);
             this.F2labelMagentaXYZmax.Name = "F2labelMagentaXYZmax";
             this.F2labelMagentaXYZmax.Size = new System.Drawing.Size(1, 12);
-            this.F2labelMagentaXYZmax.TabIndex = 9;
+            this.F2labelMagentaXYZmax.TabIndex = 8;
             this.F2labelMagentaXYZmax.Text = "";
             this.F2labelMagentaXYZmax.Click += new System.EventHandler(this.F1labelMagentaXYZmax_Click);
             // 
@@ -4177,7 +4177,7 @@ namespace NC2T
             this.F2labelMagentaXYZmin.Location = new System.Drawing.Point(4, 677);
             this.F2labelMagentaXYZmin.Name = "F2labelMagentaXYZmin";
             this.F2labelMagentaXYZmin.Size = new System.Drawing.Size(1, 12);
-            this.F2labelMagentaXYZmin.TabIndex = 10;
+            this.F2labelMagentaXYZmin.TabIndex = 9;
             this.F2labelMagentaXYZmin.Text = "";
             // 
             // F2labelXYZ
@@ -4189,7 +4189,7 @@ namespace NC2T
             this.F2labelXYZ.Location = new System.Drawing.Point(4, 690);
             this.F2labelXYZ.Name = "F2labelXYZ";
             this.F2labelXYZ.Size = new System.Drawing.Size(1, 12);
-            this.F2labelXYZ.TabIndex = 11;
+            this.F2labelXYZ.TabIndex = 10;
             this.F2labelXYZ.Text = "";
             // 
             // glControl1
@@ -4199,7 +4199,7 @@ namespace NC2T
             this.glControl1.Location = new System.Drawing.Point(0, 0);
             this.glControl1.Name = "glControl1";
             this.glControl1.Size = new System.Drawing.Size(810, 709);
-            this.glControl1.TabIndex = 12;
+            this.glControl1.TabIndex = 11;
             this.glControl1.VSync = false;
             this.glControl1.DoubleClick += new System.EventHandler(this.GlControl1_DoubleClick);
             this.glControl1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.GlControl1_KeyDown);
@@ -4403,6 +4403,8 @@ namespace NC2T
             this.splitContainer1.Panel2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
             this.splitContainer1.ResumeLayout(false);
+            this.groupBoxG4142.ResumeLayout(false);
+            this.groupBoxG4142.PerformLayout();
             this.tabControl0.ResumeLayout(false);
             this.tabPage7.ResumeLayout(false);
             this.tabPage7.PerformLayout();
@@ -4465,8 +4467,6 @@ namespace NC2T
             this.groupBoxOffset.PerformLayout();
             this.panel6.ResumeLayout(false);
             this.panel6.PerformLayout();
-            this.groupBoxG4142.ResumeLayout(false);
-            this.groupBoxG4142.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 

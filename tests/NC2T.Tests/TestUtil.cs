@@ -1,4 +1,9 @@
+using System.ComponentModel;
+using System.Diagnostics;
 using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using NC2T.Properties;
 using Xunit;
 
 // WinForms under Mono: one test at a time
@@ -20,6 +25,37 @@ namespace NC2T.Tests
         public static object Call(object o, string name, params object[] args)
         {
             return o.GetType().GetMethod(name, All).Invoke(o, args);
+        }
+
+        // 設定を初期値に戻して主画面を開く
+        public static Form1 NewForm1(bool osp = false)
+        {
+            Settings.Default.Reset();
+            Settings.Default.D_OSP = osp;
+            var f = new Form1();
+            f.Show();
+            Pump();
+            return f;
+        }
+
+        // textBox1 にプログラムを入れ、プログラム自身の再描画（解析）を待つ
+        public static void Analyse(Form1 f, string text)
+        {
+            f.textBox1.Text = text;
+            Call(f, "Redraw");
+            Pump();
+        }
+
+        // 解析（BackgroundWorker）と画面の処理が終わるまで待つ
+        public static void Pump()
+        {
+            var sw = Stopwatch.StartNew();
+            foreach (Form f in Application.OpenForms)
+            {
+                var bw = f.GetType().GetField("backgroundWorker1", All)?.GetValue(f) as BackgroundWorker;
+                while (bw != null && bw.IsBusy && sw.ElapsedMilliseconds < 30000) { Application.DoEvents(); Thread.Sleep(5); }
+            }
+            for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(2); }
         }
     }
 }
