@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Reflection;
@@ -44,6 +45,28 @@ namespace NC2T.Tests
             f.textBox1.Text = text;
             Call(f, "Redraw");
             Pump();
+        }
+
+        // これ以降に出るメッセージボックス（モーダル画面）を answer で閉じ、その本文を返すリストに残す
+        static System.Windows.Forms.Timer answerTimer;
+        public static List<string> AnswerMessageBoxes(DialogResult answer)
+        {
+            answerTimer?.Dispose();
+            var texts = new List<string>();
+            var t = answerTimer = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (!f.Modal) continue;
+                    var msg = f.GetType().GetField("msgbox_text", All);
+                    texts.Add(msg != null ? (string)msg.GetValue(f) : f.Text);
+                    f.DialogResult = answer;
+                    break;
+                }
+            };
+            t.Start();
+            return texts;
         }
 
         // 解析（BackgroundWorker）と画面の処理が終わるまで待つ
