@@ -196,6 +196,7 @@ namespace NC2T
             radioButtonFrH.Checked = Properties.Settings.Default.D_radioButtonFrH;
             radioButtonCSmH.Checked = Properties.Settings.Default.D_radioButtonCSmH;
             textBoxCAM_Cir.Text = Properties.Settings.Default.D_textBoxCAM_Cir;
+            textBoxCa_Cir.Text = Properties.Settings.Default.D_textBoxCa_Cir;
             textBoxCAM_CirH.Text = Properties.Settings.Default.D_textBoxCAM_CirH;
             textBoxCAM_CirH0.Text = Properties.Settings.Default.D_textBoxCAM_CirH0;
             checkBoxG81.Checked = Properties.Settings.Default.D_checkBoxG81;

@@ -3811,7 +3811,7 @@ namespace NC2T
             this.checkBoxE.Name = "checkBoxE";
             this.checkBoxE.Size = new System.Drawing.Size(78, 16);
             this.checkBoxE.TabIndex = 4;
-            this.checkBoxE.Text = "端点を延長";
+            this.checkBoxE.Text = "円上で仕上げ";
             this.checkBoxE.UseVisualStyleBackColor = true;
             // 
             // panel6
@@ -4044,10 +4044,10 @@ namespace NC2T
             this.buttonOLe.Name = "buttonOLe";
             this.buttonOLe.Size = new System.Drawing.Size(58, 26);
             this.buttonOLe.TabIndex = 13;
-            this.buttonOLe.Text = "NC変換";
+            this.buttonOLe.Text = "図形消去";
             this.buttonOLe.UseVisualStyleBackColor = true;
             this.buttonOLe.Visible = false;
-            this.F1toolTip1.SetToolTip(this.buttonOLe, "作成した図形を NC に変換");
+            this.F1toolTip1.SetToolTip(this.buttonOLe, "作成した図形（歯車・文字・断面）を消去");
             this.buttonOLe.Click += new System.EventHandler(this.buttonOLe_Click);
             // 
             // buttonOLs

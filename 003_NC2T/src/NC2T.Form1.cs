@@ -160,6 +160,7 @@ namespace NC2T
             progressBar1.Value = 0;
             ErrorMessage();
             Graphic_OpenTK_DXF();
+            if (text1CopyPre != text1Copy) TextCheng();     // 解析中に変わった分（ビジーで見送った分）を解析し直す
         }
         private void ErrorMessage()
         {

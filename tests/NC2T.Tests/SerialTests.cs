@@ -1,0 +1,93 @@
+using System;
+using System.Diagnostics;
+using System.IO.Ports;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using NC2T.Properties;
+using Xunit;
+using static NC2T.Tests.TestUtil;
+
+namespace NC2T.Tests
+{
+    // 工作機械の代わりに socat の擬似端末の組を使う（port ⇔ machine）
+    public class SerialTests : IDisposable
+    {
+        readonly Process socat;
+        readonly SerialPort machine;
+        readonly string port = "/tmp/nc2t-" + Guid.NewGuid().ToString("N");
+
+        public SerialTests()
+        {
+            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + port + " pty,raw,echo=0,link=" + port + "m") { UseShellExecute = false });
+            for (int i = 0; i < 100 && !System.IO.File.Exists(port + "m"); i++) Thread.Sleep(20);
+            machine = new SerialPort(port + "m", 4800, Parity.None, 8, StopBits.Two);
+            machine.Open();
+        }
+
+        public void Dispose()
+        {
+            machine.Close();
+            socat.Kill();
+            socat.WaitForExit();
+        }
+
+        Form1 Open(string panch)
+        {
+            var f = NewForm1();
+            Settings.Default.D_F8comboBox_Port = port;
+            Settings.Default.D_F8comboBox_Panch = panch;
+            return f;
+        }
+
+        static void PumpUntil(Func<bool> done)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!done() && sw.ElapsedMilliseconds < 10000) { Application.DoEvents(); Thread.Sleep(5); }
+        }
+
+        [Theory]
+        [InlineData("ISO", new byte[] { 0xA5, 0x0A, 0x47, 0x30, 0xB1, 0xD8, 0xB1, 0x2E, 0x0A, 0xA5 })]
+        [InlineData("EIA", new byte[] { 0x0B, 0x80, 0x67, 0x20, 0x01, 0x37, 0x01, 0x6B, 0x80, 0x0B })]
+        public void Send_WaitsForDC1ThenSendsTheTableCodesFramedByPercent(string panch, byte[] expected)
+        {
+            var f = Open(panch);
+            f.textBox1.Text = "G01X1.\r\n";
+            Call(f, "SendButton_Click", null, EventArgs.Empty);
+            Assert.Equal("待機中", Get<Button>(f, "SendButton").Text);
+            machine.Write(new byte[] { 0x11 }, 0, 1);     // DC1 : 読込開始
+            PumpUntil(() => machine.BytesToRead >= expected.Length);
+            var got = new byte[machine.BytesToRead];
+            machine.Read(got, 0, got.Length);
+            Assert.Equal(expected, got);
+            PumpUntil(() => Get<Button>(f, "SendButton").Text == "送信");
+            f.Close();
+        }
+
+        [Fact]
+        public void Receive_DecodesUpToTheClosingPercentIntoTextBox1()
+        {
+            var f = Open("ISO");
+            Call(f, "resiveToolStripMenuItem_Click", null, EventArgs.Empty);
+            byte[] data = { 0x0A, 0xA5, 0x0A, 0x47, 0x30, 0x30, 0xD8, 0x35, 0x2E, 0x0A, 0xA5, 0x47 };   // 先頭のフィード, %…%, 後ろは読まない
+            machine.Write(data, 0, data.Length);
+            PumpUntil(() => f.textBox1.Text != "");
+            Assert.Equal("\r\n%\r\nG00X5.\r\n%", f.textBox1.Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void WrongPort_ShowsTheMessageAndLeavesTheProgramAsItWas()
+        {
+            var f = NewForm1();
+            Settings.Default.D_F8comboBox_Port = "/tmp/nc2t-no-such-port";
+            var texts = AnswerMessageBoxes(DialogResult.OK);
+            f.textBox1.Text = "G01X1.\r\n";
+            Call(f, "SendButton_Click", null, EventArgs.Empty);
+            Assert.Contains(texts, t => t.Contains("開けません"));
+            Assert.Equal("送信", Get<Button>(f, "SendButton").Text);
+            Assert.Equal("G01X1.\r\n", f.textBox1.Text);
+            f.Close();
+        }
+    }
+}
