@@ -64,9 +64,9 @@ namespace NC2T
                 if (sSecondPart.Length > textLengCut)
                 {
                     splitTextTemp = sSecondPart.Substring(0, textLengCut);
-                    iEndCRLF = splitTextTemp.LastIndexOf("\r\n");
-                    splitTextTemp = sSecondPart.Substring(0, iEndCRLF + 2);
-                    sSecondPart = sSecondPart.Substring(iEndCRLF + 2);
+                    iEndCRLF = splitTextTemp.LastIndexOf('\n');    // LF だけのファイルも（Mono の TextBox は LF のまま）
+                    splitTextTemp = sSecondPart.Substring(0, iEndCRLF + 1);
+                    sSecondPart = sSecondPart.Substring(iEndCRLF + 1);
                 }
                 else // else で 分割用文字列 処理 最後の処理
                 {
