@@ -769,7 +769,9 @@ namespace NC2T
             if (checkBoxGA.Checked == false) df = d - m * (1.156999945640564 - xcof) + 0.5f * rootA;//歯底円（14.5度）
 
             double t0 = 2.0 * pai / (double)n;
-            double hom = t0 / 4.0 + Math.Tan(alpha) - alpha;   // 基礎円上の歯厚の半角 π/(2z) + inv α（ピッチ円上の歯厚 π·m/2）
+            double toth = 0.00475f * n + 0.5f;
+            if (checkBoxGA.Checked == false) toth = 0.001765f * n + 0.5f;
+            double hom = t0 * toth / 2.0;
 
             int seg = int.Parse(textBoxSeg.Text);
             float firstDeg = float.Parse(textBoxFirDeg.Text);
