@@ -537,7 +537,7 @@ namespace NC2T
                                 //直線の場合
                                 if (oldG <= 1)
                                 {
-                                    Vector2 lo1 = GetNormal(p0, p1, offset, psm);
+                                    Vector2 lo1 = GetNormal(psm0, p0, offset, psm);    // 直前の線分（psm0→p0）の終点での法線
                                     PointF p0so = new PointF(p0.X + lo1.X, p0.Y + lo1.Y);
                                     result.AppendLine($"{gcode2}X{FormatCustom(p0so.X)}Y{FormatCustom(p0so.Y)}{gcode}{comment}(G40)");
 
@@ -545,8 +545,8 @@ namespace NC2T
                                 //円弧の場合
                                 else if (oldG > 1)
                                 {
-                                    Vector2 lo1 = GetNormal(p0, p1, offset, psm);
-                                    PointF p0so = new PointF(p0.X + lo1.X, p0.Y + lo1.Y);
+                                    Rs = ArcOuterSideCheck(oldG, psm) ? Rc + offset : Rc - offset;    // 直前の円弧の終点を半径方向に補正
+                                    PointF p0so = new PointF(pc0.X + (p0.X - pc0.X) * Rs / Rc, pc0.Y + (p0.Y - pc0.Y) * Rs / Rc);
 
                                     result.AppendLine($"{gcode2}X{FormatCustom(p0so.X)}Y{FormatCustom(p0so.Y)}" +
                                         ((Math.Abs(pc0.X - cg1.X) > 1E-6) ? "I" + FormatCustom(pc0.X - cg1.X) : "") +
@@ -762,7 +762,7 @@ namespace NC2T
 
                 else
                 {
-                    result.AppendLine(gcode + comment);
+                    result.AppendLine(u);    // 補正に関わらない行（%、M30 など）はそのまま
                     next = false;
                 }
 
