@@ -225,5 +225,21 @@ namespace NC2T.Tests
             f.Close();
             File.Delete(path);
         }
+        [Fact]
+        public void Form3DxfSave_WritesTheDrawnPathOnTheNamedLayers()
+        {
+            var f = NewForm1();
+            Analyse(f, "G90G54G00X0Y0Z10.\r\nG01Z-1.F100\r\nG01X40.\r\nG03X40.Y40.I0J20.\r\nG00Z10.\r\nM30\r\n");
+            string path = Path.Combine(Path.GetTempPath(), "tgear_path.dxf");
+            WithSaveDialog(path, DialogResult.OK, () => Call(Get<Form3>(f, "form3"), "F3DxMkSave_Click", null, EventArgs.Empty));
+            var dxf = DxfDocument.Load(path);
+            Assert.Equal(Settings.Default.D_F3DxMkORIGIN_Layer, dxf.Entities.Circles.Single().Layer.Name);
+            Assert.Contains(dxf.Entities.Lines, l => l.Layer.Name == Settings.Default.D_F3DxMkG01XY_Layer && l.EndPoint.X == 40 && l.EndPoint.Y == 0);
+            var arc = dxf.Entities.Arcs.Single();
+            Assert.Equal(20, arc.Radius, 3);
+            Assert.Equal(Settings.Default.D_F3DxMkG01XY_Layer, arc.Layer.Name);
+            File.Delete(path);
+            f.Close();
+        }
     }
 }
