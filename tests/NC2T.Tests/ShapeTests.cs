@@ -225,6 +225,7 @@ namespace NC2T.Tests
             f.Close();
             File.Delete(path);
         }
+
         [Fact]
         public void Form3DxfSave_WritesTheDrawnPathOnTheNamedLayers()
         {
