@@ -30,6 +30,7 @@ namespace NC2T
                 iErrorStop_NA = 0;
                 iErrorL = 0;
                 numStabVC = 0; numStabVAR = 0; numStabNestCopy = 0; CALL_Nesting = 0;
+                Array.Clear(STabVC, 0, STabVC.Length); Array.Clear(STabVAR, 0, STabVAR.Length);   // 前回の解析の変数を残さない
                 numStabNest1 = 0; numStabNest2 = 0; numStabNest3 = 0; numStabNest4 = 0;
                 numStabNest5 = 0; numStabNest6 = 0; numStabNest7 = 0; numStabNest8 = 0;
                 M2M30endCheck = false;

@@ -1191,7 +1191,6 @@ namespace NC2T
                                     {
                                         STabVC[cnt].value = ANV2.value;
                                         STabVC[cnt].empty = ANV2.empty;
-                                        numStabVC = numStabVC + 1;
                                         break;
                                     }
                                     else if (cnt == numStabVC)
@@ -1212,7 +1211,6 @@ namespace NC2T
                                         {
                                             STabVAR[cnt].value = ANV2.value;
                                             STabVAR[cnt].empty = ANV2.empty;
-                                            numStabVAR = numStabVAR + 1;
                                             break;
                                         }
                                         else if (cnt == numStabVAR)
@@ -1231,7 +1229,6 @@ namespace NC2T
                                         {
                                             STabNest1[cnt].value = ANV2.value;
                                             STabNest1[cnt].empty = ANV2.empty;
-                                            numStabNest1 = numStabNest1 + 1;
                                             break;
                                         }
                                         else if (cnt == numStabNest1)
@@ -1250,7 +1247,6 @@ namespace NC2T
                                         {
                                             STabNest2[cnt].value = ANV2.value;
                                             STabNest2[cnt].empty = ANV2.empty;
-                                            numStabNest2 = numStabNest2 + 1;
                                             break;
                                         }
                                         else if (cnt == numStabNest2)
@@ -1269,7 +1265,6 @@ namespace NC2T
                                         {
                                             STabNest3[cnt].value = ANV2.value;
                                             STabNest3[cnt].empty = ANV2.empty;
-                                            numStabNest3 = numStabNest3 + 1;
                                             break;
                                         }
                                         else if (cnt == numStabNest3)
@@ -1288,7 +1283,6 @@ namespace NC2T
                                         {
                                             STabNest4[cnt].value = ANV2.value;
                                             STabNest4[cnt].empty = ANV2.empty;
-                                            numStabNest4 = numStabNest4 + 1;
                                             break;
                                         }
                                         else if (cnt == numStabNest4)
@@ -1307,7 +1301,6 @@ namespace NC2T
                                         {
                                             STabNest5[cnt].value = ANV2.value;
                                             STabNest5[cnt].empty = ANV2.empty;
-                                            numStabNest5 = numStabNest5 + 1;
                                             break;
                                         }
                                         else if (cnt == numStabNest5)
@@ -1326,7 +1319,6 @@ namespace NC2T
                                         {
                                             STabNest6[cnt].value = ANV2.value;
                                             STabNest6[cnt].empty = ANV2.empty;
-                                            numStabNest6 = numStabNest6 + 1;
                                             break;
                                         }
                                         else if (cnt == numStabNest6)
@@ -1345,7 +1337,6 @@ namespace NC2T
                                         {
                                             STabNest7[cnt].value = ANV2.value;
                                             STabNest7[cnt].empty = ANV2.empty;
-                                            numStabNest7 = numStabNest7 + 1;
                                             break;
                                         }
                                         else if (cnt == numStabNest7)
@@ -1364,7 +1355,6 @@ namespace NC2T
                                         {
                                             STabNest8[cnt].value = ANV2.value;
                                             STabNest8[cnt].empty = ANV2.empty;
-                                            numStabNest8 = numStabNest8 + 1;
                                             break;
                                         }
                                         else if (cnt == numStabNest8)

@@ -139,5 +139,17 @@ namespace NC2T.Tests
             Assert.Equal(f.textBox1.Lines.Count(l => l != "") - 1, f.GDO[1501].line);
             f.Close();
         }
+
+        [Fact]
+        public void VariableAssignedManyTimes_KeepsOneEntryInTheTable()
+        {
+            var f = NewForm1();
+            var sb = new StringBuilder("G90G00X0Y0Z0\r\n");
+            for (int i = 1; i <= 150; i++) sb.Append("#1=" + i + ".\r\n");
+            Analyse(f, sb + "G01X#1\r\n");
+            Assert.Equal(0, Form1.errorMessageNum);
+            Assert.Equal(150f, f.GDO.Last().x, 3);
+            f.Close();
+        }
     }
 }
