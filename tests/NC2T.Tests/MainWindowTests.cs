@@ -43,6 +43,19 @@ namespace NC2T.Tests
         }
 
         [Fact]
+        public void Start_SavedPlaceOffEveryScreen_OpensOnScreen()
+        {
+            Settings.Default.Reset();
+            Settings.Default.FormLocation = new Point(5000, 4000);
+            var f = new Form1();
+            f.Show();
+            Pump();
+            Assert.True(Screen.PrimaryScreen.WorkingArea.IntersectsWith(f.Bounds), f.Bounds.ToString());
+            f.Close();
+            Settings.Default.Reset();
+        }
+
+        [Fact]
         public void DroppedShiftJisFile_IsOpened_EditedAndOverwrittenInShiftJis()
         {
             string path = Path.Combine(Path.GetTempPath(), "nc2t_main_drop.nc");
