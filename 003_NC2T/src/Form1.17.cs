@@ -257,6 +257,7 @@ namespace NC2T
             LdxfOffset.Clear();
             LdxfShape.Clear();
             buttonErase.Visible = false;
+            button3.Visible = false;
             Graphic_OpenTK_DXF();
         }
 

@@ -53,9 +53,9 @@ namespace NC2T
         {
             Dictionary<char, byte> map = PanchMap();
             string parsent = Properties.Settings.Default.D_F8comboBox_Parsent;
-            text = text.Replace("\r\n", "\n").Replace('\r', '\n').Trim('%', '\n', ' ');
+            text = text.Replace("\r\n", "\n").Replace('\r', '\n').Trim('%', '\n', ' ') + "\n";
             if (parsent == "前後に % 付ける" || parsent == "前だけ % 付ける") text = "%\n" + text;
-            if (parsent == "前後に % 付ける" || parsent == "後だけ % 付ける") text = text + "\n%";
+            if (parsent == "前後に % 付ける" || parsent == "後だけ % 付ける") text = text + "%";
             List<byte> data = new List<byte>();
             foreach (char c in text.ToUpper())
             {

@@ -338,12 +338,14 @@ namespace NC2T
                         checkBoxSTLViwe.Checked = false;
                         sSTLfileName = S;
                         LoadBinarySTL(sSTLfileName);
+                        NormalizeSTL();
                         Properties.Settings.Default.D_StlChange = true;
                     }
 
                     else
                     {
                         上書き保存ToolStripMenuItem.Enabled = true;
+                        sSavefileName = S;
 
                         textBox1.Clear();
                         using (StreamReader sr = new StreamReader(S, System.Text.Encoding.GetEncoding(932)))

@@ -74,7 +74,7 @@ namespace NC2T
 
             if (Properties.Settings.Default.D_OSP)
             {
-                this.Text = "NCくD F (OSP)";
+                if (!this.Text.Contains(" - ")) this.Text = "NCくD F (OSP)";
                 button1.BackColor = Color.Aquamarine;
                 button2.BackColor = Color.Aquamarine;
                 buttonMakeGear.BackColor = Color.Aquamarine;
@@ -82,7 +82,7 @@ namespace NC2T
             }
             else
             {
-                this.Text = "NCくD F (FANUC)";
+                if (!this.Text.Contains(" - ")) this.Text = "NCくD F (FANUC)";
                 button1.BackColor = Color.Yellow;
                 button2.BackColor = Color.Yellow;
                 buttonMakeGear.BackColor = Color.Yellow;

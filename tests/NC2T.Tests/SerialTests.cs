@@ -47,11 +47,14 @@ namespace NC2T.Tests
         }
 
         [Theory]
-        [InlineData("ISO", new byte[] { 0xA5, 0x0A, 0x47, 0x30, 0xB1, 0xD8, 0xB1, 0x2E, 0x0A, 0xA5 })]
-        [InlineData("EIA", new byte[] { 0x0B, 0x80, 0x67, 0x20, 0x01, 0x37, 0x01, 0x6B, 0x80, 0x0B })]
-        public void Send_WaitsForDC1ThenSendsTheTableCodesFramedByPercent(string panch, byte[] expected)
+        [InlineData("ISO", "前後に % 付ける", new byte[] { 0xA5, 0x0A, 0x47, 0x30, 0xB1, 0xD8, 0xB1, 0x2E, 0x0A, 0xA5 })]
+        [InlineData("EIA", "前後に % 付ける", new byte[] { 0x0B, 0x80, 0x67, 0x20, 0x01, 0x37, 0x01, 0x6B, 0x80, 0x0B })]
+        [InlineData("ISO", "前だけ % 付ける", new byte[] { 0xA5, 0x0A, 0x47, 0x30, 0xB1, 0xD8, 0xB1, 0x2E, 0x0A })]    // 最後のブロックにも EOB
+        [InlineData("ISO", "前後に % 付けない", new byte[] { 0x47, 0x30, 0xB1, 0xD8, 0xB1, 0x2E, 0x0A })]
+        public void Send_WaitsForDC1ThenSendsTheTableCodesFramedByPercent(string panch, string parsent, byte[] expected)
         {
             var f = Open(panch);
+            Settings.Default.D_F8comboBox_Parsent = parsent;
             f.textBox1.Text = "G01X1.\r\n";
             Call(f, "SendButton_Click", null, EventArgs.Empty);
             Assert.Equal("待機中", Get<Button>(f, "SendButton").Text);

@@ -145,7 +145,7 @@ namespace NC2T.Tests
             Call(f, "buttonErase_Click", null, EventArgs.Empty);
             Assert.Empty(f.LdxfOffset);
             Assert.Empty(f.LdxfShape);
-            Assert.False(Get<Button>(f, "buttonErase").Visible);
+            Assert.False(Get<Button>(f, "buttonErase").Visible || Get<Button>(f, "button3").Visible);
             f.Close();
         }
 
