@@ -185,8 +185,7 @@ namespace NC2T
             textBox1.Text = strheader + string.Join("\r\n", tempstr.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None)) + "\r\n" + strfooter;
         }
 
-        // textBoxCa_Cir の Leave / MouseLeave：TxtLeave2 などと同じく入力の検証
-        private void TxtLeave5(object sender, EventArgs e)
+        private void textBoxCa_Cir_MouseLeave(object sender, EventArgs e)
         {
             TxtLeave5();
         }

@@ -3680,8 +3680,7 @@ namespace NC2T
             this.textBoxCa_Cir.Text = "5.0";
             this.textBoxCa_Cir.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.textBoxCa_Cir.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TextBoxNumberKeyChecker);
-            this.textBoxCa_Cir.Leave += new System.EventHandler(this.TxtLeave5);
-            this.textBoxCa_Cir.MouseLeave += new System.EventHandler(this.TxtLeave5);
+            this.textBoxCa_Cir.MouseLeave += new System.EventHandler(this.textBoxCa_Cir_MouseLeave);
             // 
             // labelCa_Cir2
             // 

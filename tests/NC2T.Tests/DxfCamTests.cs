@@ -106,17 +106,17 @@ namespace NC2T.Tests
         }
 
         [Theory]
-        [InlineData("F1radioB_Ps", "F1tSXY", "OnMouseLeave")]
-        [InlineData("F1radioB_SCP", "textBoxCAM_Cir", "OnMouseLeave")]
-        [InlineData("F1radioB_HC", "textBoxG1", "OnMouseLeave")]
-        [InlineData("F1radioB_Ca", "textBoxCa_Cir", "OnLeave")]
-        public void InvalidField_StopsConversion(string mode, string field, string leave)
+        [InlineData("F1radioB_Ps", "F1tSXY")]
+        [InlineData("F1radioB_SCP", "textBoxCAM_Cir")]
+        [InlineData("F1radioB_HC", "textBoxG1")]
+        [InlineData("F1radioB_Ca", "textBoxCa_Cir")]
+        public void InvalidField_StopsConversion(string mode, string field)
         {
             var f = NewForm1();
             Get<RadioButton>(f, mode).Checked = true;
             var box = Get<TextBox>(f, field);
             box.Text = "1/";
-            Call(box, leave, EventArgs.Empty);
+            Call(box, "OnMouseLeave", EventArgs.Empty);
             var msgs = AnswerMessageBoxes(DialogResult.OK);
             Assert.Equal("", Convert(f, "rect_circle.dxf"));
             Assert.Equal(new[] { "入力設定が不完全です。" }, msgs);
