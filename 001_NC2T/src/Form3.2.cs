@@ -183,7 +183,7 @@ namespace NC2T
                     if (e.KeyChar == '-')
                     {
                         TextBox t = sender as TextBox;
-                        string Chk = t.ToString();
+                        string Chk = t.Text;
                         if (Chk.IndexOf("-") > 0) { t.Text = ""; }
                     }
                     else

@@ -69,8 +69,8 @@ namespace NC2T
             F3radioG17.Checked = true;		// G17 XY平面
 
             F3DxfShiftButton.Visible = false;
-            Properties.Settings.Default.Save();
             Properties.Settings.Default.D_DxfText = DxfTextPre;
+            Properties.Settings.Default.Save();
         }
 
         private void Tab05_DragDrop(object sender, DragEventArgs e)

@@ -356,7 +356,7 @@ namespace NC2T
         {
             try // 安全対策
             {
-                if ( StlPlaneATextBox.Text == "" || StlPlaneATextBox.Text == "-" ) return;
+                if ( StlPlaneATextBox.Text != "" && StlPlaneATextBox.Text != "-" )
                     Properties.Settings.Default.D_StlPA = float.Parse(StlPlaneATextBox.Text);
             }
             catch
@@ -367,7 +367,7 @@ namespace NC2T
 
             try // 安全対策
             {
-                 if ( StlPlaneBTextBox.Text == "" || StlPlaneBTextBox.Text == "-" ) return;
+                 if ( StlPlaneBTextBox.Text != "" && StlPlaneBTextBox.Text != "-" )
                    Properties.Settings.Default.D_StlPB = float.Parse(StlPlaneBTextBox.Text);
             }
             catch
@@ -378,7 +378,7 @@ namespace NC2T
 
            try // 安全対策
             {
-                 if ( StlPlaneCTextBox.Text == "" || StlPlaneCTextBox.Text == "-" ) return;
+                 if ( StlPlaneCTextBox.Text != "" && StlPlaneCTextBox.Text != "-" )
                     Properties.Settings.Default.D_StlPC = float.Parse(StlPlaneCTextBox.Text);
             }
             catch
@@ -389,7 +389,7 @@ namespace NC2T
 
            try // 安全対策
             {
-                 if ( StlPlaneDTextBox.Text == "" || StlPlaneDTextBox.Text == "-" ) return;
+                 if ( StlPlaneDTextBox.Text != "" && StlPlaneDTextBox.Text != "-" )
                     Properties.Settings.Default.D_StlPD = float.Parse(StlPlaneDTextBox.Text);
             }
             catch

@@ -378,20 +378,20 @@ namespace NC2T
 						fn = read1.IndexOf('(');
 						ln = read1.IndexOf(')');
 						if(read1.IndexOf('\n', fn) < ln && read1.IndexOf('\n', fn) > -1) 
-						{
-							read1 = read1.Substring(0, fn);
-							break;
+						{	//　その行に ")" がない場合は、その行末まで削除
+							read1 = read1.Remove(fn, read1.IndexOfAny(new char[] {'\r', '\n'}, fn) - fn);
+							continue;
 						}
 						text2 = read1.Substring(fn, ln - fn + 1);
 						read1 = read1.Replace(text2, "");
 					}
 					else if(read1.IndexOf("(") > -1 && read1.IndexOf(")") == -1)
 					{	//　"(" はあるが ")" はない場合	＜1行に ')' がなかったり、' 、' で改行でないと削除すると問題が発生＞
-						if(read1.IndexOf("\n") > -1)
+						if(read1.IndexOf('\n', read1.IndexOf('(')) > -1)
 						{	//　次の改行まで削除
 							fn = read1.IndexOf('(');
 							ln = read1.IndexOf('\n', fn);
-							text2 = read1.Substring(fn, ln - fn-1);
+							text2 = read1.Substring(fn, read1.IndexOfAny(new char[] {'\r', '\n'}, fn) - fn);
 							read1 = read1.Replace(text2, "");
 						}
 						else
@@ -749,7 +749,7 @@ namespace NC2T
 						sb.Append(c);
 					text1 = text1.Substring(1, text1.Length-1);
 				}while(text1 != "");
-				F6textBox1.Text = sb.ToString();
+				F6textBox1.Text = sb.ToString(0, sb.Length - 2);	//　末尾に足した改行は除く
 			}
 			catch
 			{

@@ -779,7 +779,7 @@ namespace NC2T
             this.F3_TB_SZ2.TabIndex = 30;
             this.F3_TB_SZ2.Text = "100";
             this.F3_TB_SZ2.TextAlign = HorizontalAlignment.Center;
-            this.F3_TB_SZ2.Validated += new EventHandler(this.F3_TB_TextChanged);
+            this.F3_TB_SZ2.TextChanged += new EventHandler(this.F3_TB_TextChanged);
             // 
             // label15
             // 

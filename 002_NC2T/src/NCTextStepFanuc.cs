@@ -569,6 +569,7 @@ namespace NC2T
                             strSIKItext = NC_oneLineText.Substring(0, kakkoCount);
                             if (strSIKItext.Replace("[", "").Length == strSIKItext.Replace("]", "").Length)
                             {
+                                if (NUM == "ATAN" && NC_oneLineText.IndexOf("/[", kakkoCount) == kakkoCount) { kakkoCount++; continue; }  // ATAN[1]/[2] は2つ目の[]まで
                                 break;
                             }
                         } while (kakkoCount < NC_oneLineText.Length);
@@ -602,9 +603,9 @@ namespace NC2T
                         }
                         else if (NUM == "ATAN")
                         {                                                      // ATAN[1]/[2]
-                            if (NC_oneLineText.Length - NC_oneLineText.Replace("]/[", "").Length == 1)
+                            if (NC_oneLineText.Length - NC_oneLineText.Replace("]/[", "").Length == 3)
                             {
-                                NC_oneLineText = NC_oneLineText.Replace("]/[", "],[");
+                                NC_oneLineText = NC_oneLineText.Replace("]/[", ",");
                             }
                             if (NC_oneLineText.Length - NC_oneLineText.Replace(",", "").Length == 1)
                             {       // ,がある
@@ -668,7 +669,7 @@ namespace NC2T
                         else if (NC_oneLineText.IndexOf("=") < 0) NC_oneLineText = NC_oneLineText + "=" + NC_oneLineText;    // #があり、=もない、ただの#0とか 
                         return new Token("RK", "GOTO");
                     }
-                    else if (NUM.Substring(0, 2) == "DO")
+                    else if (NUM.Length > 1 && NUM.Substring(0, 2) == "DO")
                     { // DO1,2,3   /DO2,DO3 は DO1の付属
                         string BigText = NUM + NC_oneLineText;
                         NC_oneLineText = (NUM.Replace("DO", "") + NC_oneLineText).Replace(" ", "");
@@ -1875,8 +1876,9 @@ namespace NC2T
 
                     if (analysisText.Substring(0, 1) == "/" )
                     {
-                        analysisText = analysisText.Substring(analysisText.IndexOf('\r'), analysisText.Length-analysisText.IndexOf('\r'));
-                        
+                        if (NC2T.Properties.Settings.Default.D_F5checkBoxSlash == false) analysisText = analysisText.Substring(1);   //スラッシュを無視する場合
+                        else if (analysisText.IndexOf('\n') > -1) analysisText = analysisText.Substring(analysisText.IndexOf('\n'), analysisText.Length-analysisText.IndexOf('\n'));
+                        else analysisText = "\n";      // 1行だけなら、その行を削除
                     }
 
                     while (true)
@@ -1986,14 +1988,14 @@ namespace NC2T
                         iWHILE++;
                         kakkoCount = analysisText.IndexOf("WHILE[", kakkoCount + 1);
                         if (kakkoCount > -1) analysisText = analysisText.Insert(kakkoCount + 5, iWHILE.ToString());
-                    } while (kakkoCount > 0);
+                    } while (kakkoCount > -1);
                     kakkoCount = -1;
                     do
                     {
                         iEND++;
                         kakkoCount = analysisText.IndexOf("END", kakkoCount + 1);
                         if (kakkoCount > -1) analysisText = analysisText.Insert(kakkoCount + 3, iEND.ToString() + "m");
-                    } while (kakkoCount > 0);
+                    } while (kakkoCount > -1);
 
 
                     if (analysisText != "" && analysisText != "\n")

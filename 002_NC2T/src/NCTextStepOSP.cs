@@ -290,6 +290,7 @@ namespace NC2T
                 return "#" + (100 + n).ToString();
             }
             if (!localName.ContainsKey(name)) localName.Add(name, localName.Count + 1);
+            if (localName[name] > 33) Form1.errorMessageNum = 8002;  // ローカル変数 オーバー
             return "#" + localName[name].ToString();
         }
 

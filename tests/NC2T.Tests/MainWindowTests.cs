@@ -123,6 +123,20 @@ namespace NC2T.Tests
         }
 
         [Fact]
+        public void Replace_CommentRemoval_KeepsLinesAfterAnUnclosedComment()
+        {
+            var f = NewForm1();
+            f.textBox1.Text = "G01 X1 (ABC\r\nG02 X2 (D)\r\nM30\r\n";
+            Click(f, "置換ToolStripMenuItem");
+            var f6 = Get<Form6>(f, "form6");
+            Get<Button>(f6, "button10").PerformClick();
+            Assert.Equal("G01 X1 \r\nG02 X2 \r\nM30\r\n", f6.F6textBox1.Text);
+            AnswerMessageBoxes(DialogResult.No);
+            f6.Close();
+            f.Close();
+        }
+
+        [Fact]
         public void Form2_SavesValidNumbers_KeepsOldForInvalid_ShowsThemAgain()
         {
             var f = NewForm1();

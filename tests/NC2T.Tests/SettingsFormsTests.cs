@@ -28,6 +28,22 @@ namespace NC2T.Tests
             Settings.Default.Reset();
         }
 
+        [Theory]
+        [InlineData("")]
+        [InlineData("-")]
+        public void Form3_PlaneBIsStoredAndSavedWhilePlaneAIsBeingTyped(string a)
+        {
+            Settings.Default.Reset();
+            var f = new Form3(null);
+            f.Show();
+            f.StlPlaneATextBox.Text = a;
+            f.StlPlaneBTextBox.Text = "2";
+            Settings.Default.Reload();
+            Assert.Equal(2f, Settings.Default.D_StlPB);
+            f.Dispose();
+            Settings.Default.Reset();
+        }
+
         [Fact]
         public void Form8_LoadFillsChoicesAndRestoresSavedValues_SeveSavesThem()
         {
