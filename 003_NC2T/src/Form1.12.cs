@@ -53,7 +53,7 @@ namespace NC2T
 
             foreach (var arc in dxf.Entities.Arcs)
             {
-                double deltaAngle = Math.Abs(NormalizeAngle((arc.EndAngle * Math.PI / 180)) - NormalizeAngle((arc.StartAngle * Math.PI / 180)));
+                double deltaAngle = NormalizeAngle((arc.EndAngle - arc.StartAngle) * Math.PI / 180); // 始点から終点まで反時計回りの角度
                 double arcLength = arc.Radius * deltaAngle;
                 if (arcLength < minLen)
                     short_arcs.Add(arc);
@@ -122,7 +122,7 @@ namespace NC2T
 
                     for (int j = 0; j < n; j++)
                     {
-                        if (i == j) continue;
+                        if (i == j || toRemove.Contains(groupArcs[j])) continue; // 削除済みの円弧は含む側にしない
                         var outer = groupArcs[j];
                         double oStart = NormalizeAngle(Deg2Rad(outer.StartAngle));
                         double oEnd = NormalizeAngle(Deg2Rad(outer.EndAngle));
@@ -223,7 +223,11 @@ namespace NC2T
 
             OffsetNum = 0;              //NCoodeProgram offsetの　計算回数は数のカウントを０にします。
             string INC = textBox1.Text;
-            float OLine = float.Parse(F1tOfsetC.Text); // 輪郭線のオフセット距離
+            if (!float.TryParse(F1tOfsetC.Text, out float OLine)) // 輪郭線のオフセット距離
+            {
+                MessageBox.Show("オフセット量には数値を入力してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
 
             if (OLine != 0)
             {
@@ -522,6 +526,8 @@ namespace NC2T
                                         result.AppendLine($"{gcode2}X{FormatCustom(u1.X)}Y{FormatCustom(u1.Y)}" +
                                             ((Math.Abs(pc0.X - cg1.X) > 1E-6) ? "I" + FormatCustom(pc0.X - cg1.X) : "") +
                                             ((Math.Abs(pc0.Y - cg1.Y) > 1E-6) ? "J" + FormatCustom(pc0.Y - cg1.Y) : "") + data);
+                                    else
+                                        result.AppendLine("( ERROR - LINE ARC INTERSECTION FAILED )");
 
 
 
@@ -561,10 +567,13 @@ namespace NC2T
 
                     }
 
-                    //移動のない行は保留中の行にそのまま付加する
+                    //移動のない行は保留中の行にそのまま付加する（保留中の行がなければそのまま出力）
                     else if (offsetMode && p0 == p1 && !(gcon.Contains("I") || gcon.Contains("J")))
                     {
-                        data += "\r\n" + u;
+                        if (offsetC)
+                            data += "\r\n" + u;
+                        else
+                            result.AppendLine(u);
 
                         next = false;
 
@@ -660,6 +669,8 @@ namespace NC2T
                             //補正した線分p0so_p1soと、円弧中心pcの補正円弧との交点u1を計算
                             if (IntersectLineAndArc(p0so, p1so, pc, Rk, tPS, out u1, true))
                                 result.AppendLine($"{gcode2}X{FormatCustom(u1.X)}Y{FormatCustom(u1.Y)}{data}");
+                            else
+                                result.AppendLine("( ERROR - LINE ARC INTERSECTION FAILED )");
 
 
 
@@ -683,6 +694,8 @@ namespace NC2T
                                 result.AppendLine($"{gcode2}X{FormatCustom(u1.X)}Y{FormatCustom(u1.Y)}" +
                                     ((Math.Abs(pc0.X - cg1.X) > 1E-6) ? "I" + FormatCustom(pc0.X - cg1.X) : "") +
                                     ((Math.Abs(pc0.Y - cg1.Y) > 1E-6) ? "J" + FormatCustom(pc0.Y - cg1.Y) : "") + data);
+                            else
+                                result.AppendLine("( ERROR - LINE ARC INTERSECTION FAILED )");
 
 
 

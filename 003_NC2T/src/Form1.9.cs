@@ -123,7 +123,7 @@ namespace NC2T
                     double dy = next.sy - seg.sy;
                     double dist = Math.Sqrt(dx * dx + dy * dy);
 
-                    if (dist < minLength)
+                    if (dist < minLength && next.lac == 0)
                     {
                         // 把下一段的起點接到上一段
                         DXFdata fix = input[i + 1];
@@ -313,15 +313,15 @@ namespace NC2T
 
         private string FormatNC0(double value)
         {
-            if (Math.Abs(value % 1) < 1e-6)
-                return value.ToString("0."); // 整數 → 小數點結尾
+            if (Math.Abs(value - Math.Round(value)) < 0.0005)
+                return value.ToString("0") + "."; // 整數 → 小數點結尾
             else
                 return value.ToString("0.###");
         }
 
         private string FormatNC(double value)
         {
-            if (Math.Abs(value % 1) < 1e-6)
+            if (Math.Abs(value - Math.Round(value)) < 0.0005) // 四捨五入到小數第3位後為整數
                 return value.ToString("0;-0") + ".";
             else
                 return value.ToString("0.###;-0.###");

@@ -93,15 +93,28 @@ namespace NC2T.Tests
             f.Close();
         }
 
-        [Fact]
-        public void DxfClean_RemovesDuplicateArcsAndCirclesBeforeConversion()
+        [Theory]
+        [InlineData("arcs_dup.dxf")]
+        [InlineData("arcs_near.dxf")]    // ほぼ同じ円弧 2 本：一方は残す
+        public void DxfClean_RemovesDuplicateArcsAndCirclesBeforeConversion(string dup)
         {
             var f = NewForm1();
             AnswerMessageBoxes(DialogResult.No);
             string clean = Convert(f, "arcs.dxf");
-            Assert.NotEqual(clean, Convert(f, "arcs_dup.dxf"));
+            Assert.NotEqual(clean, Convert(f, dup));
             Get<CheckBox>(f, "checkBoxDxfClean").Checked = true;
-            Assert.Equal(clean, Convert(f, "arcs_dup.dxf"));
+            Assert.Equal(clean, Convert(f, dup));
+            f.Close();
+        }
+
+        // 0° をまたぐ長さほぼ 0 の円弧（(45,25) R3）も整理で消え、R5 の 2 本が残る
+        [Fact]
+        public void DxfClean_RemovesAShortArcAcrossZeroDegrees()
+        {
+            var f = NewForm1();
+            var dxf = netDxf.DxfDocument.Load(Dxf("arcs_short.dxf"));
+            f.CleanDxfGeometry(dxf, 1e-6, 0.01, 0.001);
+            Assert.Equal(2, dxf.Entities.Arcs.Count());
             f.Close();
         }
 
@@ -143,6 +156,32 @@ namespace NC2T.Tests
             f.Close();
         }
 
+        // G41 オフセット 2 が半径 1 の円弧（内側）より大きい：交点が求まらない移動は消さずにエラー行を書く
+        [Theory]
+        [InlineData("G01Y-20.\r\nG40X30.\r\n")]   // 直線→円弧、円弧→直線
+        [InlineData("G01G40Y-20.\r\n")]           // 直線→円弧、円弧→直線（G40 の行）
+        public void G4142Button_MarksMovesWhoseOffsetFails(string tail)
+        {
+            var f = NewForm1();
+            f.textBox1.Text = "G00X0Y0\r\nD1G41X10.Y0.F300\r\nX20.\r\nG03X21.Y-1.I1.\r\n" + tail + "M30\r\n";
+            Get<TextBox>(f, "F1tOfsetC").Text = "2";
+            Call(f, "buttonG4142_Click", f, EventArgs.Empty);
+            Assert.Equal(2, Regex.Matches(f.textBox1.Text, @"\( ERROR - ").Count);
+            f.Close();
+        }
+
+        // 移動のない G41 の行（D01M08）は補正開始の移動の前にそのまま残る
+        [Fact]
+        public void G4142Button_KeepsAStartLineWithoutMotion()
+        {
+            var f = NewForm1();
+            f.textBox1.Text = "G00X0Y0\r\nG41D01M08\r\nG01X10.Y0.F300\r\nY10.\r\nX0.\r\nG40Y0.\r\nM30\r\n";
+            Get<TextBox>(f, "F1tOfsetC").Text = "2";
+            Call(f, "buttonG4142_Click", f, EventArgs.Empty);
+            Assert.Matches(@"D01M08\s+G01X8\.Y2\.F300\(G41\)", f.textBox1.Text);
+            f.Close();
+        }
+
         [Fact]
         public void ProcessNCProgram_DropsRepeatedModalWordsOnly()
         {
@@ -152,6 +191,18 @@ namespace NC2T.Tests
             string body = "( - - - - SCAN - - - - )\r\nG00Z3.0\r\nG00X5.0Y0.0\r\nG01Z-1.0F100\r\nG01X5.0Y8.0F300\r\nG01X6.0Y8.0F300\r\nG00Z3.0\r\n";
             string want = "( - - - - SCAN - - - - )\r\nG00Z3.0\r\nX5.0Y0.0\r\nG01Z-1.0F100\r\nY8.0F300\r\nX6.0\r\nG00Z3.0\r\n";
             Assert.Equal(head + want + foot, Call(f, "ProcessNCProgram", head + body + foot));
+            f.Close();
+        }
+
+        // NC の数値：整数（小数第 3 位で丸めて）は小数点で終わる
+        [Theory]
+        [InlineData(4.9999999, "5.")]
+        [InlineData(-2.9999999, "-3.")]
+        [InlineData(60.828, "60.828")]
+        public void FormatNC_EndsWholeNumbersWithAPoint(double value, string text)
+        {
+            var f = NewForm1();
+            Assert.Equal(text, Call(f, "FormatNC", value));
             f.Close();
         }
 
