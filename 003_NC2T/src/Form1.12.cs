@@ -845,7 +845,7 @@ namespace NC2T
 
         private float ExtractValue(string line, char axis, float defaultValue)
         {
-            Match match = Regex.Match(line, $@"{axis}([-+]?[0-9]+(?:\.[0-9]*)?)");
+            Match match = Regex.Match(line, $@"{axis}([-+]?(?:[0-9]+(?:\.[0-9]*)?|\.[0-9]+))"); // X.5 のように小数点から書いた値も読む
             if (match.Success)
             {
                 string valueStr = match.Groups[1].Value;

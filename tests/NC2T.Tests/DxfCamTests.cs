@@ -182,6 +182,18 @@ namespace NC2T.Tests
             f.Close();
         }
 
+        // 小数点から書いた値（X.5）も座標として読む：左辺 X0.5 の補正後は X2.5
+        [Fact]
+        public void G4142Button_ReadsAValueWrittenFromThePoint()
+        {
+            var f = NewForm1();
+            f.textBox1.Text = "G00X0Y0\r\nD1G41X10.Y0.F300\r\nY10.\r\nX.5\r\nG40Y0.\r\nM30\r\n";
+            Get<TextBox>(f, "F1tOfsetC").Text = "2";
+            Call(f, "buttonG4142_Click", f, EventArgs.Empty);
+            Assert.Contains("X2.5Y8.", f.textBox1.Text);
+            f.Close();
+        }
+
         [Fact]
         public void ProcessNCProgram_DropsRepeatedModalWordsOnly()
         {
