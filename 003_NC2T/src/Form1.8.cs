@@ -89,8 +89,10 @@ namespace NC2T
                         {
                             // テキストとして読込み
                             textBox1.Clear();
-                            StreamReader sr1 = new StreamReader(sDXFfileName, Encoding.GetEncoding("Shift_JIS"));
-                            textBox1.Text = sr1.ReadToEnd();
+                            using (StreamReader sr1 = new StreamReader(sDXFfileName, Encoding.GetEncoding("Shift_JIS")))
+                            {
+                                textBox1.Text = sr1.ReadToEnd();
+                            }
                             return;
                         }
                     }
@@ -151,7 +153,7 @@ namespace NC2T
             // DXF原点移動量取得
             if (Properties.Settings.Default.D_F2OriginCheck == true)
             {
-                foreach (netDxf.Entities.Circle c in dxf.Entities.Circles)
+                foreach (netDxf.Entities.Circle c in dxf.Entities.Circles.OrderBy(ci => !ci.Layer.Name.Contains(Properties.Settings.Default.D_F2tOriginName))) // 原点レイヤの円を先に
                 {
                     if (c.Layer.Name.Contains(Properties.Settings.Default.D_F2tOriginName) && ok == false) // 原点移動
                     {
@@ -162,13 +164,13 @@ namespace NC2T
                         {
                             form2.F2tMovX.Text = Properties.Settings.Default.D_F2tMovX;
                             form2.F2tMovY.Text = Properties.Settings.Default.D_F2tMovY;
-                            movX = float.Parse(Properties.Settings.Default.D_F2tMovX);
-                            movY = float.Parse(Properties.Settings.Default.D_F2tMovY);
+                        }
+                        movX = float.Parse(Properties.Settings.Default.D_F2tMovX);
+                        movY = float.Parse(Properties.Settings.Default.D_F2tMovY);
 
-                            if (radioButtonA.Checked == true && !F1radioB_T.Checked)
-                            {
-                                (movX, movY) = (movX * cosA - movY * sinA, movX * sinA + movY * cosA);
-                            }
+                        if (radioButtonA.Checked == true && !F1radioB_T.Checked)
+                        {
+                            (movX, movY) = (movX * cosA - movY * sinA, movX * sinA + movY * cosA);
                         }
 
                         ok = true;
@@ -418,8 +420,8 @@ namespace NC2T
             // 円
             foreach (netDxf.Entities.Circle c in dxf.Entities.Circles)
             {
-                // 原点移動量取得の為の円ではない場合
-                if (ok == false)
+                // 原点レイヤの円を使わない場合（使う場合は原点移動量取得時に追加済み）
+                if (Properties.Settings.Default.D_F2OriginCheck == false)
                 {
                     cx = Math.Abs((Single)(c.Center.X)) <= 0.000001 ? 0 : (Single)(c.Center.X);
                     cy = Math.Abs((Single)(c.Center.Y)) <= 0.000001 ? 0 : (Single)(c.Center.Y);
@@ -568,7 +570,7 @@ namespace NC2T
                 // 不連続処理
                 if (Math.Abs(sx - ex) > W || Math.Abs(sy - ey) > W) // 不連続チェック
                 {
-                    if (wndxf.Count == 0)
+                    if (wndxf.Count == 0 && Ldxfb.Count == 0) // 残りの輪郭にも閉じた領域が無い
                     {
                         DialogResult result = MessageBox.Show("このDXFデータは、閉じた領域が無いため\r\n走査線のNCプログラムに変換 出来ませでした。\r\n\r\nDXFデータを選択し直しますか？", "DXFデータの再選択", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (result == DialogResult.Yes)
@@ -667,7 +669,7 @@ namespace NC2T
                     // 並び替え：farthest（maxDist が大きい）を先頭に
                     var sorted = wndxfWithMax.OrderByDescending(x => x.maxDist).ToList();
 
-                    var farthest = sorted.First();
+                    var farthest = sorted.FirstOrDefault();
 
                     // farthestを除いたリストを作る
                     var result = wndxfWithMax
@@ -1190,7 +1192,8 @@ namespace NC2T
                 if (radioButtonTwo.Checked) // 往復走査
                 {
                     ScanningLdata first = scans[0];
-                    if (pz != first.sy)
+                    bool firstForward = pz != first.ex; // 直前の終点が最初の走査線の終点側なら逆向きに始める
+                    if (firstForward)
                     {
                         if (!downStart) s += rapidUp + ScanXY(first.sx, first.sy) + "\r\n" + plunge;
                         else s += rapidUp + plunge + ScanXY(first.sx, first.sy) + "\r\n";
@@ -1209,7 +1212,7 @@ namespace NC2T
                     for (int idx = 1; idx < scans.Count; idx++)
                     {
                         ScanningLdata line = scans[idx];
-                        bool forward = idx % 2 == 0;
+                        bool forward = (idx % 2 == 0) == firstForward;
                         float inX = forward ? line.sx : line.ex;
                         float inY = forward ? line.sy : line.ey;
                         float outX = forward ? line.ex : line.sx;

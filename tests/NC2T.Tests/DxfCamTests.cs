@@ -66,6 +66,72 @@ namespace NC2T.Tests
             f.Close();
         }
 
+        // 原点レイヤの円 (10,10) が普通の円の後：設定画面を開かなくても、円も含めて図形全体が (-10,-10) 移動する
+        [Fact]
+        public void OriginLayerCircle_ShiftsTheWholeDrawing()
+        {
+            var f = NewForm1();
+            var msgs = AnswerMessageBoxes(DialogResult.OK);
+            NC2T.Properties.Settings.Default.D_F2OriginCheck = true;
+            Get<RadioButton>(f, "F1radioB_Ps").Checked = true;
+            f.F1tOfset.Text = "2";
+            string nc = Convert(f, "rect_circle_origin.dxf");
+            NC2T.Properties.Settings.Default.D_F2OriginCheck = false;   // 保存される設定を初期値に戻す
+            NC2T.Properties.Settings.Default.D_F2tMovX = NC2T.Properties.Settings.Default.D_F2tMovY = "0";
+            Assert.Contains("( - - - - SCAN - - - - )", nc);
+            Assert.Empty(msgs);
+            var p = CutPoints(f);
+            Assert.Equal(-12, p.Min(q => q.x), 1);
+            Assert.Equal(-12, p.Min(q => q.y), 1);
+            Assert.Equal(54, p.Max(q => q.x), 1);
+            Assert.Equal(34, p.Max(q => q.y), 1);
+            f.Close();
+        }
+
+        // 原点レイヤの円が無い：知らせて、原点レイヤを使わない時と同じ変換（円 (60,40) R2 は一度だけ）
+        [Fact]
+        public void OriginLayerCircleMissing_ConvertsAsWithoutTheOriginLayer()
+        {
+            var f = NewForm1();
+            var msgs = AnswerMessageBoxes(DialogResult.OK);
+            Get<RadioButton>(f, "F1radioB_Ps").Checked = true;
+            string plain = Convert(f, "circle.dxf");
+            NC2T.Properties.Settings.Default.D_F2OriginCheck = true;
+            string origin = Convert(f, "circle.dxf");
+            NC2T.Properties.Settings.Default.D_F2OriginCheck = false;   // 保存される設定を初期値に戻す
+            Assert.Equal(plain, origin);
+            Assert.Equal(new[] { "原点レイヤ名： ORIGIN の円がありませんでした。" }, msgs);
+            f.Close();
+        }
+
+        // 最初の輪郭が開いた線 (100,0)-(110,0) でも、後の閉じた領域を変換する
+        [Fact]
+        public void OpenContourFirst_StillConvertsTheClosedRegions()
+        {
+            var f = NewForm1();
+            var msgs = AnswerMessageBoxes(DialogResult.OK);
+            Get<RadioButton>(f, "F1radioB_Ps").Checked = true;
+            string closed = Convert(f, "rect_circle.dxf");
+            Assert.Equal(closed, Convert(f, "line_rect_circle.dxf"));
+            Assert.Empty(msgs);
+            f.Close();
+        }
+
+        // 3 要素以上の閉じた領域が無い図面（2 つの膨らみの円）：外形を除くモードも Ps と同じく走査線なしで終わる
+        [Fact]
+        public void NoRegionOfThreeSegments_OuterExcludingModeEndsLikePs()
+        {
+            var f = NewForm1();
+            var msgs = AnswerMessageBoxes(DialogResult.OK);
+            Get<RadioButton>(f, "F1radioB_Ps").Checked = true;
+            string ps = Convert(f, "bulge_circle.dxf");
+            Assert.EndsWith("M30\r\n%", ps.TrimEnd());
+            Get<RadioButton>(f, "F1radioB_PsI").Checked = true;
+            Assert.Equal(ps, Convert(f, "bulge_circle.dxf"));
+            Assert.Empty(msgs);
+            f.Close();
+        }
+
         [Fact]
         public void AnglePlaneScan_IsRotatedBackOntoTheDrawing()
         {
