@@ -1189,7 +1189,7 @@ namespace NC2T
                 string plunge = string.Format("G01Z{0:0.0##}", wz) + string.Format("F{0:0.#}", dwF) + "\r\n";
                 string feed = string.Format("F{0:0.#}", rlF);
 
-                if (radioButtonTwo.Checked) // 往復走査
+                if (radioButtonTwo.Checked && scans.Count > 0) // 往復走査（走査線が無い小さな領域は片方向と同じく何も出さない）
                 {
                     ScanningLdata first = scans[0];
                     bool firstForward = pz != first.ex; // 直前の終点が最初の走査線の終点側なら逆向きに始める

@@ -132,6 +132,22 @@ namespace NC2T.Tests
             f.Close();
         }
 
+        // 走査線間隔 5 より小さい円 (50,30) R2：走査線が無くても往復走査は片方向と同じく輪郭だけを削る
+        [Fact]
+        public void RegionWithoutScanLines_TwoWayEndsLikeOneWay()
+        {
+            var f = NewForm1();
+            var msgs = AnswerMessageBoxes(DialogResult.OK);
+            Get<RadioButton>(f, "F1radioB_Ps").Checked = true;
+            Get<RadioButton>(f, "radioButtonOne").Checked = true;
+            string oneWay = Convert(f, "small_circle.dxf");
+            Assert.Contains("( - - - - PROFILE - - - - )", oneWay);
+            Get<RadioButton>(f, "radioButtonTwo").Checked = true;
+            Assert.Equal(oneWay, Convert(f, "small_circle.dxf"));
+            Assert.Empty(msgs);
+            f.Close();
+        }
+
         [Fact]
         public void AnglePlaneScan_IsRotatedBackOntoTheDrawing()
         {
