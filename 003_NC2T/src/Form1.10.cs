@@ -48,8 +48,8 @@ namespace NC2T
                         if (dotLen != 2)
                         {
                             textBox1.Clear();
-                            StreamReader sr = new StreamReader(sDXFfileName, System.Text.Encoding.GetEncoding("shift_jis"));
-                            textBox1.Text = sr.ReadToEnd();
+                            using (StreamReader sr = new StreamReader(sDXFfileName, System.Text.Encoding.GetEncoding("shift_jis")))
+                                textBox1.Text = sr.ReadToEnd();
                             return;
                         }
                     }
@@ -238,7 +238,9 @@ namespace NC2T
             float cYP = float.Parse(NC2T.Properties.Settings.Default.D_F2tCuP);
             float cuZ = float.Parse(NC2T.Properties.Settings.Default.D_F2tCuZ);
 
-            float cutOS = float.Parse(F1tOfset.Text);
+            float cutOS;
+            try { cutOS = float.Parse(F1tOfset.Text); }
+            catch { cutOS = 0; F1tOfset.Text = "0.0"; }
             if (radioButton2.Checked) cutOS *= -1;
 
             float dwF = float.Parse(NC2T.Properties.Settings.Default.D_F2tDwF);
@@ -250,8 +252,12 @@ namespace NC2T
             float F1tSiZ = float.Parse(NC2T.Properties.Settings.Default.D_F2tSiZ);
             int F1tTN = int.Parse(NC2T.Properties.Settings.Default.D_F2tTN);
 
-            float F1tSXY = float.Parse(this.F1tSXY.Text);
-            float F1tNextTolerance = float.Parse(this.F1tNextTolerance.Text);
+            float F1tSXY;
+            try { F1tSXY = float.Parse(this.F1tSXY.Text); }
+            catch { F1tSXY = 5.0f; this.F1tSXY.Text = "5.0"; }
+            float F1tNextTolerance;
+            try { F1tNextTolerance = float.Parse(this.F1tNextTolerance.Text); }
+            catch { F1tNextTolerance = 0.5f; this.F1tNextTolerance.Text = "0.5"; }
             int offsetN;
             try { offsetN = int.Parse(textBoxOffsetN.Text); }
             catch { offsetN = 1; textBoxOffsetN.Text = "1"; }
@@ -354,7 +360,7 @@ namespace NC2T
             if (R1 <= Z1) WD +="G" + G1.ToString() + ": 接近R（ " + R1.ToString() + " ）<=  加工点Z（ " + Z1.ToString() + " ）" + "\r\n" ;
             if (R2 <= Z2) WD +="G" + G2.ToString() + ": 接近R（ " + R2.ToString() + " ）<=  加工点Z（ " + Z2.ToString() + " ）" + "\r\n" ;
             if (R3 <= Z3) WD +="G" + G3.ToString() + ": 接近R（ " + R3.ToString() + " ）<=  加工点Z（ " + Z3.ToString() + " ）" + "\r\n" ;
-            if (WD != "") MessageBox.Show( WD + "で良いですか？");
+            if (WD != "" && MessageBox.Show( WD + "で良いですか？", "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK) return;
 
             if (NC2T.Properties.Settings.Default.D_checkBoxOnceZ)
             {

@@ -117,24 +117,32 @@ namespace NC2T
         private void LoadBinarySTL(string file)
         {
             stlTriangles.Clear();
-            using (BinaryReader br = new BinaryReader(File.Open(file, FileMode.Open)))
+            try
             {
-                br.ReadBytes(80); // ヘッダ読み飛ばし
-                uint count = br.ReadUInt32();
-                for (int i = 0; i < count; i++)
+                using (BinaryReader br = new BinaryReader(File.OpenRead(file)))
                 {
-                    // 法線（使わなくてもOK）
-                    br.ReadSingle(); br.ReadSingle(); br.ReadSingle();
+                    br.ReadBytes(80); // ヘッダ読み飛ばし
+                    uint count = br.ReadUInt32();
+                    for (int i = 0; i < count; i++)
+                    {
+                        // 法線（使わなくてもOK）
+                        br.ReadSingle(); br.ReadSingle(); br.ReadSingle();
 
-                    STLTriangle tri = new STLTriangle();
-                    tri.v1 = new Vector3(br.ReadSingle(), br.ReadSingle(), br.ReadSingle());
-                    tri.v2 = new Vector3(br.ReadSingle(), br.ReadSingle(), br.ReadSingle());
-                    tri.v3 = new Vector3(br.ReadSingle(), br.ReadSingle(), br.ReadSingle());
-                    stlTriangles.Add(tri);
+                        STLTriangle tri = new STLTriangle();
+                        tri.v1 = new Vector3(br.ReadSingle(), br.ReadSingle(), br.ReadSingle());
+                        tri.v2 = new Vector3(br.ReadSingle(), br.ReadSingle(), br.ReadSingle());
+                        tri.v3 = new Vector3(br.ReadSingle(), br.ReadSingle(), br.ReadSingle());
+                        stlTriangles.Add(tri);
 
-                    // 属性
-                    br.ReadUInt16();
+                        // 属性
+                        br.ReadUInt16();
+                    }
                 }
+            }
+            catch (Exception ex)    // 開けない・バイナリSTLでない（ASCII・途中で切れている）
+            {
+                stlTriangles.Clear();
+                MessageBox.Show("STLファイルを読込む際にエラーが発生しました:\n" + ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -215,7 +223,9 @@ namespace NC2T
         {
             if (stlTriangles.Count == 0) { MessageBox.Show("STLファイルを読み込んでください。\n(ドラッグ＆ドロップ可能)"); return; }
 
-            float z = float.Parse(textBoxSTL_ZCut.Text) * 0.01f; // Zカット値cm ⇒ >1mへ変換
+            float z;
+            try { z = float.Parse(textBoxSTL_ZCut.Text) * 0.01f; } // Zカット値cm ⇒ >1mへ変換
+            catch { z = STLminZ; }                                  // 数値でなければ範囲外として知らせる
 
             if (z <= STLminZ || z >= STLmaxZ)
             {
@@ -232,10 +242,11 @@ namespace NC2T
             // 材料BOX作成
             if (checkBoxSTLBox.Checked)
             {
-                float offsetXm = float.Parse(tBstlXN.Text);
-                float offsetYm = float.Parse(tBstlYN.Text);
-                float offsetXp = float.Parse(tBstlXP.Text);
-                float offsetYp = float.Parse(tBstlYP.Text);
+                float offsetXm, offsetYm, offsetXp, offsetYp;
+                try { offsetXm = float.Parse(tBstlXN.Text); } catch { offsetXm = -50F; tBstlXN.Text = "-50"; }
+                try { offsetYm = float.Parse(tBstlYN.Text); } catch { offsetYm = -50F; tBstlYN.Text = "-50"; }
+                try { offsetXp = float.Parse(tBstlXP.Text); } catch { offsetXp = 50F; tBstlXP.Text = "50"; }
+                try { offsetYp = float.Parse(tBstlYP.Text); } catch { offsetYp = 50F; tBstlYP.Text = "50"; }
                 float offsetX = 0F;
                 float offsetY = 0F;
                 float STLmaX = 0F;
@@ -372,8 +383,51 @@ namespace NC2T
                 if (ret == System.Windows.Forms.DialogResult.Yes)
                 {
                     bottan1ON |= true;
-                    if (cBoxClipper2.Checked) Scanning1(null);
-                    else Scanning01(null);
+                    if (F1radioB_Ps.Checked || F1radioB_PsI.Checked || F1radioB_Is.Checked || F1radioB_IsS.Checked || F1radioB_T.Checked)
+                    {
+                        if (F1tSXY.BackColor == System.Drawing.Color.OrangeRed || F1tOfset.BackColor == System.Drawing.Color.OrangeRed || F1tNextTolerance.BackColor == System.Drawing.Color.OrangeRed || F1tELL.BackColor == System.Drawing.Color.OrangeRed || F1tSPL.BackColor == System.Drawing.Color.OrangeRed)
+                        {
+                            MessageBox.Show("入力設定が不完全です。");
+                            return;
+                        }
+                        if (cBoxClipper2.Checked) Scanning1(null);
+                        else Scanning01(null);
+                    }
+                    else if (F1radioB_SCP.Checked)
+                    {
+                        if (textBoxCAM_Cir.BackColor == System.Drawing.Color.OrangeRed || textBoxOffsetN.BackColor == System.Drawing.Color.OrangeRed)
+                        {
+                            MessageBox.Show("入力設定が不完全です。");
+                            return;
+                        }
+                        Scanning2(null);
+                    }
+                    else if (F1radioB_HC.Checked)
+                    {
+                        if (textBoxCAM_CirH.BackColor == System.Drawing.Color.OrangeRed || textBoxG1.BackColor == System.Drawing.Color.OrangeRed || textBoxG2.BackColor == System.Drawing.Color.OrangeRed || textBoxG3.BackColor == System.Drawing.Color.OrangeRed || textBoxT1.BackColor == System.Drawing.Color.OrangeRed || textBoxT2.BackColor == System.Drawing.Color.OrangeRed || textBoxT3.BackColor == System.Drawing.Color.OrangeRed || textBoxS1.BackColor == System.Drawing.Color.OrangeRed || textBoxS2.BackColor == System.Drawing.Color.OrangeRed || textBoxS3.BackColor == System.Drawing.Color.OrangeRed || textBoxR1.BackColor == System.Drawing.Color.OrangeRed || textBoxR2.BackColor == System.Drawing.Color.OrangeRed || textBoxR3.BackColor == System.Drawing.Color.OrangeRed || textBoxZ1.BackColor == System.Drawing.Color.OrangeRed || textBoxZ2.BackColor == System.Drawing.Color.OrangeRed || textBoxZ3.BackColor == System.Drawing.Color.OrangeRed || textBoxF1.BackColor == System.Drawing.Color.OrangeRed || textBoxF2.BackColor == System.Drawing.Color.OrangeRed || textBoxF3.BackColor == System.Drawing.Color.OrangeRed || textBoxQ2.BackColor == System.Drawing.Color.OrangeRed)
+                        {
+                            MessageBox.Show("入力設定が不完全です。");
+                            return;
+                        }
+                        Scanning3(null);
+                    }
+                    else if (F1radioB_Ca.Checked)
+                    {
+                        if (textBoxCa_Cir.BackColor == System.Drawing.Color.OrangeRed)
+                        {
+                            MessageBox.Show("入力設定が不完全です。");
+                            return;
+                        }
+                        Scanning4(null);
+                    }
+
+                    // タレット工作機
+                    if (Properties.Settings.Default.D_F2tTN == "0")
+                    {
+                        textBox1.Text = textBox1.Text.Replace("T0M6", "");      //（ＦＡＮＵＣはＴ０カット）
+                        textBox1.Text = textBox1.Text.Replace("M6", "");
+                        textBox1.Text = textBox1.Text.Replace("( TOOL NUM CHECK! )", "(T0M6)");
+                    }
                 }
                 else Graphic_OpenTK_DXF();
             }
@@ -432,10 +486,10 @@ namespace NC2T
                 DialogResult result = MessageBox.Show(Path.GetFileName(sSavefileName) + " に上書きします。", "上書き確認", MessageBoxButtons.OKCancel);
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
-                    StreamWriter streamWriter;                      // StreamWriter を宣言
-                    streamWriter = new StreamWriter(sSavefileName, false, Encoding.GetEncoding((int)932));        // テキストファイルの StreamWriter を作成
-                    streamWriter.Write(textBox1.Text);              // テキストボックスの内容を書き込み
-                    streamWriter.Close();                           // StreamWriter を閉じる
+                    using (StreamWriter streamWriter = new StreamWriter(sSavefileName, false, Encoding.GetEncoding((int)932)))        // テキストファイルの StreamWriter を作成（抜ける時に閉じる）
+                    {
+                        streamWriter.Write(textBox1.Text);              // テキストボックスの内容を書き込み
+                    }
                 }
             }
             catch
@@ -496,10 +550,17 @@ namespace NC2T
             }
             else return;
 
-            StreamWriter streamWriter;                      // StreamWriter を宣言
-            streamWriter = new StreamWriter(sSavefileName, false, Encoding.GetEncoding((int)932));      // テキストファイルの StreamWriter を作成
-            streamWriter.Write(textBox1.Text);              // テキストボックスの内容を書き込み
-            streamWriter.Close();                           // StreamWriter を閉じる
+            try
+            {
+                using (StreamWriter streamWriter = new StreamWriter(sSavefileName, false, Encoding.GetEncoding((int)932)))      // テキストファイルの StreamWriter を作成（抜ける時に閉じる）
+                {
+                    streamWriter.Write(textBox1.Text);              // テキストボックスの内容を書き込み
+                }
+            }
+            catch
+            {
+                MessageBox.Show(Path.GetFileName(sSavefileName) + " に保存できませんでした。");
+            }
         }
 
         private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -57,8 +57,8 @@ namespace NC2T
                         {
                             // DXF以外はテキストとして表示
                             textBox1.Clear();
-                            StreamReader sr = new StreamReader(sDXFfileName, Encoding.GetEncoding(932));
-                            textBox1.Text = sr.ReadToEnd();
+                            using (StreamReader sr = new StreamReader(sDXFfileName, Encoding.GetEncoding(932)))
+                                textBox1.Text = sr.ReadToEnd();
                             return;
                         }
                     }
@@ -148,7 +148,9 @@ namespace NC2T
                             sx = (cx + r * (float)Math.Cos(0 * Math.PI / 180));
                             sy = (cy + r * (float)Math.Sin(0 * Math.PI / 180));
 
-                            DXFdata DXFdata = new DXFdata(3, cx + r, cy, cx - r, cy, cx, cy, r, 0, 0);
+                            DXFdata DXFdata = new DXFdata(3, cx + r, cy, cx - r, cy, cx, cy, r, 0, 180);   // 半円２つで全周（原点移動は後でまとめて加算）
+                            DXFlist.Add(DXFdata);
+                            DXFlist.Add(new DXFdata(3, cx - r, cy, cx + r, cy, cx, cy, r, 180, 360));
                         }
                     }
                 }
@@ -169,7 +171,9 @@ namespace NC2T
                         sx = (cx + r * (float)Math.Cos(0 * Math.PI / 180));
                         sy = (cy + r * (float)Math.Sin(0 * Math.PI / 180));
                         
-                        DXFdata DXFdata = new DXFdata(3, cx + r + movx, cy + movy, cx - r + movx, cy + movy, cx + movx, cy + movy, r, 0, 0);
+                        DXFdata DXFdata = new DXFdata(3, cx + r, cy, cx - r, cy, cx, cy, r, 0, 180);   // 半円２つで全周（原点移動は後でまとめて加算）
+                        DXFlist.Add(DXFdata);
+                        DXFlist.Add(new DXFdata(3, cx - r, cy, cx + r, cy, cx, cy, r, 180, 360));
                     }
                 }
             }
@@ -335,8 +339,8 @@ namespace NC2T
                                 double midY = (syp + eyp) / 2.0;
 
                                 // 円の中心は「弦の垂直二等分線上」にある
-                                double offsetX = -(eyp - syp) * (Math.Sqrt(r * r - chord / 2.0 * (chord / 2.0)) / chord);
-                                double offsetY = (exp - sxp) * (Math.Sqrt(r * r - chord / 2.0 * (chord / 2.0)) / chord);
+                                double offsetX = -(eyp - syp) * (Math.Sqrt(Math.Max(0, r * r - chord / 2.0 * (chord / 2.0))) / chord);   // 半円は丸め誤差で負にならないよう 0 止め
+                                double offsetY = (exp - sxp) * (Math.Sqrt(Math.Max(0, r * r - chord / 2.0 * (chord / 2.0))) / chord);
 
                                 // Bulge の符号で左右どちらにふくらむか決める
                                 double sign = bulge < 0 ? -1 : 1;
@@ -493,15 +497,21 @@ namespace NC2T
                 float cfp = float.Parse(Properties.Settings.Default.D_F2tCFP);    // CUT開始Z
                 float cutp = float.Parse(Properties.Settings.Default.D_F2tCuP);    // 最終深さ
                 float cutz = float.Parse(Properties.Settings.Default.D_F2tCuZ);    // 追い込みピッチ
-                float ofst = float.Parse(F1tOfset.Text);                            // 補正量D
+                float ofst;                                                         // 補正量D
+                try { ofst = float.Parse(F1tOfset.Text); }
+                catch { ofst = 0f; F1tOfset.Text = "0.0"; }
                 if (radioButton2.Checked) ofst *= -1f;                              // Rad2なら向きを反転
                 float dwf = float.Parse(Properties.Settings.Default.D_F2tDwF);    // Z送り
                 float rlf = float.Parse(Properties.Settings.Default.D_F2tRLF);    // XY送り
                 int sp = int.Parse(Properties.Settings.Default.D_F2tSp);       // 主軸回転数
                 float siz = float.Parse(Properties.Settings.Default.D_F2tSiZ);    // 仕上げ代
                 int tn = int.Parse(Properties.Settings.Default.D_F2tTN);       // T番ツール番号
-                float sxy = float.Parse(F1tSXY.Text);                            // XY停止位置
-                float sxy2 = float.Parse(F1tNextTolerance.Text);                            // 次点許容差
+                float sxy;                                                          // XY停止位置
+                try { sxy = float.Parse(F1tSXY.Text); }
+                catch { sxy = 5.0f; F1tSXY.Text = "5.0"; }
+                float sxy2;                                                         // 次点許容差
+                try { sxy2 = float.Parse(F1tNextTolerance.Text); }
+                catch { sxy2 = 0.5f; F1tNextTolerance.Text = "0.5"; }
 
                 int ofsn;
                 if (checkBoxTD.Checked)
@@ -617,9 +627,9 @@ namespace NC2T
 
                             // 曲線もしくは直線かを反転
                             if (add.lac == 0) add.lac = 1;          // 直線
-                            else if (add.lac == 3)                 // 反時計方向円弧なら
+                            else if (add.lac == 2 || add.lac == 3)  // 円弧なら
                             {
-                                add.lac = 2;                        // 逆向きの円弧へ反転
+                                add.lac = 5 - add.lac;              // 逆向きの円弧へ反転（時計⇔反時計）
                                 float B = add.ea; add.ea = add.sa; add.sa = B; // 開始終了角度を反転
                             }
 

@@ -66,6 +66,42 @@ namespace NC2T.Tests
             f.Close();
         }
 
+        // 輪郭（SCP）：スタート円から辿る図形の範囲。始点円より大きい円は全周、bulge 1 の半円、終点から辿る時計回りのポリライン円弧は同じ弧を反時計回り
+        [Theory]
+        [InlineData("contour_circle.dxf", -10, -10, 10, 10)]
+        [InlineData("contour_half.dxf", 0, -3.3, 6.6, 0)]
+        [InlineData("contour_cw.dxf", 0, 0, 20, 5)]
+        public void Contour_CutsTheShapeReachedFromTheStartCircle(string file, float x0, float y0, float x1, float y1)
+        {
+            var f = NewForm1();
+            var msgs = AnswerMessageBoxes(DialogResult.OK);
+            Get<RadioButton>(f, "F1radioB_SCP").Checked = true;
+            string nc = Convert(f, file);
+            Assert.Empty(msgs);
+            Assert.DoesNotContain("NaN", nc);
+            Analyse(f, nc);    // 円弧も含めた経路の範囲
+            Assert.Equal(x0, f.MinV.x, 1);
+            Assert.Equal(y0, f.MinV.y, 1);
+            Assert.Equal(x1, f.MaxV.x, 1);
+            Assert.Equal(y1, f.MaxV.y, 1);
+            f.Close();
+        }
+
+        // 開くメニューで開いた DXF も、ドロップと同じく選んだ加工で変換する
+        [Fact]
+        public void MenuOpenedDxf_ConvertsInTheSelectedMode()
+        {
+            var f = NewForm1();
+            Get<RadioButton>(f, "F1radioB_HC").Checked = true;
+            Get<CheckBox>(f, "checkBoxG81").Checked = true;
+            typeof(ShapeTests).GetMethod("WithSaveDialog", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(null, new object[] { Dxf("rect_circle.dxf"), DialogResult.Yes, (Action)(() => Call(f, "開くToolStripMenuItem_Click", null, EventArgs.Empty)) });
+            Pump();
+            Assert.Contains("G99G81", f.textBox1.Text);
+            Assert.DoesNotContain("SCAN", f.textBox1.Text);
+            f.Close();
+        }
+
         [Fact]
         public void AnglePlaneScan_IsRotatedBackOntoTheDrawing()
         {
@@ -120,6 +156,25 @@ namespace NC2T.Tests
             var msgs = AnswerMessageBoxes(DialogResult.OK);
             Assert.Equal("", Convert(f, "rect_circle.dxf"));
             Assert.Equal(new[] { "入力設定が不完全です。" }, msgs);
+            f.Close();
+        }
+
+        // 穴あけ（HC）は走査・オフセットの欄が空でも、隣の欄と同じく初期値に戻して変換する
+        [Theory]
+        [InlineData("F1tOfset", "0.0")]
+        [InlineData("F1tSXY", "5.0")]
+        [InlineData("F1tNextTolerance", "0.5")]
+        public void HoleCycle_EmptyScanField_FallsBackToItsDefault(string field, string value)
+        {
+            var f = NewForm1();
+            Get<RadioButton>(f, "F1radioB_HC").Checked = true;
+            Get<CheckBox>(f, "checkBoxG81").Checked = true;
+            var box = Get<TextBox>(f, field);
+            box.Text = "";
+            var msgs = AnswerMessageBoxes(DialogResult.OK);
+            Assert.Contains("G99G81", Convert(f, "rect_circle.dxf"));
+            Assert.Empty(msgs);
+            Assert.Equal(value, box.Text);
             f.Close();
         }
 

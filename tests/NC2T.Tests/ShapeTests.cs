@@ -226,6 +226,72 @@ namespace NC2T.Tests
             File.Delete(path);
         }
 
+        // バイナリSTL：三角錐（底面 0..10、高さ Z 0..10）
+        static string Tetra()
+        {
+            string path = TempPath(".stl");
+            float[][] p = { new float[] { 0, 0, 0 }, new float[] { 10, 0, 0 }, new float[] { 0, 10, 0 }, new float[] { 0, 0, 10 } };
+            using (var bw = new BinaryWriter(File.Create(path)))
+            {
+                bw.Write(new byte[80]);
+                bw.Write((uint)4);
+                foreach (var t in new[] { new[] { 0, 2, 1 }, new[] { 0, 1, 3 }, new[] { 0, 3, 2 }, new[] { 1, 2, 3 } })
+                { bw.Write(new byte[12]); foreach (int i in t) foreach (var c in p[i]) bw.Write(c); bw.Write((ushort)0); }
+            }
+            return path;
+        }
+
+        static void DropStl(Form1 f, string path) =>
+            Call(f, "textBox1_DragDrop", f.textBox1, new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { path }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+
+        // 他のプログラムが読込みで開いている STL も開ける。読み直す時に ASCII STL に替わっていたら知らせて、モデルは空
+        [Fact]
+        public void Stl_OpenElsewhereLoads_ReplacedByAsciiIsReported()
+        {
+            string path = Tetra();
+            var f = NewForm1();
+            using (new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+                DropStl(f, path);
+            Assert.Equal(4, Get<System.Collections.IList>(f, "stlTriangles").Count);
+
+            File.WriteAllText(path, "solid t\nfacet normal 0 0 1\nouter loop\nvertex 0 0 0\nvertex 1 0 0\nvertex 0 1 0\nendloop\nendfacet\nendsolid t\n");
+            var msgs = AnswerMessageBoxes(DialogResult.OK);
+            Settings.Default.D_StlChange = true;   // DrawSTL が読み直す印
+            Get<CheckBox>(f, "checkBoxSTLViwe").Checked = true;
+            Pump();
+            Assert.Contains("STLファイルを読込む際にエラー", msgs.Single());
+            Assert.Empty(Get<System.Collections.IList>(f, "stlTriangles"));
+            f.Close();
+            File.Delete(path);
+        }
+
+        // 断面の Z が空なら範囲外と同じく知らせ、材料BOX の欄が空なら初期値で切る
+        [Fact]
+        public void Stl_EmptyZCut_IsReported_EmptyBoxField_UsesItsDefault()
+        {
+            string path = Tetra();
+            var f = NewForm1();
+            DropStl(f, path);
+            var msgs = AnswerMessageBoxes(DialogResult.OK);
+            var zcut = Get<TextBox>(f, "textBoxSTL_ZCut");
+            zcut.Text = "";
+            Call(f, "btnSliceXY_Click", null, EventArgs.Empty);
+            Assert.StartsWith("Z値は STLの範囲内で", msgs.Single());
+            Assert.Equal(System.Drawing.Color.OrangeRed, zcut.BackColor);
+
+            zcut.Text = "0";
+            Get<CheckBox>(f, "checkBoxSTLBox").Checked = true;
+            Call(f, "btnSliceXY_Click", null, EventArgs.Empty);
+            var withDefault = Segs(Get<DxfDocument>(f, "dxfAText"));
+            Get<TextBox>(f, "tBstlXN").Text = "";
+            Call(f, "btnSliceXY_Click", null, EventArgs.Empty);
+            Assert.Equal("-50", Get<TextBox>(f, "tBstlXN").Text);
+            Assert.Equal(withDefault, Segs(Get<DxfDocument>(f, "dxfAText")));
+            Assert.Single(msgs);
+            f.Close();
+            File.Delete(path);
+        }
+
         [Fact]
         public void Form3DxfSave_WritesTheDrawnPathOnTheNamedLayers()
         {
