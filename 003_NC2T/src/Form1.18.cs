@@ -86,6 +86,7 @@ namespace NC2T
                         int b = serialPort.ReadByte();
                         if ((b & 0x7F) == 0x11) go = true;                                // DC1 : 送信開始・再開
                         else if ((b & 0x7F) == 0x13 && !(ignore147 && b == 147)) go = false; // DC3 : 停止
+                        else if (b == 147) ignore147 = false;                             // 無視するのは 最初の 147 だけ
                     }
                     if (go)
                     {

@@ -65,6 +65,8 @@ namespace NC2T
                 {
                     splitTextTemp = sSecondPart.Substring(0, textLengCut);
                     iEndCRLF = splitTextTemp.LastIndexOf('\n');    // LF だけのファイルも（Mono の TextBox は LF のまま）
+                    if (iEndCRLF < 0) iEndCRLF = sSecondPart.IndexOf('\n', textLengCut);  // 区切りより長い行は 次の改行まで
+                    if (iEndCRLF < 0) iEndCRLF = sSecondPart.Length - 1;                  // 改行が無ければ 残り全部
                     splitTextTemp = sSecondPart.Substring(0, iEndCRLF + 1);
                     sSecondPart = sSecondPart.Substring(iEndCRLF + 1);
                 }

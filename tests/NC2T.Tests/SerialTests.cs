@@ -67,6 +67,25 @@ namespace NC2T.Tests
             f.Close();
         }
 
+        // 「特定の停止信号を無視」：無視するのは最初の 147（パリティ付き DC3）だけ、次の 147 では止まる
+        [Theory]
+        [InlineData(new byte[] { 0x11, 147 }, false)]
+        [InlineData(new byte[] { 0x11, 147, 147 }, true)]
+        public void Send_IgnoresOnlyTheFirst147WhenSetTo(byte[] fromMachine, bool stops)
+        {
+            var f = Open("ISO");
+            Settings.Default.D_F8checkBoxFirst147 = true;
+            f.textBox1.Text = string.Concat(Enumerable.Repeat("G01X1.\r\n", 100));   // 702 バイト
+            Call(f, "SendButton_Click", null, EventArgs.Empty);
+            machine.Write(fromMachine, 0, fromMachine.Length);
+            var sw = Stopwatch.StartNew();
+            PumpUntil(() => machine.BytesToRead >= 702 || stops && sw.ElapsedMilliseconds > 500);   // 止まる方は 0.5 秒見る
+            Assert.Equal(stops, machine.BytesToRead < 702);
+            machine.Write(new byte[] { 0x11 }, 0, 1);     // DC1 : 再開
+            PumpUntil(() => Get<Button>(f, "SendButton").Text == "送信");
+            f.Close();
+        }
+
         [Fact]
         public void Receive_DecodesUpToTheClosingPercentIntoTextBox1()
         {
