@@ -137,7 +137,8 @@ namespace NC2T
             
             if (F1radioB_Text.Checked)
             {
-                tabControl0.Visible = true;
+                tabControl1.Visible = true;
+                button1.Visible = false;
             }
             else if (F1radioB_Ps.Checked || F1radioB_PsI.Checked || F1radioB_Is.Checked || F1radioB_IsS.Checked)
             {
@@ -474,7 +475,7 @@ namespace NC2T
 
                     if (F1comboBox1.Items.Count > 0)
                     {
-                        if (Properties.Settings.Default.D_F1comboBoxIndexNum < 0) Properties.Settings.Default.D_F1comboBoxIndexNum = 0;
+                        if (Properties.Settings.Default.D_F1comboBoxIndexNum < 0 || Properties.Settings.Default.D_F1comboBoxIndexNum >= F1comboBox1.Items.Count) Properties.Settings.Default.D_F1comboBoxIndexNum = 0;
                         F1comboBox1.SelectedIndex = Properties.Settings.Default.D_F1comboBoxIndexNum;
                     }
 
