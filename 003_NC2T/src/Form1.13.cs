@@ -314,33 +314,41 @@ namespace NC2T
             {
                 tBstlXN.Text = String.Format("{0:0.0##}", EvaluateExpression(tBstlXN.Text));
                 Properties.Settings.Default.D_tBstlXN = tBstlXN.Text;
+                tBstlXN.BackColor = SystemColors.Window;
             }
             catch (Exception)
             {
+                tBstlXN.BackColor = Color.OrangeRed;
             }
             try
             {
                 tBstlXP.Text = String.Format("{0:0.0##}", EvaluateExpression(tBstlXP.Text));
                 Properties.Settings.Default.D_tBstlXP = tBstlXP.Text;
+                tBstlXP.BackColor = SystemColors.Window;
             }
             catch (Exception)
             {
+                tBstlXP.BackColor = Color.OrangeRed;
             }
             try
             {
                 tBstlYN.Text = String.Format("{0:0.0##}", EvaluateExpression(tBstlYN.Text));
                 Properties.Settings.Default.D_tBstlYN = tBstlYN.Text;
+                tBstlYN.BackColor = SystemColors.Window;
             }
             catch (Exception)
             {
+                tBstlYN.BackColor = Color.OrangeRed;
             }
             try
             {
                 tBstlYP.Text = String.Format("{0:0.0##}", EvaluateExpression(tBstlYP.Text));
                 Properties.Settings.Default.D_tBstlYP = tBstlYP.Text;
+                tBstlYP.BackColor = SystemColors.Window;
             }
             catch (Exception)
             {
+                tBstlYP.BackColor = Color.OrangeRed;
             }
 
         }

@@ -90,6 +90,7 @@ namespace NC2T
                         x += adv[i] * w + sp;
                     }
                 }
+                if (F1comboBox1.SelectedItem != null) ff.Dispose();
             }
             catch (Exception ex)
             {
@@ -138,6 +139,7 @@ namespace NC2T
                         mx + r * Math.Cos(am) - aw / 2.0 * Math.Cos(ang), my + r * Math.Sin(am) - aw / 2.0 * Math.Sin(ang));
                     s0 += aw + sp;
                 }
+                if (F1comboBox1.SelectedItem != null) ff.Dispose();
             }
             catch (Exception ex)
             {

@@ -617,16 +617,16 @@ namespace NC2T
 
         private void TxtLeave()
         {
-            try { F1tSXY.Text = string.Format("{0:0.0##}", EvaluateExpression(F1tSXY.Text)); Properties.Settings.Default.D_F1tSXY = F1tSXY.Text; F1tSXY.BackColor = SystemColors.Window; float SXY = float.Parse(F1tSXY.Text); if (SXY <= 0) { MessageBox.Show("走査線間隔(XY)　は　０　を超えて下さい"); F1tSXY.BackColor = Color.OrangeRed; F1tSXY.Text = "5.0"; } }
+            try { F1tSXY.Text = string.Format("{0:0.0##}", EvaluateExpression(F1tSXY.Text)); Properties.Settings.Default.D_F1tSXY = F1tSXY.Text; F1tSXY.BackColor = SystemColors.Window; float SXY = float.Parse(F1tSXY.Text); if (SXY <= 0) { MessageBox.Show("走査線間隔(XY)　は　０　を超えて下さい"); F1tSXY.BackColor = Color.OrangeRed; F1tSXY.Text = "5.0"; Properties.Settings.Default.D_F1tSXY = F1tSXY.Text; } }
             catch (Exception) { F1tSXY.BackColor = Color.OrangeRed; }
             try { F1tOfset.Text = string.Format("{0:0.0##}", EvaluateExpression(F1tOfset.Text)); Properties.Settings.Default.D_F1tOfset = F1tOfset.Text; F1tOfset.BackColor = SystemColors.Window; }
             catch (Exception) { F1tOfset.BackColor = Color.OrangeRed; }
             try { F1tNextTolerance.Text = string.Format("{0:0.0##}", EvaluateExpression(F1tNextTolerance.Text)); Properties.Settings.Default.D_F1tNextTolerance = F1tNextTolerance.Text; F1tNextTolerance.BackColor = SystemColors.Window; }
             catch (Exception) { F1tNextTolerance.BackColor = Color.OrangeRed; }
 
-            try { F1tELL.Text = string.Format("{0}", EvaluateExpression(F1tELL.Text)); Properties.Settings.Default.D_F1tELL = F1tELL.Text; F1tELL.BackColor = SystemColors.Window; float SELL = float.Parse(F1tELL.Text); if (SELL <= 0) { MessageBox.Show("楕円の分割は、36 ～ 360 程度にして下さい。"); F1tELL.BackColor = Color.OrangeRed; F1tELL.Text = "36"; } }
+            try { F1tELL.Text = string.Format("{0}", EvaluateExpression(F1tELL.Text)); Properties.Settings.Default.D_F1tELL = F1tELL.Text; F1tELL.BackColor = SystemColors.Window; float SELL = float.Parse(F1tELL.Text); if (SELL <= 0) { MessageBox.Show("楕円の分割は、36 ～ 360 程度にして下さい。"); F1tELL.BackColor = Color.OrangeRed; F1tELL.Text = "36"; Properties.Settings.Default.D_F1tELL = F1tELL.Text; } }
             catch (Exception) { F1tELL.BackColor = Color.OrangeRed; }
-            try { F1tSPL.Text = string.Format("{0:0.0##}", EvaluateExpression(F1tSPL.Text)); Properties.Settings.Default.D_F1tSPL = F1tSPL.Text; F1tSPL.BackColor = SystemColors.Window; float SPL = float.Parse(F1tSPL.Text); if (SPL <= 0) { MessageBox.Show("スプラインの分割は、1.0 ～ 0.1 程度にして下さい。"); F1tSPL.BackColor = Color.OrangeRed; F1tSPL.Text = "0.11"; } }
+            try { F1tSPL.Text = string.Format("{0:0.0##}", EvaluateExpression(F1tSPL.Text)); Properties.Settings.Default.D_F1tSPL = F1tSPL.Text; F1tSPL.BackColor = SystemColors.Window; float SPL = float.Parse(F1tSPL.Text); if (SPL <= 0) { MessageBox.Show("スプラインの分割は、1.0 ～ 0.1 程度にして下さい。"); F1tSPL.BackColor = Color.OrangeRed; F1tSPL.Text = "0.11"; Properties.Settings.Default.D_F1tSPL = F1tSPL.Text; } }
             catch (Exception) { F1tSPL.BackColor = Color.OrangeRed; }
             try { F1tTextW.Text = string.Format("{0}", EvaluateExpression(F1tTextW.Text)); F1tTextW.BackColor = SystemColors.Window; }
             catch (Exception) { F1tTextW.BackColor = Color.OrangeRed; }
@@ -638,9 +638,9 @@ namespace NC2T
 
         private void TxtLeave2()
         {
-            try { textBoxCAM_Cir.Text = string.Format("{0:0.0##}", EvaluateExpression(textBoxCAM_Cir.Text)); Properties.Settings.Default.D_textBoxCAM_Cir = textBoxCAM_Cir.Text; textBoxCAM_Cir.BackColor = SystemColors.Window; float CAM_Cir = float.Parse(textBoxCAM_Cir.Text); if (CAM_Cir <= 0) { textBoxCAM_Cir.BackColor = Color.OrangeRed; textBoxCAM_Cir.Text = "5.0"; } }
+            try { textBoxCAM_Cir.Text = string.Format("{0:0.0##}", EvaluateExpression(textBoxCAM_Cir.Text)); Properties.Settings.Default.D_textBoxCAM_Cir = textBoxCAM_Cir.Text; textBoxCAM_Cir.BackColor = SystemColors.Window; float CAM_Cir = float.Parse(textBoxCAM_Cir.Text); if (CAM_Cir <= 0) { textBoxCAM_Cir.BackColor = Color.OrangeRed; textBoxCAM_Cir.Text = "5.0"; Properties.Settings.Default.D_textBoxCAM_Cir = textBoxCAM_Cir.Text; } }
             catch (Exception) { textBoxCAM_Cir.BackColor = Color.OrangeRed; }
-            try { textBoxOffsetN.Text = string.Format("{0}", EvaluateExpression(textBoxOffsetN.Text)); Properties.Settings.Default.D_textBoxOffsetN = textBoxOffsetN.Text; textBoxOffsetN.BackColor = SystemColors.Window; int OfsetN = int.Parse(textBoxOffsetN.Text); if (OfsetN <= 0) { textBoxOffsetN.BackColor = Color.OrangeRed; textBoxOffsetN.Text = "1"; } }
+            try { textBoxOffsetN.Text = string.Format("{0}", EvaluateExpression(textBoxOffsetN.Text)); Properties.Settings.Default.D_textBoxOffsetN = textBoxOffsetN.Text; textBoxOffsetN.BackColor = SystemColors.Window; int OfsetN = int.Parse(textBoxOffsetN.Text); if (OfsetN <= 0) { textBoxOffsetN.BackColor = Color.OrangeRed; textBoxOffsetN.Text = "1"; Properties.Settings.Default.D_textBoxOffsetN = textBoxOffsetN.Text; } }
             catch (Exception) { textBoxOffsetN.BackColor = Color.OrangeRed; }
         }
 

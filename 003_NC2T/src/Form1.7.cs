@@ -29,6 +29,7 @@ namespace NC2T
                 {
                     textBoxCAM_CirH.BackColor = Color.OrangeRed;
                     textBoxCAM_CirH.Text = "5.0";
+                    Properties.Settings.Default.D_textBoxCAM_CirH = textBoxCAM_CirH.Text;
                 }
             }
             catch (Exception ex)
@@ -45,6 +46,7 @@ namespace NC2T
                 {
                     textBoxCAM_CirH0.BackColor = Color.OrangeRed;
                     textBoxCAM_CirH0.Text = "0.0";
+                    Properties.Settings.Default.D_textBoxCAM_CirH0 = textBoxCAM_CirH0.Text;
                 }
             }
             catch (Exception ex)
@@ -128,6 +130,7 @@ namespace NC2T
                 {
                     textBoxQ2.BackColor = Color.OrangeRed;
                     textBoxQ2.Text = "1.0";
+                    Properties.Settings.Default.D_textBoxQ2 = textBoxQ2.Text;
                 }
             }
             catch (Exception ex)
@@ -144,6 +147,7 @@ namespace NC2T
                 {
                     textBoxF1.BackColor = Color.OrangeRed;
                     textBoxF1.Text = 100.ToString();
+                    Properties.Settings.Default.D_textBoxF1 = textBoxF1.Text;
                 }
             }
             catch (Exception ex)
@@ -160,6 +164,7 @@ namespace NC2T
                 {
                     textBoxF2.BackColor = Color.OrangeRed;
                     textBoxF2.Text = 100.ToString();
+                    Properties.Settings.Default.D_textBoxF2 = textBoxF2.Text;
                 }
             }
             catch (Exception ex)
@@ -176,6 +181,7 @@ namespace NC2T
                 {
                     textBoxF3.BackColor = Color.OrangeRed;
                     textBoxF3.Text = 500.ToString();
+                    Properties.Settings.Default.D_textBoxF3 = textBoxF3.Text;
                 }
             }
             catch (Exception ex)
@@ -192,6 +198,7 @@ namespace NC2T
                 {
                     textBoxT1.BackColor = Color.OrangeRed;
                     textBoxT1.Text = 1.ToString();
+                    Properties.Settings.Default.D_textBoxT1 = textBoxT1.Text;
                 }
             }
             catch (Exception ex)
@@ -208,6 +215,7 @@ namespace NC2T
                 {
                     textBoxT2.BackColor = Color.OrangeRed;
                     textBoxT2.Text = 2.ToString();
+                    Properties.Settings.Default.D_textBoxT2 = textBoxT2.Text;
                 }
             }
             catch (Exception ex)
@@ -224,6 +232,7 @@ namespace NC2T
                 {
                     textBoxT3.BackColor = Color.OrangeRed;
                     textBoxT3.Text = 3.ToString();
+                    Properties.Settings.Default.D_textBoxT3 = textBoxT3.Text;
                 }
             }
             catch (Exception ex)
@@ -240,6 +249,7 @@ namespace NC2T
                 {
                     textBoxS1.BackColor = Color.OrangeRed;
                     textBoxS1.Text = 1000.ToString();
+                    Properties.Settings.Default.D_textBoxS1 = textBoxS1.Text;
                 }
             }
             catch (Exception ex)
@@ -256,6 +266,7 @@ namespace NC2T
                 {
                     textBoxS2.BackColor = Color.OrangeRed;
                     textBoxS2.Text = 800.ToString();
+                    Properties.Settings.Default.D_textBoxS2 = textBoxS2.Text;
                 }
             }
             catch (Exception ex)
@@ -272,6 +283,7 @@ namespace NC2T
                 {
                     textBoxS3.BackColor = Color.OrangeRed;
                     textBoxS3.Text = 500.ToString();
+                    Properties.Settings.Default.D_textBoxS3 = textBoxS3.Text;
                 }
             }
             catch (Exception ex)
@@ -288,6 +300,7 @@ namespace NC2T
                 {
                     textBoxG1.BackColor = Color.OrangeRed;
                     textBoxG1.Text = 1.ToString();
+                    Properties.Settings.Default.D_textBoxG1 = textBoxG1.Text;
                 }
             }
             catch (Exception ex)
@@ -304,6 +317,7 @@ namespace NC2T
                 {
                     textBoxG2.BackColor = Color.OrangeRed;
                     textBoxG2.Text = 1.ToString();
+                    Properties.Settings.Default.D_textBoxG2 = textBoxG2.Text;
                 }
             }
             catch (Exception ex)
@@ -320,6 +334,7 @@ namespace NC2T
                 {
                     textBoxG3.BackColor = Color.OrangeRed;
                     textBoxG3.Text = 1.ToString();
+                    Properties.Settings.Default.D_textBoxG3 = textBoxG3.Text;
                 }
             }
             catch (Exception ex)
@@ -337,6 +352,7 @@ namespace NC2T
                 {
                     textBoxP1.BackColor = Color.OrangeRed;
                     textBoxP1.Text = 0.ToString();
+                    Properties.Settings.Default.D_textBoxP1 = textBoxP1.Text;
                 }
             }
             catch (Exception ex)
@@ -354,6 +370,7 @@ namespace NC2T
                 {
                     textBoxP3.BackColor = Color.OrangeRed;
                     textBoxP3.Text = 0.ToString();
+                    Properties.Settings.Default.D_textBoxP3 = textBoxP3.Text;
                 }
             }
             catch (Exception ex)
@@ -377,6 +394,8 @@ namespace NC2T
                 {
                     textBoxGm.BackColor = Color.OrangeRed;
                     textBoxGm.Text = "2.0";
+                    xx = 2.0F;
+                    Properties.Settings.Default.D_textBoxGm = textBoxGm.Text;
                 }
             }
             catch (Exception ex)
@@ -393,6 +412,8 @@ namespace NC2T
                 {
                     textBoxGz.BackColor = Color.OrangeRed;
                     textBoxGz.Text = 20.ToString();
+                    kos = 20;
+                    Properties.Settings.Default.D_textBoxGz = textBoxGz.Text;
                 }
             }
             catch (Exception ex)
@@ -409,6 +430,7 @@ namespace NC2T
                 {
                     textBoxSeg.BackColor = Color.OrangeRed;
                     textBoxSeg.Text = 10.ToString();
+                    Properties.Settings.Default.D_textBoxSeg = textBoxSeg.Text;
                 }
             }
             catch (Exception ex)
@@ -425,6 +447,7 @@ namespace NC2T
                 {
                     textBoxFirDeg.BackColor = Color.OrangeRed;
                     textBoxFirDeg.Text = 0.ToString();
+                    Properties.Settings.Default.D_textBoxFirDeg = textBoxFirDeg.Text;
                 }
             }
             catch (Exception ex)
@@ -474,6 +497,7 @@ namespace NC2T
                 {
                     textBoxChaTip.BackColor = Color.OrangeRed;
                     textBoxChaTip.Text = "0.1";
+                    Properties.Settings.Default.D_textBoxChaTip = textBoxChaTip.Text;
                 }
             }
             catch (Exception ex)
@@ -490,6 +514,7 @@ namespace NC2T
                 {
                     textBoxChaRoot.BackColor = Color.OrangeRed;
                     textBoxChaRoot.Text = "0.2";
+                    Properties.Settings.Default.D_textBoxChaRoot = textBoxChaRoot.Text;
                 }
             }
             catch (Exception ex)
@@ -528,6 +553,7 @@ namespace NC2T
                 {
                     textBoxGSD.BackColor = Color.OrangeRed;
                     textBoxGSD.Text = "3.0";
+                    Properties.Settings.Default.D_textBoxGSD = textBoxGSD.Text;
                 }
             }
             catch (Exception ex)
@@ -544,6 +570,7 @@ namespace NC2T
                 {
                     textBoxGCD.BackColor = Color.OrangeRed;
                     textBoxGCD.Text = "10.0";
+                    Properties.Settings.Default.D_textBoxGCD = textBoxGCD.Text;
                 }
             }
             catch (Exception ex)
@@ -576,6 +603,7 @@ namespace NC2T
                 {
                     textBoxCa_Cir.BackColor = Color.OrangeRed;
                     textBoxCa_Cir.Text = "5.0";
+                    Properties.Settings.Default.D_textBoxCa_Cir = textBoxCa_Cir.Text;
                 }
             }
             catch (Exception ex)
