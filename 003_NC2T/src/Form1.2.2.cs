@@ -247,11 +247,6 @@ namespace NC2T
 
             int n = pts.Count;
 
-            // 點幾乎共線（離首尾弦的距離都在容差內）則不成弧
-            double lx = pts[n - 1].x - pts[0].x, ly = pts[n - 1].y - pts[0].y, len = Math.Sqrt(lx * lx + ly * ly);
-            if (len > 0 && pts.All(p => Math.Abs((p.x - pts[0].x) * ly - (p.y - pts[0].y) * lx) / len <= tol))
-                return false;
-
             // ---------- 2. 建最小平方法 ----------
             var A = Matrix<double>.Build.Dense(n, 3);
             var b = Vector<double>.Build.Dense(n);
