@@ -371,10 +371,11 @@ namespace NC2T
             if (F3PlaneON.Checked == true) groupBoxPlaneON.Visible = true;
             else groupBoxPlaneON.Visible = false;
 
+            float PB = Properties.Settings.Default.D_StlPB, PC = Properties.Settings.Default.D_StlPC, PD = Properties.Settings.Default.D_StlPD;  // A の表示で B～D の設定が書き換わる前に
             StlPlaneATextBox.Text = Properties.Settings.Default.D_StlPA.ToString();
-            StlPlaneBTextBox.Text = Properties.Settings.Default.D_StlPB.ToString();
-            StlPlaneCTextBox.Text = Properties.Settings.Default.D_StlPC.ToString();
-            StlPlaneDTextBox.Text = Properties.Settings.Default.D_StlPD.ToString();
+            StlPlaneBTextBox.Text = PB.ToString();
+            StlPlaneCTextBox.Text = PC.ToString();
+            StlPlaneDTextBox.Text = PD.ToString();
             this.F3StlShiftButton.Visible = false;
 
         }

@@ -145,7 +145,9 @@ namespace NC2T.Tests
         public void LongFirstLine_IsAnalysedWithTheLinesAfterIt()
         {
             var f = NewForm1();
-            Analyse(f, "(" + new string('A', 12000) + ")\r\nG90G00X0Y0Z0\r\nG01X1.\r\n");   // 1行目だけで 10000 文字超
+            f.text1Copy = "(" + new string('A', 12000) + ")\r\nG90G00X0Y0Z0\r\nG01X1.\r\n";   // 1行目だけで 10000 文字超（Mono の TextBox はこの長さの行の表示が遅いので、解析へ直に渡す）
+            Call(f, "TextCheng");
+            Pump();
             Assert.False(Get<System.ComponentModel.BackgroundWorker>(f, "backgroundWorker1").IsBusy);
             Assert.Equal("2: 1 0 0 0 0 0", Last(f));
             Assert.Equal(2, f.GDO[1].line);

@@ -28,18 +28,23 @@ namespace NC2T.Tests
             Settings.Default.Reset();
         }
 
-        [Theory]
-        [InlineData("")]
-        [InlineData("-")]
-        public void Form3_PlaneBIsStoredAndSavedWhilePlaneAIsBeingTyped(string a)
+        // 平面 A を入力途中（"-"）でも B は保存され、開き直すと A～D がそのまま表示される
+        [Fact]
+        public void Form3_PlaneValuesAreSavedWhileTyping_AndShownAgain()
         {
             Settings.Default.Reset();
             var f = new Form3(null);
             f.Show();
-            f.StlPlaneATextBox.Text = a;
+            f.StlPlaneATextBox.Text = "-";
             f.StlPlaneBTextBox.Text = "2";
             Settings.Default.Reload();
             Assert.Equal(2f, Settings.Default.D_StlPB);
+            f.StlPlaneCTextBox.Text = "3";
+            f.StlPlaneATextBox.Text = "1";
+            f.Dispose();
+            f = new Form3(null);
+            f.Show();
+            Assert.Equal(new[] { "1", "2", "3", "0" }, new[] { f.StlPlaneATextBox.Text, f.StlPlaneBTextBox.Text, f.StlPlaneCTextBox.Text, f.StlPlaneDTextBox.Text });
             f.Dispose();
             Settings.Default.Reset();
         }
