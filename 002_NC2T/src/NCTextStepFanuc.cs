@@ -1911,8 +1911,9 @@ namespace NC2T
                             else if (analysisText.IndexOf("\n/") > -1)
                             {
                                 analysisTextB = analysisText.IndexOf("\n/");
-                                analysisTextC = analysisText.IndexOf('\r', analysisTextB);
-                                analysisTextA = analysisText.Substring(analysisTextB, analysisTextC - analysisTextB + 1);
+                                analysisTextC = analysisText.IndexOf('\n', analysisTextB + 1);   // LF だけの行も
+                                if (analysisTextC < 0) analysisTextC = analysisText.Length;        // 最後の行
+                                analysisTextA = analysisText.Substring(analysisTextB, analysisTextC - analysisTextB);
                                 analysisText = analysisText.Replace(analysisTextA, "\n");
                             }
                             else

@@ -119,6 +119,7 @@ namespace NC2T.Tests
         [InlineData("#1=5.\r\n#2=#1*2+1\r\nG01X#1Y[#2+1]Z-1.", "2: 5 12 -1 0 0 0")]   // # variables, expressions
         [InlineData("G01X10.\r\nM30\r\nG01X50.", "2: 10 0 0 0 0 0")]        // M30: stop
         [InlineData("#1=ATAN[1.]/[-1.]\r\nG01X#1", "2: 135 0 0 0 0 0")]        // ATAN[a]/[b]: two arguments
+        [InlineData("G01X1.\n/G01X5.\nG01X2.", "3: 2 0 0 0 0 0")]         // / block skipped (Form5), LF-only lines
         public void Motion_IsRecordedAsTheRulesSay(string lines, string last)
         {
             var f = NewForm1();
