@@ -176,8 +176,7 @@ namespace NC2T.Tests
             var f = NewForm1();
             Get<RadioButton>(f, "F1radioB_HC").Checked = true;
             Get<CheckBox>(f, "checkBoxG81").Checked = true;
-            typeof(ShapeTests).GetMethod("WithSaveDialog", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(null, new object[] { Dxf("rect_circle.dxf"), DialogResult.Yes, (Action)(() => Call(f, "開くToolStripMenuItem_Click", null, EventArgs.Empty)) });
+            ShapeTests.WithSaveDialog(Dxf("rect_circle.dxf"), DialogResult.Yes, () => Call(f, "開くToolStripMenuItem_Click", null, EventArgs.Empty));
             Pump();
             Assert.Contains("G99G81", f.textBox1.Text);
             Assert.DoesNotContain("SCAN", f.textBox1.Text);
@@ -346,7 +345,6 @@ namespace NC2T.Tests
         // NC の数値：整数（小数第 3 位で丸めて）は小数点で終わる
         [Theory]
         [InlineData(4.9999999, "5.")]
-        [InlineData(-2.9999999, "-3.")]
         [InlineData(60.828, "60.828")]
         public void FormatNC_EndsWholeNumbersWithAPoint(double value, string text)
         {

@@ -22,7 +22,7 @@ namespace NC2T.Tests
         static List<(Vector3 s, Vector3 e)> Segs(DxfDocument d) => d.Entities.Lines.Select(l => (l.StartPoint, l.EndPoint)).ToList();
 
         // 保存ダイアログに path を入れて「保存」を押し、メッセージボックスは answer で閉じる（act の間だけ）
-        static void WithSaveDialog(string path, DialogResult answer, Action act)
+        internal static void WithSaveDialog(string path, DialogResult answer, Action act)
         {
             (typeof(TestUtil).GetField("answerTimer", All).GetValue(null) as Timer)?.Stop();
             using (var t = new Timer { Interval = 50 })
