@@ -869,8 +869,7 @@ namespace NC2T
             if (stackP > 0)
             {
                 stackP--;
-                OpeSet popT = StackOpe[stackP];
-                return popT;
+                return StackOpe[stackP];
             }
             else
             {
@@ -2185,7 +2184,7 @@ namespace NC2T
                 float y = Py;
                 float z = Pz;
                 float cosX = (float)Math.Cos(Rx * (Math.PI / 180));
-                float angXy = (float)-1 * (float)Math.Sin(Rx * (Math.PI / 180));
+                float angXy = -1 * (float)Math.Sin(Rx * (Math.PI / 180));
                 float angXz = (float)Math.Sin(Rx * (Math.PI / 180));
                 float cosZ = (float)Math.Cos(Rx * (Math.PI / 180));
                 Px = x;
@@ -2199,7 +2198,7 @@ namespace NC2T
                 float z = Pz;
                 float cosX = (float)Math.Cos(Ry * (Math.PI / 180));
                 float angYx = (float)Math.Sin(Ry * (Math.PI / 180));
-                float angYz = (float)-1 * (float)Math.Sin(Ry * (Math.PI / 180));
+                float angYz = -1 * (float)Math.Sin(Ry * (Math.PI / 180));
                 float cosZ = (float)Math.Cos(Ry * (Math.PI / 180));
                 Px = cosX * x + angYx * z;
                 Py = y;
@@ -2211,7 +2210,7 @@ namespace NC2T
                 float y = Py;
                 float z = Pz;
                 float cosX = (float)Math.Cos(Rz * (Math.PI / 180));
-                float angZx = (float)-1 * (float)Math.Sin(Rz * (Math.PI / 180));
+                float angZx = -1 * (float)Math.Sin(Rz * (Math.PI / 180));
                 float angZy = (float)Math.Sin(Rz * (Math.PI / 180));
                 float cosZ = (float)Math.Cos(Rz * (Math.PI / 180));
                 Px = cosX * x + angZx * y;
