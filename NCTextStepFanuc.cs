@@ -144,7 +144,7 @@ namespace NC2T
             public float j;
             public float k;
 
-            public NCdata(int iG90, int iG17, int iG40, int iG80, int iG0, float fX, float fY, float fZ, float fCX, float fCY, float fCZ, float fR, float fI, float fJ, float fK, int it, int id, int iG85, int iEtc)
+            public NCdata(int iG90, int iG17, int iG40, int iG80, int iG0, float fX, float fY, float fZ, float fCX, float fCY, float fCZ, float fR, float fI, float fJ, float fK, int it, int id, int iG71, int iEtc)
             {
                 g90 = iG90;
                 g17 = iG17;
@@ -165,7 +165,7 @@ namespace NC2T
 
                 t = it;
                 d = id;
-                g71 = iG85;
+                g71 = iG71;
                 etc = iEtc;
             }
         }
@@ -837,11 +837,11 @@ namespace NC2T
                 numPolish = numPolish + 1;
             }
         }
-        private void PushOpe(OpeSet X)
+        private void PushOpe(OpeSet ope)
         {                                // スタック操作類
             if (stackP < 100)
             {
-                StackOpe[stackP] = X;
+                StackOpe[stackP] = ope;
                 stackP = stackP + 1;
             }
             else
@@ -1651,16 +1651,16 @@ namespace NC2T
                                 else
                                 {
                                     float EbiResultA, EbiResultB;
-                                    string CheckAAA = "";
-                                    string CheckBBB = "";
+                                    string CheckPOW = "";
+                                    string CheckATAN = "";
                                     if (atMark.Length > 3)
                                     {
-                                        CheckAAA = atMark.Substring(atMark.Length - 3, 3);
-                                        CheckBBB = atMark.Substring(atMark.Length - 4, 4);
+                                        CheckPOW = atMark.Substring(atMark.Length - 3, 3);
+                                        CheckATAN = atMark.Substring(atMark.Length - 4, 4);
                                     }
-                                    else if (atMark.Length > 2) CheckAAA = atMark.Substring(atMark.Length - 3, 3);
+                                    else if (atMark.Length > 2) CheckPOW = atMark.Substring(atMark.Length - 3, 3);
 
-                                    if (CheckAAA != "POW" && CheckBBB != "ATAN")
+                                    if (CheckPOW != "POW" && CheckATAN != "ATAN")
                                     {
                                         Form1.errorMessageNum = 6;    //関数演算に思わぬ文字列の侵入が
                                         return 0;      //関数演算に思わぬ文字列の侵入が
@@ -1668,12 +1668,12 @@ namespace NC2T
                                     sSIKItextA = sSIKItextA.Replace(sSIKItext, "[式]");
                                     EbiResultA = KANTANanalysis(sSIKItext.Substring(1, sSIKItext.IndexOf(",") - 1));
                                     EbiResultB = KANTANanalysis(sSIKItext.Substring(sSIKItext.IndexOf(",") + 1, sSIKItext.Length - sSIKItext.IndexOf(",") - 2));
-                                    if (CheckAAA == "POW")
+                                    if (CheckPOW == "POW")
                                     {
                                         iFuncNum = (float)Math.Pow(EbiResultA, EbiResultB);
                                         atMark = atMark.Substring(0, atMark.Length - 3);
                                     }
-                                    else if (CheckBBB == "ATAN")
+                                    else if (CheckATAN == "ATAN")
                                     {
                                         iFuncNum = (float)Math.Atan2(EbiResultA, EbiResultB)*57.295776F;
                                         atMark = atMark.Substring(0, atMark.Length - 4);
@@ -1856,9 +1856,9 @@ namespace NC2T
                 }
                 else
                 {
-                    string analysisTextA = "";
-                    int analysisTextB = 0;
-                    int analysisTextC = 0;
+                    string cutText = "";
+                    int cutStart = 0;
+                    int cutEnd = 0;
 
                     analysisText = analysisText.ToUpper();
                     try
@@ -1884,16 +1884,16 @@ namespace NC2T
                     {                                                                  //複数行コメント削除
                         if (analysisText.IndexOf("(") > -1 && analysisText.IndexOf(")") > -1)
                         {    // コメント解除
-                            analysisTextB = analysisText.IndexOf('(');
-                            analysisTextC = analysisText.IndexOf(')');
-                            if (analysisText.IndexOf('\n', analysisTextB) < analysisTextC && analysisText.IndexOf('\n', analysisTextB) > -1)
+                            cutStart = analysisText.IndexOf('(');
+                            cutEnd = analysisText.IndexOf(')');
+                            if (analysisText.IndexOf('\n', cutStart) < cutEnd && analysisText.IndexOf('\n', cutStart) > -1)
                             {  //)の位置が改行位置より大きい場合
-                                analysisText = analysisText.Substring(0, analysisTextB);
+                                analysisText = analysisText.Substring(0, cutStart);
                                 Form1.errorMessageNum = 1; //コメントの記述間違い
                                 break;
                             }
-                            analysisTextA = analysisText.Substring(analysisTextB, analysisTextC - analysisTextB + 1);
-                            analysisText = analysisText.Replace(analysisTextA, "");
+                            cutText = analysisText.Substring(cutStart, cutEnd - cutStart + 1);
+                            analysisText = analysisText.Replace(cutText, "");
                         }
                         else
                         {      // コメント間違い
@@ -1909,11 +1909,11 @@ namespace NC2T
                             }
                             else if (analysisText.IndexOf("\n/") > -1)
                             {
-                                analysisTextB = analysisText.IndexOf("\n/");
-                                analysisTextC = analysisText.IndexOf('\n', analysisTextB + 1);   // LF だけの行も
-                                if (analysisTextC < 0) analysisTextC = analysisText.Length;        // 最後の行
-                                analysisTextA = analysisText.Substring(analysisTextB, analysisTextC - analysisTextB);
-                                analysisText = analysisText.Replace(analysisTextA, "\n");
+                                cutStart = analysisText.IndexOf("\n/");
+                                cutEnd = analysisText.IndexOf('\n', cutStart + 1);   // LF だけの行も
+                                if (cutEnd < 0) cutEnd = analysisText.Length;        // 最後の行
+                                cutText = analysisText.Substring(cutStart, cutEnd - cutStart);
+                                analysisText = analysisText.Replace(cutText, "\n");
                             }
                             else
                             {//無いならおけ
