@@ -70,7 +70,7 @@ namespace NC2T
             if (pathsOut.Count == 0)
                 return null;
 
-            // ====================== 🔴 強制閉合 ======================
+            // ====================== 強制閉合 ======================
             List<DXFdata> result = new List<DXFdata>();
             Path64 outPath = pathsOut[0];
 
@@ -85,7 +85,7 @@ namespace NC2T
                 result.Add(line);
             }
 
-            // 👉 強制連線：最後一點 → 第一點（永遠閉合，不再斷線）
+            // 強制連線：最後一點 → 第一點（永遠閉合，不再斷線）
             var last = outPath[outPath.Count - 1];
             var first = outPath[0];
 
@@ -213,7 +213,7 @@ namespace NC2T
 
         /// <summary>
         /// 正規化角度到 [-180, 180]
-        /// ⭐ 解決 -180~180 導致方向差 360° 判斷錯誤
+        /// 解決 -180~180 導致方向差 360° 判斷錯誤
         /// </summary>
         public static float NormalizeAngle0(float a)
         {

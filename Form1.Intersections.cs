@@ -135,7 +135,7 @@ namespace NC2T
 
             float det = b * b - 4 * a * c;
 
-            // ✅ 浮動小数点誤差の吸収
+            // 浮動小数点誤差の吸収
             if (det < eps) return result;   // 明確な判別式マイナス
             if (det < 0 && det >= eps) det = 0;
 
@@ -147,7 +147,7 @@ namespace NC2T
             PointF i1 = new PointF(p1.X + t1 * dx, p1.Y + t1 * dy);
             PointF i2 = new PointF(p1.X + t2 * dx, p1.Y + t2 * dy);
 
-            // ✅ 接線解の時は1点だけ
+            // 接線解の時は1点だけ
             result.Add(i1);
             if (det != 0) result.Add(i2);
 

@@ -114,7 +114,7 @@ namespace NC2T
                     if (angDiff > angTolDeg)
                         break;
 
-                    // ✔ 合併
+                    // 合併
                     current.ex = next.ex;
                     current.ey = next.ey;
                     j++;
@@ -168,7 +168,7 @@ namespace NC2T
                         Math.Abs(current.ey - next.sy) > tol)
                         break;
 
-                    // ✔ 合併
+                    // 合併
                     current.ex = next.ex;
                     current.ey = next.ey;
                     current.ea = next.ea;
