@@ -25,7 +25,7 @@ namespace NC2T
     public partial class Form1 : Form
     {
         #region //static　FUNCTION
-        private static PointF Sub(PointF a, PointF b)
+        private static PointF Subtract(PointF a, PointF b)
         {
             return new PointF(a.X - b.X, a.Y - b.Y);
         }
@@ -310,19 +310,19 @@ namespace NC2T
 
                 bool next = true;
                 gcode1 = "";
-                string u = lines[i].Trim();   // 行の前後の空白を削除
-                string us = u.ToUpper();
+                string line = lines[i].Trim();   // 行の前後の空白を削除
+                string lineUpper = line.ToUpper();
 
                 // 括弧で囲まれたコメント部分を抽出
-                var commentMatches = Regex.Matches(us, @"\([^\)]+\)");
+                var commentMatches = Regex.Matches(lineUpper, @"\([^\)]+\)");
 
                 // コメント部分をリストに保存（Value プロパティで値を取得）
                 var comments = commentMatches.Cast<Match>().Select(m => m.Value).ToList();
 
                 // コメント部分を除去した残りの部分
-                string usWithoutComments = Regex.Replace(us, @"\([^\)]+\)", "").Trim();
+                string lineWithoutComments = Regex.Replace(lineUpper, @"\([^\)]+\)", "").Trim();
                 // 残りの部分からGコードや数値パターンを抽出
-                var matches = Regex.Matches(usWithoutComments, @"[A-Z][-0-9.+]*");
+                var matches = Regex.Matches(lineWithoutComments, @"[A-Z][-0-9.+]*");
                 var words = matches.Cast<Match>().Select(m => m.Value).ToList();
 
                 // GXYIJRはgcon、それ以外はgcode に分解
@@ -346,7 +346,7 @@ namespace NC2T
                             // G40（オフセットオフ）を検出した場合
                             offsetMode = false;
                             mode = 0;
-                            u = u.Replace("G40", "");
+                            line = line.Replace("G40", "");
                         }
 
 
@@ -356,7 +356,7 @@ namespace NC2T
                             // G41（オフセットオン - 左補正）を検出した場合
                             offsetMode = true;
                             mode = 1;
-                            u = u.Replace("G41", "");
+                            line = line.Replace("G41", "");
 
                         }
                         else if (gData == "G42")
@@ -365,7 +365,7 @@ namespace NC2T
                             // G42（オフセットオン - 右補正）を検出した場合
                             offsetMode = true;
                             mode = -1;
-                            u = u.Replace("G42", "");
+                            line = line.Replace("G42", "");
                         }
 
                         else
@@ -428,7 +428,7 @@ namespace NC2T
                     {
                         if (!offsetC)
                         {
-                            result.AppendLine(u);
+                            result.AppendLine(line);
 
                         }
                         else // G40で補正を終了する場合
@@ -571,9 +571,9 @@ namespace NC2T
                     else if (offsetMode && p0 == p1 && !(gcon.Contains("I") || gcon.Contains("J")))
                     {
                         if (offsetC)
-                            data += "\r\n" + u;
+                            data += "\r\n" + line;
                         else
-                            result.AppendLine(u);
+                            result.AppendLine(line);
 
                         next = false;
 
@@ -775,7 +775,7 @@ namespace NC2T
 
                 else
                 {
-                    result.AppendLine(u);    // 補正に関わらない行（%、M30 など）はそのまま
+                    result.AppendLine(line);    // 補正に関わらない行（%、M30 など）はそのまま
                     next = false;
                 }
 

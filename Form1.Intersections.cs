@@ -267,10 +267,8 @@ namespace NC2T
 
 
 
-            string noBracket = noComment;
-
             // 大文字小文字を区別せず、G41 または G42 が含まれているかチェック
-            string upper = noBracket.ToUpper();
+            string upper = noComment.ToUpper();
             return upper.Contains("G41") || upper.Contains("G42");
         }
 
