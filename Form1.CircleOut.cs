@@ -29,7 +29,7 @@ namespace NC2T
                     sDXFfileName = openFileDialog1.FileName;
                     sSavefileName = sDXFfileName;
                     this.Text = (Properties.Settings.Default.D_OSP ? "NCくD F (OSP) - " : "NCくD F (FANUC) - ") + Path.GetFileName(sDXFfileName);
-                    dotLen = ReadDxfVersion(sDXFfileName);
+                    dotLen = DXFCheck(sDXFfileName);
                     if (dotLen != 2)
                     {
                         // DXF以外はテキストとして表示

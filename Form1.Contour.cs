@@ -52,7 +52,7 @@ namespace NC2T
                         {
                             this.Text = "NCくD F (FANUC) - " + System.IO.Path.GetFileName(sDXFfileName);
                         }
-                        dotLen = bk(sDXFfileName);
+                        dotLen = DXFCheck(sDXFfileName);
                         if (dotLen != 2)
                         {
                             // DXF以外はテキストとして表示
@@ -465,8 +465,8 @@ namespace NC2T
                 }
                 else if (radioButtonFr.Checked)
                 {
-                    // 既存の関数 bl(Startingpoints) を利用して並べ替え
-                    Startingpoints = bl(Startingpoints);
+                    // 既存の関数 circles3(Startingpoints) を利用して並べ替え
+                    Startingpoints = circles3(Startingpoints);
                 }
                 else
                 {

@@ -36,11 +36,6 @@ namespace NC2T
                 return l1 != null && l2 != null && l1.Trim() == "0" && l2.Trim().ToUpper() == "SECTION" ? 2 : 1;
             }
         }
-        private int ReadDxfVersion(string file) => DXFCheck(file);
-        private int ax(string file) => DXFCheck(file);
-        private int ay(string file) => DXFCheck(file);
-        private int az(string file) => DXFCheck(file);
-        private int bk(string file) => DXFCheck(file);
         #endregion
 
         #region DXF読込み（古い版・版無し） と 整理
@@ -249,7 +244,6 @@ namespace NC2T
             }
             return route;
         }
-        private List<(float x, float y, float r)> bl(List<(float x, float y, float r)> src) => circles3(src);
 
         // プログラム番号行 "O1234" の O の後が全て数字か
         private bool IsAllDigits(string s)

@@ -302,7 +302,7 @@ namespace NC2T
             foreach (string S in Environment.GetCommandLineArgs())
             {
 
-                dotLen = ax(S);
+                dotLen = DXFCheck(S);
 
                 if (dotLen > 0)
                 {

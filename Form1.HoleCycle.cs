@@ -44,7 +44,7 @@ namespace NC2T
                             this.Text = "NCくD F (FANUC) - " + Path.GetFileName(sDXFfileName);
                         }
 
-                        dotLen =  ReadDxfVersion(sDXFfileName);
+                        dotLen =  DXFCheck(sDXFfileName);
                         if (dotLen != 2)
                         {
                             textBox1.Clear();

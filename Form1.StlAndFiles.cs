@@ -373,7 +373,7 @@ namespace NC2T
             }
             button3.Visible = false;
 
-            dotLen = ay(sSavefileName);
+            dotLen = DXFCheck(sSavefileName);
 
             if (dotLen == 2)    //dxf
             {
@@ -611,7 +611,7 @@ namespace NC2T
             buttonErase.Visible = false;
             //--------------------------------
 
-            dotLen = az(sSavefileName);
+            dotLen = DXFCheck(sSavefileName);
 
             if (dotLen == 2)    //dxf
             {
