@@ -338,7 +338,7 @@ namespace NC2T
                 current_Move = Vector3.Zero;
                 previous_Move = Vector3.Zero;
                 delta_M = Vector3.Zero;
-                rotate = OpenTK.Matrix4.CreateRotationX((float)MathHelper.PiOver2 * -1);
+                rotate = OpenTK.Matrix4.CreateRotationX(MathHelper.PiOver2 * -1);
                 Graphic_OpenTK_DXF();
 
             }
@@ -365,7 +365,7 @@ namespace NC2T
                         (MaxV.y + MinV.y) * -0.005f,
                         (MaxV.z + MinV.z) * -0.005f
                             );
-                    rotate = OpenTK.Matrix4.CreateRotationX((float)MathHelper.PiOver2 * -1);
+                    rotate = OpenTK.Matrix4.CreateRotationX(MathHelper.PiOver2 * -1);
                     Graphic_OpenTK_DXF();
                 }
                 else
@@ -379,7 +379,7 @@ namespace NC2T
                 current_Move = Vector3.Zero;
                 previous_Move = Vector3.Zero;
                 delta_M = Vector3.Zero;
-                rotate = OpenTK.Matrix4.CreateRotationX((float)MathHelper.PiOver2 * 3) * OpenTK.Matrix4.CreateRotationY((float)MathHelper.PiOver2 * 3); 
+                rotate = OpenTK.Matrix4.CreateRotationX(MathHelper.PiOver2 * 3) * OpenTK.Matrix4.CreateRotationY(MathHelper.PiOver2 * 3); 
                 Graphic_OpenTK_DXF();
 
             }
@@ -406,7 +406,7 @@ namespace NC2T
                         (MaxV.y + MinV.y) * -0.005f,
                         (MaxV.z + MinV.z) * -0.005f
                             );
-                    rotate = OpenTK.Matrix4.CreateRotationX((float)MathHelper.PiOver2 * 3) * OpenTK.Matrix4.CreateRotationY((float)MathHelper.PiOver2 * 3); 
+                    rotate = OpenTK.Matrix4.CreateRotationX(MathHelper.PiOver2 * 3) * OpenTK.Matrix4.CreateRotationY(MathHelper.PiOver2 * 3); 
                     Graphic_OpenTK_DXF();
                 }
                 else

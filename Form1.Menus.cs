@@ -17,7 +17,7 @@ namespace NC2T
 {
     public partial class Form1 : Form
     {
-        #region 追加　描画スイッチが変化したら実行ボタンの文字を強調
+        #region 描画スイッチが変化したら実行ボタンの文字を強調
 
         private void radioButtonA_CheckedChanged(object sender, EventArgs e)
         {

@@ -448,7 +448,7 @@ namespace NC2T
                 {
                     //元テキスト
                     textBox1.Clear();
-                    using (StreamReader ifs = new StreamReader(sSavefileName, Encoding.GetEncoding((int)932)))
+                    using (StreamReader ifs = new StreamReader(sSavefileName, Encoding.GetEncoding(932)))
                     {
                         textBox1.Text = ifs.ReadToEnd();                // テキストボックスに内容を表示
                     }
@@ -486,7 +486,7 @@ namespace NC2T
                 DialogResult result = MessageBox.Show(Path.GetFileName(sSavefileName) + " に上書きします。", "上書き確認", MessageBoxButtons.OKCancel);
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
-                    using (StreamWriter streamWriter = new StreamWriter(sSavefileName, false, Encoding.GetEncoding((int)932)))        // テキストファイルの StreamWriter を作成（抜ける時に閉じる）
+                    using (StreamWriter streamWriter = new StreamWriter(sSavefileName, false, Encoding.GetEncoding(932)))        // テキストファイルの StreamWriter を作成（抜ける時に閉じる）
                     {
                         streamWriter.Write(textBox1.Text);              // テキストボックスの内容を書き込み
                     }
@@ -552,7 +552,7 @@ namespace NC2T
 
             try
             {
-                using (StreamWriter streamWriter = new StreamWriter(sSavefileName, false, Encoding.GetEncoding((int)932)))      // テキストファイルの StreamWriter を作成（抜ける時に閉じる）
+                using (StreamWriter streamWriter = new StreamWriter(sSavefileName, false, Encoding.GetEncoding(932)))      // テキストファイルの StreamWriter を作成（抜ける時に閉じる）
                 {
                     streamWriter.Write(textBox1.Text);              // テキストボックスの内容を書き込み
                 }
@@ -673,7 +673,7 @@ namespace NC2T
             else if( dotLen == 1)   //nc
             {
                 textBox1.Clear();
-                using (StreamReader ifs = new StreamReader(sSavefileName, Encoding.GetEncoding((int)932)))
+                using (StreamReader ifs = new StreamReader(sSavefileName, Encoding.GetEncoding(932)))
                 {
                     textBox1.Text = ifs.ReadToEnd();               // テキストボックスに内容を表示
                 }
