@@ -420,15 +420,15 @@ namespace NC2T
                 current_Move = Vector3.Zero;
                 previous_Move = Vector3.Zero;
                 delta_M = Vector3.Zero;
-                OpenTK.Vector2 olr = new Vector2(-100, -100);
-                olr /= (float)Math.Sqrt(Width * Width + Height * Height);
+                OpenTK.Vector2 delta_R = new Vector2(-100, -100);
+                delta_R /= (float)Math.Sqrt(Width * Width + Height * Height);
  
-                float theta = olr.Length * (float)Math.PI; //180度で1回転のイメージ
-                float sin = (float)Math.Sin(theta) / olr.Length;  
+                float theta = delta_R.Length * (float)Math.PI; //180度で1回転のイメージ
+                float sin = (float)Math.Sin(theta) / delta_R.Length;  
                 OpenTK.Quaternion qt = new OpenTK.Quaternion
                 (
-                    olr.Y * sin,
-                    olr.X * sin,
+                    delta_R.Y * sin,
+                    delta_R.X * sin,
                     0f,
                     (float)Math.Cos(theta)
                 );
@@ -459,15 +459,15 @@ namespace NC2T
                         (MaxV.y + MinV.y) * -0.005f,
                         (MaxV.z + MinV.z) * -0.005f
                             );
-                    OpenTK.Vector2 olr = new Vector2(-100, -100);
-                    olr /= (float)Math.Sqrt(Width * Width + Height * Height);
+                    OpenTK.Vector2 delta_R = new Vector2(-100, -100);
+                    delta_R /= (float)Math.Sqrt(Width * Width + Height * Height);
 
-                    float theta = olr.Length * (float)Math.PI; //180度で1回転のイメージ
-                    float sin = (float)Math.Sin(theta) / olr.Length;
+                    float theta = delta_R.Length * (float)Math.PI; //180度で1回転のイメージ
+                    float sin = (float)Math.Sin(theta) / delta_R.Length;
                     OpenTK.Quaternion qt = new OpenTK.Quaternion
                     (
-                        olr.Y * sin,
-                        olr.X * sin,
+                        delta_R.Y * sin,
+                        delta_R.X * sin,
                         0f,
                         (float)Math.Cos(theta)
                     );
