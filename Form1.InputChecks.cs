@@ -380,7 +380,7 @@ namespace NC2T
         }
         private void TxtLeave4()     // gear---------------
         {
-            float xx = 2.0F, ps = 0.0F, ps1 = 0.0F, hd = 0.0F, cp = 0.1F, cr = 0.2F, psa = 45.0F;
+            float module = 2.0F, ps = 0.0F, ps1 = 0.0F, hd = 0.0F, cp = 0.1F, cr = 0.2F, psa = 45.0F;
             float ph = 0.0F, shx = 3.0F, rd = 10.0F, fd = 0.0F;
             int kos = 20, sn = 10;
 
@@ -389,12 +389,12 @@ namespace NC2T
                 textBoxGm.Text = string.Format("{0:0.0##}", EvaluateExpression(textBoxGm.Text));
                 Properties.Settings.Default.D_textBoxGm = textBoxGm.Text;
                 textBoxGm.BackColor = SystemColors.Window;
-                xx = float.Parse(textBoxGm.Text);
-                if (xx <= 0)
+                module = float.Parse(textBoxGm.Text);
+                if (module <= 0)
                 {
                     textBoxGm.BackColor = Color.OrangeRed;
                     textBoxGm.Text = "2.0";
-                    xx = 2.0F;
+                    module = 2.0F;
                     Properties.Settings.Default.D_textBoxGm = textBoxGm.Text;
                 }
             }
@@ -577,16 +577,16 @@ namespace NC2T
             {
                 textBoxGCD.BackColor = Color.OrangeRed;
             }
-            labelGPD.Text = "ピッチ円： " + string.Format("{0:0.0##}", xx * kos);
-            labelGCP.Text = "円ピッチ： " + string.Format("{0:0.0##}", xx * 3.14159F);
-            labelGTD.Text = "歯先円： " + string.Format("{0:0.0##}", xx * kos + 2.0F * xx * (1.0F + ps) + ps1);
+            labelGPD.Text = "ピッチ円： " + string.Format("{0:0.0##}", module * kos);
+            labelGCP.Text = "円ピッチ： " + string.Format("{0:0.0##}", module * 3.14159F);
+            labelGTD.Text = "歯先円： " + string.Format("{0:0.0##}", module * kos + 2.0F * module * (1.0F + ps) + ps1);
             if (checkBoxGA.Checked == true)
             {
-                labelGRD.Text = "歯底円： " + string.Format("{0:0.0##}", xx * kos - 2.0F * xx * (1.25F - ps) + hd);
+                labelGRD.Text = "歯底円： " + string.Format("{0:0.0##}", module * kos - 2.0F * module * (1.25F - ps) + hd);
             }
             else
             {
-                labelGRD.Text = "歯底円： " + string.Format("{0:0.0##}", xx * kos - 2.0F * xx * (1.157F - ps) + hd);
+                labelGRD.Text = "歯底円： " + string.Format("{0:0.0##}", module * kos - 2.0F * module * (1.157F - ps) + hd);
             }
 
         }
@@ -648,16 +648,16 @@ namespace NC2T
         }
         private void buttonOL_Click(object sender, EventArgs e)
         {
-            double tempxx;
-            if (Double.TryParse(F1tMovTX.Text.Trim(), out tempxx) != true)
+            double moveX;
+            if (Double.TryParse(F1tMovTX.Text.Trim(), out moveX) != true)
             {
                 MessageBox.Show("X方向の移動量には数値を入力してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 F1tMovTX.Focus();
                 F1tMovTX.SelectAll();
                 return;
             }
-            double tempxy;
-            if (Double.TryParse(F1tMovTY.Text.Trim(), out tempxy) != true)
+            double moveY;
+            if (Double.TryParse(F1tMovTY.Text.Trim(), out moveY) != true)
             {
                 MessageBox.Show("Y方向の移動量には数値を入力してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 F1tMovTY.Focus();
