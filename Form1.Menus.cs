@@ -252,12 +252,12 @@ namespace NC2T
         {
             if (textBox1.SelectedText != "")
             {
-                string a;
-                a = textBox1.SelectedText;
-                a = a.Replace("(", ""); a = a.Replace(")", "");
-                a = "(" + a.Replace("\r\n", ")\r\n(") + ")";
-                a = a.Replace("()", "");
-                textBox1.SelectedText = a;
+                string selText;
+                selText = textBox1.SelectedText;
+                selText = selText.Replace("(", ""); selText = selText.Replace(")", "");
+                selText = "(" + selText.Replace("\r\n", ")\r\n(") + ")";
+                selText = selText.Replace("()", "");
+                textBox1.SelectedText = selText;
             }
         }
 
@@ -265,10 +265,10 @@ namespace NC2T
         {
             if (textBox1.SelectedText != "")
             {
-                string a;
-                a = textBox1.SelectedText;
-                a = a.Replace("(", ""); a = a.Replace(")", "");
-                textBox1.SelectedText = a;
+                string selText;
+                selText = textBox1.SelectedText;
+                selText = selText.Replace("(", ""); selText = selText.Replace(")", "");
+                textBox1.SelectedText = selText;
             }
         }
 
