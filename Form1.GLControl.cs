@@ -338,7 +338,7 @@ namespace NC2T
                 current_Move = Vector3.Zero;
                 previous_Move = Vector3.Zero;
                 delta_M = Vector3.Zero;
-                rotate = OpenTK.Matrix4.CreateRotationX((float)MathHelper.PiOver2 * -1);
+                rotate = OpenTK.Matrix4.CreateRotationX(MathHelper.PiOver2 * -1);
                 Graphic_OpenTK_DXF();
 
             }
@@ -365,7 +365,7 @@ namespace NC2T
                         (MaxV.y + MinV.y) * -0.005f,
                         (MaxV.z + MinV.z) * -0.005f
                             );
-                    rotate = OpenTK.Matrix4.CreateRotationX((float)MathHelper.PiOver2 * -1);
+                    rotate = OpenTK.Matrix4.CreateRotationX(MathHelper.PiOver2 * -1);
                     Graphic_OpenTK_DXF();
                 }
                 else
@@ -379,7 +379,7 @@ namespace NC2T
                 current_Move = Vector3.Zero;
                 previous_Move = Vector3.Zero;
                 delta_M = Vector3.Zero;
-                rotate = OpenTK.Matrix4.CreateRotationX((float)MathHelper.PiOver2 * 3) * OpenTK.Matrix4.CreateRotationY((float)MathHelper.PiOver2 * 3); 
+                rotate = OpenTK.Matrix4.CreateRotationX(MathHelper.PiOver2 * 3) * OpenTK.Matrix4.CreateRotationY(MathHelper.PiOver2 * 3); 
                 Graphic_OpenTK_DXF();
 
             }
@@ -406,7 +406,7 @@ namespace NC2T
                         (MaxV.y + MinV.y) * -0.005f,
                         (MaxV.z + MinV.z) * -0.005f
                             );
-                    rotate = OpenTK.Matrix4.CreateRotationX((float)MathHelper.PiOver2 * 3) * OpenTK.Matrix4.CreateRotationY((float)MathHelper.PiOver2 * 3); 
+                    rotate = OpenTK.Matrix4.CreateRotationX(MathHelper.PiOver2 * 3) * OpenTK.Matrix4.CreateRotationY(MathHelper.PiOver2 * 3); 
                     Graphic_OpenTK_DXF();
                 }
                 else
@@ -420,15 +420,15 @@ namespace NC2T
                 current_Move = Vector3.Zero;
                 previous_Move = Vector3.Zero;
                 delta_M = Vector3.Zero;
-                OpenTK.Vector2 olr = new Vector2(-100, -100);
-                olr /= (float)Math.Sqrt(Width * Width + Height * Height);
+                OpenTK.Vector2 delta_R = new Vector2(-100, -100);
+                delta_R /= (float)Math.Sqrt(Width * Width + Height * Height);
  
-                float theta = olr.Length * (float)Math.PI; //180度で1回転のイメージ
-                float sin = (float)Math.Sin(theta) / olr.Length;  
+                float theta = delta_R.Length * (float)Math.PI; //180度で1回転のイメージ
+                float sin = (float)Math.Sin(theta) / delta_R.Length;  
                 OpenTK.Quaternion qt = new OpenTK.Quaternion
                 (
-                    olr.Y * sin,
-                    olr.X * sin,
+                    delta_R.Y * sin,
+                    delta_R.X * sin,
                     0f,
                     (float)Math.Cos(theta)
                 );
@@ -459,15 +459,15 @@ namespace NC2T
                         (MaxV.y + MinV.y) * -0.005f,
                         (MaxV.z + MinV.z) * -0.005f
                             );
-                    OpenTK.Vector2 olr = new Vector2(-100, -100);
-                    olr /= (float)Math.Sqrt(Width * Width + Height * Height);
+                    OpenTK.Vector2 delta_R = new Vector2(-100, -100);
+                    delta_R /= (float)Math.Sqrt(Width * Width + Height * Height);
 
-                    float theta = olr.Length * (float)Math.PI; //180度で1回転のイメージ
-                    float sin = (float)Math.Sin(theta) / olr.Length;
+                    float theta = delta_R.Length * (float)Math.PI; //180度で1回転のイメージ
+                    float sin = (float)Math.Sin(theta) / delta_R.Length;
                     OpenTK.Quaternion qt = new OpenTK.Quaternion
                     (
-                        olr.Y * sin,
-                        olr.X * sin,
+                        delta_R.Y * sin,
+                        delta_R.X * sin,
                         0f,
                         (float)Math.Cos(theta)
                     );
