@@ -278,12 +278,12 @@ namespace NC2T
 
             if (Properties.Settings.Default.D_F3TabStock == 0)
             {
-                try { HP.x = (float)(float.Parse(StockBoxMinXTextBox.Text) * 0.01f); } catch { StockBoxMinXTextBox.Text = "-50"; HP.x = -50f * 0.01f; }
-                try { HP.y = (float)(float.Parse(StockBoxMinYTextBox.Text) * 0.01f); } catch { StockBoxMinYTextBox.Text = "-50"; HP.y = -50f * 0.01f; }
-                try { HP.z = (float)(float.Parse(StockBoxMinZTextBox.Text) * 0.01f); } catch { StockBoxMinZTextBox.Text = "-50"; HP.z = -50f * 0.01f; }
-                try { LP.x = (float)(float.Parse(StockBoxMaxXTextBox.Text) * 0.01f); } catch { StockBoxMaxXTextBox.Text = "50"; LP.x = 50f * 0.01f; }
-                try { LP.y = (float)(float.Parse(StockBoxMaxYTextBox.Text) * 0.01f); } catch { StockBoxMaxYTextBox.Text = "50"; LP.y = 50f * 0.01f; }
-                try { LP.z = (float)(float.Parse(StockBoxMaxZTextBox.Text) * 0.01f); } catch { StockBoxMaxZTextBox.Text = "50"; LP.z = 50f * 0.01f; }
+                try { HP.x = float.Parse(StockBoxMinXTextBox.Text) * 0.01f; } catch { StockBoxMinXTextBox.Text = "-50"; HP.x = -50f * 0.01f; }
+                try { HP.y = float.Parse(StockBoxMinYTextBox.Text) * 0.01f; } catch { StockBoxMinYTextBox.Text = "-50"; HP.y = -50f * 0.01f; }
+                try { HP.z = float.Parse(StockBoxMinZTextBox.Text) * 0.01f; } catch { StockBoxMinZTextBox.Text = "-50"; HP.z = -50f * 0.01f; }
+                try { LP.x = float.Parse(StockBoxMaxXTextBox.Text) * 0.01f; } catch { StockBoxMaxXTextBox.Text = "50"; LP.x = 50f * 0.01f; }
+                try { LP.y = float.Parse(StockBoxMaxYTextBox.Text) * 0.01f; } catch { StockBoxMaxYTextBox.Text = "50"; LP.y = 50f * 0.01f; }
+                try { LP.z = float.Parse(StockBoxMaxZTextBox.Text) * 0.01f; } catch { StockBoxMaxZTextBox.Text = "50"; LP.z = 50f * 0.01f; }
             }
             else
             {
@@ -291,24 +291,24 @@ namespace NC2T
 
                 if (Properties.Settings.Default.D_F3TabStock == 1)
                 {
-                    try { BP.x = (float)(float.Parse(CylinderSizeXTextBox.Text) * 0.01f); } catch { CylinderSizeXTextBox.Text = "100"; BP.x = 100f * 0.01f; }
-                    try { BP.y = (float)(float.Parse(CylinderSizeYTextBox.Text) * 0.01f); } catch { CylinderSizeYTextBox.Text = "100"; BP.y = 100f * 0.01f; }
-                    try { BP.z = (float)(float.Parse(CylinderSizeZTextBox.Text) * 0.01f); } catch { CylinderSizeZTextBox.Text = "100"; BP.z = 100f * 0.01f; }
+                    try { BP.x = float.Parse(CylinderSizeXTextBox.Text) * 0.01f; } catch { CylinderSizeXTextBox.Text = "100"; BP.x = 100f * 0.01f; }
+                    try { BP.y = float.Parse(CylinderSizeYTextBox.Text) * 0.01f; } catch { CylinderSizeYTextBox.Text = "100"; BP.y = 100f * 0.01f; }
+                    try { BP.z = float.Parse(CylinderSizeZTextBox.Text) * 0.01f; } catch { CylinderSizeZTextBox.Text = "100"; BP.z = 100f * 0.01f; }
                     Point3 CP;  //センタ
-                    try { CP.x = (float)(float.Parse(CylinderCenterXTextBox.Text) * 0.01f); } catch { CylinderCenterXTextBox.Text = "0"; CP.x = 00f * 0.01f; }
-                    try { CP.y = (float)(float.Parse(CylinderCenterYTextBox.Text) * 0.01f); } catch { CylinderCenterYTextBox.Text = "0"; CP.y = 00f * 0.01f; }
-                    try { CP.z = (float)(float.Parse(CylinderCenterZTextBox.Text) * 0.01f); } catch { CylinderCenterZTextBox.Text = "0"; CP.z = 00f * 0.01f; }
+                    try { CP.x = float.Parse(CylinderCenterXTextBox.Text) * 0.01f; } catch { CylinderCenterXTextBox.Text = "0"; CP.x = 00f * 0.01f; }
+                    try { CP.y = float.Parse(CylinderCenterYTextBox.Text) * 0.01f; } catch { CylinderCenterYTextBox.Text = "0"; CP.y = 00f * 0.01f; }
+                    try { CP.z = float.Parse(CylinderCenterZTextBox.Text) * 0.01f; } catch { CylinderCenterZTextBox.Text = "0"; CP.z = 00f * 0.01f; }
                     LP.x = BP.x * 0.5f + CP.x; LP.y = BP.y * 0.5f + CP.y; LP.z = BP.z * 0.5f + CP.z;
                     HP.x = CP.x - BP.x * 0.5f; HP.y = CP.y - BP.y * 0.5f; HP.z = CP.z - BP.z * 0.5f;
                 }
                 else
                 {
-                    try { BP.x = (float)(float.Parse(CustomSizeXTextBox.Text) * 0.01f); } catch { CustomSizeXTextBox.Text = "100"; BP.x = 100f * 0.01f; }
-                    try { BP.y = (float)(float.Parse(CustomSizeYTextBox.Text) * 0.01f); } catch { CustomSizeYTextBox.Text = "100"; BP.y = 100f * 0.01f; }
-                    try { BP.z = (float)(float.Parse(CustomSizeZTextBox.Text) * 0.01f); } catch { CustomSizeZTextBox.Text = "100"; BP.z = 100f * 0.01f; }
-                    try { LP.x = (float)(float.Parse(CustomMaxXTextBox.Text) * 0.01f); } catch { CustomMaxXTextBox.Text = "50"; LP.x = 50f * 0.01f; }
-                    try { LP.y = (float)(float.Parse(CustomMaxYTextBox.Text) * 0.01f); } catch { CustomMaxYTextBox.Text = "50"; LP.y = 50f * 0.01f; }
-                    try { LP.z = (float)(float.Parse(CustomMaxZTextBox.Text) * 0.01f); } catch { CustomMaxZTextBox.Text = "50"; LP.z = 50f * 0.01f; }
+                    try { BP.x = float.Parse(CustomSizeXTextBox.Text) * 0.01f; } catch { CustomSizeXTextBox.Text = "100"; BP.x = 100f * 0.01f; }
+                    try { BP.y = float.Parse(CustomSizeYTextBox.Text) * 0.01f; } catch { CustomSizeYTextBox.Text = "100"; BP.y = 100f * 0.01f; }
+                    try { BP.z = float.Parse(CustomSizeZTextBox.Text) * 0.01f; } catch { CustomSizeZTextBox.Text = "100"; BP.z = 100f * 0.01f; }
+                    try { LP.x = float.Parse(CustomMaxXTextBox.Text) * 0.01f; } catch { CustomMaxXTextBox.Text = "50"; LP.x = 50f * 0.01f; }
+                    try { LP.y = float.Parse(CustomMaxYTextBox.Text) * 0.01f; } catch { CustomMaxYTextBox.Text = "50"; LP.y = 50f * 0.01f; }
+                    try { LP.z = float.Parse(CustomMaxZTextBox.Text) * 0.01f; } catch { CustomMaxZTextBox.Text = "50"; LP.z = 50f * 0.01f; }
                     HP.x = LP.x - BP.x; HP.y = LP.y - BP.y; HP.z = LP.z - BP.z;
                 }
             }
