@@ -79,7 +79,7 @@ namespace NC2T
                 try { float z = float.Parse(F3_BoxZ5.Text); Properties.Settings.Default.D_F3_BoxZ5 = z.ToString(); } catch { F3_BoxZ5.Text = "10"; Properties.Settings.Default.D_F3_BoxZ5 = "10"; }
             }
             //ツールの切削長をユーザー設定へ保存
-            try { float CX = float.Parse(F3_TB_ToolL.Text);
+            try { float toolLength = float.Parse(F3_TB_ToolL.Text);
             } catch { F3_TB_ToolL.Text = "50"; }
             Properties.Settings.Default.D_ToolLength = F3_TB_ToolL.Text;
 
@@ -272,44 +272,44 @@ namespace NC2T
         /// <param name="e"></param>
         private void F3tabControlStock_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Point3 HP;
-            Point3 LP;
+            Point3 MinP;
+            Point3 MaxP;
 
 
             if (Properties.Settings.Default.D_F3TabStock == 0)
             {
-                try { HP.x = float.Parse(StockBoxMinXTextBox.Text) * 0.01f; } catch { StockBoxMinXTextBox.Text = "-50"; HP.x = -50f * 0.01f; }
-                try { HP.y = float.Parse(StockBoxMinYTextBox.Text) * 0.01f; } catch { StockBoxMinYTextBox.Text = "-50"; HP.y = -50f * 0.01f; }
-                try { HP.z = float.Parse(StockBoxMinZTextBox.Text) * 0.01f; } catch { StockBoxMinZTextBox.Text = "-50"; HP.z = -50f * 0.01f; }
-                try { LP.x = float.Parse(StockBoxMaxXTextBox.Text) * 0.01f; } catch { StockBoxMaxXTextBox.Text = "50"; LP.x = 50f * 0.01f; }
-                try { LP.y = float.Parse(StockBoxMaxYTextBox.Text) * 0.01f; } catch { StockBoxMaxYTextBox.Text = "50"; LP.y = 50f * 0.01f; }
-                try { LP.z = float.Parse(StockBoxMaxZTextBox.Text) * 0.01f; } catch { StockBoxMaxZTextBox.Text = "50"; LP.z = 50f * 0.01f; }
+                try { MinP.x = float.Parse(StockBoxMinXTextBox.Text) * 0.01f; } catch { StockBoxMinXTextBox.Text = "-50"; MinP.x = -50f * 0.01f; }
+                try { MinP.y = float.Parse(StockBoxMinYTextBox.Text) * 0.01f; } catch { StockBoxMinYTextBox.Text = "-50"; MinP.y = -50f * 0.01f; }
+                try { MinP.z = float.Parse(StockBoxMinZTextBox.Text) * 0.01f; } catch { StockBoxMinZTextBox.Text = "-50"; MinP.z = -50f * 0.01f; }
+                try { MaxP.x = float.Parse(StockBoxMaxXTextBox.Text) * 0.01f; } catch { StockBoxMaxXTextBox.Text = "50"; MaxP.x = 50f * 0.01f; }
+                try { MaxP.y = float.Parse(StockBoxMaxYTextBox.Text) * 0.01f; } catch { StockBoxMaxYTextBox.Text = "50"; MaxP.y = 50f * 0.01f; }
+                try { MaxP.z = float.Parse(StockBoxMaxZTextBox.Text) * 0.01f; } catch { StockBoxMaxZTextBox.Text = "50"; MaxP.z = 50f * 0.01f; }
             }
             else
             {
-                Point3 BP;    //寸法とセンターを使って計算する
+                Point3 SizeP;    //寸法とセンターを使って計算する
 
                 if (Properties.Settings.Default.D_F3TabStock == 1)
                 {
-                    try { BP.x = float.Parse(CylinderSizeXTextBox.Text) * 0.01f; } catch { CylinderSizeXTextBox.Text = "100"; BP.x = 100f * 0.01f; }
-                    try { BP.y = float.Parse(CylinderSizeYTextBox.Text) * 0.01f; } catch { CylinderSizeYTextBox.Text = "100"; BP.y = 100f * 0.01f; }
-                    try { BP.z = float.Parse(CylinderSizeZTextBox.Text) * 0.01f; } catch { CylinderSizeZTextBox.Text = "100"; BP.z = 100f * 0.01f; }
+                    try { SizeP.x = float.Parse(CylinderSizeXTextBox.Text) * 0.01f; } catch { CylinderSizeXTextBox.Text = "100"; SizeP.x = 100f * 0.01f; }
+                    try { SizeP.y = float.Parse(CylinderSizeYTextBox.Text) * 0.01f; } catch { CylinderSizeYTextBox.Text = "100"; SizeP.y = 100f * 0.01f; }
+                    try { SizeP.z = float.Parse(CylinderSizeZTextBox.Text) * 0.01f; } catch { CylinderSizeZTextBox.Text = "100"; SizeP.z = 100f * 0.01f; }
                     Point3 CP;  //センタ
                     try { CP.x = float.Parse(CylinderCenterXTextBox.Text) * 0.01f; } catch { CylinderCenterXTextBox.Text = "0"; CP.x = 00f * 0.01f; }
                     try { CP.y = float.Parse(CylinderCenterYTextBox.Text) * 0.01f; } catch { CylinderCenterYTextBox.Text = "0"; CP.y = 00f * 0.01f; }
                     try { CP.z = float.Parse(CylinderCenterZTextBox.Text) * 0.01f; } catch { CylinderCenterZTextBox.Text = "0"; CP.z = 00f * 0.01f; }
-                    LP.x = BP.x * 0.5f + CP.x; LP.y = BP.y * 0.5f + CP.y; LP.z = BP.z * 0.5f + CP.z;
-                    HP.x = CP.x - BP.x * 0.5f; HP.y = CP.y - BP.y * 0.5f; HP.z = CP.z - BP.z * 0.5f;
+                    MaxP.x = SizeP.x * 0.5f + CP.x; MaxP.y = SizeP.y * 0.5f + CP.y; MaxP.z = SizeP.z * 0.5f + CP.z;
+                    MinP.x = CP.x - SizeP.x * 0.5f; MinP.y = CP.y - SizeP.y * 0.5f; MinP.z = CP.z - SizeP.z * 0.5f;
                 }
                 else
                 {
-                    try { BP.x = float.Parse(CustomSizeXTextBox.Text) * 0.01f; } catch { CustomSizeXTextBox.Text = "100"; BP.x = 100f * 0.01f; }
-                    try { BP.y = float.Parse(CustomSizeYTextBox.Text) * 0.01f; } catch { CustomSizeYTextBox.Text = "100"; BP.y = 100f * 0.01f; }
-                    try { BP.z = float.Parse(CustomSizeZTextBox.Text) * 0.01f; } catch { CustomSizeZTextBox.Text = "100"; BP.z = 100f * 0.01f; }
-                    try { LP.x = float.Parse(CustomMaxXTextBox.Text) * 0.01f; } catch { CustomMaxXTextBox.Text = "50"; LP.x = 50f * 0.01f; }
-                    try { LP.y = float.Parse(CustomMaxYTextBox.Text) * 0.01f; } catch { CustomMaxYTextBox.Text = "50"; LP.y = 50f * 0.01f; }
-                    try { LP.z = float.Parse(CustomMaxZTextBox.Text) * 0.01f; } catch { CustomMaxZTextBox.Text = "50"; LP.z = 50f * 0.01f; }
-                    HP.x = LP.x - BP.x; HP.y = LP.y - BP.y; HP.z = LP.z - BP.z;
+                    try { SizeP.x = float.Parse(CustomSizeXTextBox.Text) * 0.01f; } catch { CustomSizeXTextBox.Text = "100"; SizeP.x = 100f * 0.01f; }
+                    try { SizeP.y = float.Parse(CustomSizeYTextBox.Text) * 0.01f; } catch { CustomSizeYTextBox.Text = "100"; SizeP.y = 100f * 0.01f; }
+                    try { SizeP.z = float.Parse(CustomSizeZTextBox.Text) * 0.01f; } catch { CustomSizeZTextBox.Text = "100"; SizeP.z = 100f * 0.01f; }
+                    try { MaxP.x = float.Parse(CustomMaxXTextBox.Text) * 0.01f; } catch { CustomMaxXTextBox.Text = "50"; MaxP.x = 50f * 0.01f; }
+                    try { MaxP.y = float.Parse(CustomMaxYTextBox.Text) * 0.01f; } catch { CustomMaxYTextBox.Text = "50"; MaxP.y = 50f * 0.01f; }
+                    try { MaxP.z = float.Parse(CustomMaxZTextBox.Text) * 0.01f; } catch { CustomMaxZTextBox.Text = "50"; MaxP.z = 50f * 0.01f; }
+                    MinP.x = MaxP.x - SizeP.x; MinP.y = MaxP.y - SizeP.y; MinP.z = MaxP.z - SizeP.z;
                 }
             }
 
@@ -317,8 +317,8 @@ namespace NC2T
 
             if (Properties.Settings.Default.D_F3TabStock == 0)
             {
-                StockBoxMinXTextBox.Text = (100f * HP.x).ToString("0.####"); StockBoxMinYTextBox.Text = (100f * HP.y).ToString("0.####"); StockBoxMinZTextBox.Text = (100f * HP.z).ToString("0.####");
-                StockBoxMaxXTextBox.Text = (100f * LP.x).ToString("0.####"); StockBoxMaxYTextBox.Text = (100f * LP.y).ToString("0.####"); StockBoxMaxZTextBox.Text = (100f * LP.z).ToString("0.####");
+                StockBoxMinXTextBox.Text = (100f * MinP.x).ToString("0.####"); StockBoxMinYTextBox.Text = (100f * MinP.y).ToString("0.####"); StockBoxMinZTextBox.Text = (100f * MinP.z).ToString("0.####");
+                StockBoxMaxXTextBox.Text = (100f * MaxP.x).ToString("0.####"); StockBoxMaxYTextBox.Text = (100f * MaxP.y).ToString("0.####"); StockBoxMaxZTextBox.Text = (100f * MaxP.z).ToString("0.####");
                 Properties.Settings.Default.D_F3_TB_PX = StockBoxMaxXTextBox.Text;
                 Properties.Settings.Default.D_F3_TB_PY = StockBoxMaxYTextBox.Text;
                 Properties.Settings.Default.D_F3_TB_PZ = StockBoxMaxZTextBox.Text;
@@ -328,12 +328,12 @@ namespace NC2T
             }
             else if (Properties.Settings.Default.D_F3TabStock == 1)
             {
-                CylinderSizeXTextBox.Text = (100f * (LP.x - HP.x)).ToString("0.####");
-                CylinderSizeYTextBox.Text = (100f * (LP.y - HP.y)).ToString("0.####");
-                CylinderSizeZTextBox.Text = (100f * (LP.z - HP.z)).ToString("0.####");
-                CylinderCenterXTextBox.Text = (100d * (HP.x + (LP.x - HP.x) * 0.5)).ToString("0.####");
-                CylinderCenterYTextBox.Text = (100d * (HP.y + (LP.y - HP.y) * 0.5)).ToString("0.####");
-                CylinderCenterZTextBox.Text = (100d * (HP.z + (LP.z - HP.z) * 0.5)).ToString("0.####");
+                CylinderSizeXTextBox.Text = (100f * (MaxP.x - MinP.x)).ToString("0.####");
+                CylinderSizeYTextBox.Text = (100f * (MaxP.y - MinP.y)).ToString("0.####");
+                CylinderSizeZTextBox.Text = (100f * (MaxP.z - MinP.z)).ToString("0.####");
+                CylinderCenterXTextBox.Text = (100d * (MinP.x + (MaxP.x - MinP.x) * 0.5)).ToString("0.####");
+                CylinderCenterYTextBox.Text = (100d * (MinP.y + (MaxP.y - MinP.y) * 0.5)).ToString("0.####");
+                CylinderCenterZTextBox.Text = (100d * (MinP.z + (MaxP.z - MinP.z) * 0.5)).ToString("0.####");
                 Properties.Settings.Default.D_F3_TB_SX = CylinderSizeXTextBox.Text;
                 Properties.Settings.Default.D_F3_TB_SY = CylinderSizeYTextBox.Text;
                 Properties.Settings.Default.D_F3_TB_SZ = CylinderSizeZTextBox.Text;
@@ -343,12 +343,12 @@ namespace NC2T
             }
             else
             {
-                CustomSizeXTextBox.Text = (100f * (LP.x - HP.x)).ToString("0.####");
-                CustomSizeYTextBox.Text = (100f * (LP.y - HP.y)).ToString("0.####");
-                CustomSizeZTextBox.Text = (100f * (LP.z - HP.z)).ToString("0.####");
-                CustomMaxXTextBox.Text = (100f * LP.x).ToString("0.####");
-                CustomMaxYTextBox.Text = (100f * LP.y).ToString("0.####");
-                CustomMaxZTextBox.Text = (100f * LP.z).ToString("0.####");
+                CustomSizeXTextBox.Text = (100f * (MaxP.x - MinP.x)).ToString("0.####");
+                CustomSizeYTextBox.Text = (100f * (MaxP.y - MinP.y)).ToString("0.####");
+                CustomSizeZTextBox.Text = (100f * (MaxP.z - MinP.z)).ToString("0.####");
+                CustomMaxXTextBox.Text = (100f * MaxP.x).ToString("0.####");
+                CustomMaxYTextBox.Text = (100f * MaxP.y).ToString("0.####");
+                CustomMaxZTextBox.Text = (100f * MaxP.z).ToString("0.####");
                 Properties.Settings.Default.D_F3_TB_SX = CustomSizeXTextBox.Text;
                 Properties.Settings.Default.D_F3_TB_SY = CustomSizeYTextBox.Text;
                 Properties.Settings.Default.D_F3_TB_SZ = CustomSizeZTextBox.Text;
