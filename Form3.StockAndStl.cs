@@ -15,25 +15,25 @@ namespace NC2T
             }
             else
             {
-                int a = 0;
+                int pointPos = 0;
                 // 小数点3位に丸める
                 numerical = String.Format("{0:f3}", float.Parse(numerical));
 
                 // 小数点を探す
-                a = numerical.IndexOf('.' , 0);
+                pointPos = numerical.IndexOf('.' , 0);
 
                 //数値を丸める
-                if ( Mid_A(numerical , a +3 , 1) != "0") { }
-                else if (Mid_A(numerical , a + 1 , 3) == "000")
+                if ( Mid_A(numerical , pointPos +3 , 1) != "0") { }
+                else if (Mid_A(numerical , pointPos + 1 , 3) == "000")
                 {
                     if ( count_i == 1 )  numerical = String.Format("{0:f0}", float.Parse(numerical)) + ".";
                     else numerical = String.Format("{0:f0}", float.Parse(numerical));
                 }
-                else if (Mid_A(numerical , a + 2 , 2) == "00") // x.x00
+                else if (Mid_A(numerical , pointPos + 2 , 2) == "00") // x.x00
                 {
                     numerical = String.Format("{0:f1}", float.Parse(numerical));
                 }
-                else if (Mid_A(numerical , a + 3 , 1) == "0") // x.xx0
+                else if (Mid_A(numerical , pointPos + 3 , 1) == "0") // x.xx0
                 {
                     numerical = String.Format("{0:f2}", float.Parse(numerical));
                 }
