@@ -243,9 +243,9 @@ namespace NC2T
 		// ↓ここから"ドラッグアンドドロップ"メソッド　　ーーーーーー　☆　複数ファイルがドロップされた際
 		private void F6textBox1_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
-			string[] fileName = (string[])e.Data.GetData(DataFormats.FileDrop);
+			string[] fileNames = (string[])e.Data.GetData(DataFormats.FileDrop);
 
-			string fileName1 = fileName[0];			//　テキスト情報のファイル先をセット（入力）
+			string fileName1 = fileNames[0];			//　テキスト情報のファイル先をセット（入力）
 
 			try
 			{	//　ファイルが使用中かチェック
@@ -257,8 +257,7 @@ namespace NC2T
 
 				//　ファイルのテキスト情報を読み込む
 				System.IO.StreamReader sr = new System.IO.StreamReader(fileName1, Encoding.GetEncoding(932));
-				string read1 = sr.ReadToEnd();  // ファイル内のテキストを文字列に
-				F6textBox1.Text = read1;
+				F6textBox1.Text = sr.ReadToEnd();  // ファイル内のテキストを文字列に
 				sr.Close();
 			}
 			catch
