@@ -185,7 +185,7 @@ namespace NC2T
                     else if(StockBoxMaxYTextBox.Focused) StockBoxMaxXTextBox.Text = StockBoxMaxYTextBox.Text;
                     else if(StockBoxMinYTextBox.Focused) StockBoxMinXTextBox.Text = StockBoxMinYTextBox.Text;
                 }
-                else if( F3RB_Ball.Checked ) // 直方体
+                else if( F3RB_Ball.Checked ) // 球
                 {
                     if (StockBoxMaxXTextBox.Focused) {StockBoxMaxYTextBox.Text = StockBoxMaxXTextBox.Text; StockBoxMaxZTextBox.Text = StockBoxMaxXTextBox.Text;}
                     else if(StockBoxMinXTextBox.Focused) {StockBoxMinYTextBox.Text = StockBoxMinXTextBox.Text; StockBoxMinZTextBox.Text = StockBoxMinXTextBox.Text;}
@@ -202,7 +202,7 @@ namespace NC2T
                     if (CylinderSizeXTextBox.Focused) CylinderSizeYTextBox.Text = CylinderSizeXTextBox.Text;
                     else if(CylinderSizeYTextBox.Focused) CylinderSizeXTextBox.Text = CylinderSizeYTextBox.Text;
                 }
-                else if( F3RB_Ball.Checked ) // 直方体
+                else if( F3RB_Ball.Checked ) // 球
                 {
                     if(CylinderSizeXTextBox.Focused)          { CylinderSizeYTextBox.Text = CylinderSizeXTextBox.Text; CylinderSizeZTextBox.Text = CylinderSizeXTextBox.Text; }
                     else if(CylinderSizeYTextBox.Focused)     { CylinderSizeXTextBox.Text = CylinderSizeYTextBox.Text;  CylinderSizeZTextBox.Text = CylinderSizeYTextBox.Text; }
@@ -216,7 +216,7 @@ namespace NC2T
                     if (CustomSizeXTextBox.Focused) CustomSizeYTextBox.Text = CustomSizeXTextBox.Text;
                     else if(CustomSizeYTextBox.Focused) CustomSizeXTextBox.Text = CustomSizeYTextBox.Text;
                 }
-                else if( F3RB_Ball.Checked ) // 直方体
+                else if( F3RB_Ball.Checked ) // 球
                 {
                     if(CustomSizeXTextBox.Focused)     {CustomSizeYTextBox.Text = CustomSizeXTextBox.Text; CustomSizeZTextBox.Text = CustomSizeXTextBox.Text;}
                     else if(CustomSizeYTextBox.Focused) {CustomSizeXTextBox.Text = CustomSizeYTextBox.Text; CustomSizeZTextBox.Text = CustomSizeYTextBox.Text;}
