@@ -385,7 +385,7 @@ namespace NC2T
                 {
                     Vector2 center = new Vector2(ellipse.Center.X, ellipse.Center.Y);
 
-                    // ★★★ 楕円の分割数を指定（変更可能） ★★★
+                    // 楕円の分割数を指定（変更可能）
                     int segments = int.Parse(Properties.Settings.Default.D_F1tELL);
 
                     // 各区間の角度計算
@@ -398,7 +398,7 @@ namespace NC2T
                         Vector2 p1 = GetEllipsePoint(center, ellipse.MajorAxis, ellipse.MinorAxis, t1, ellipse.Rotation);
                         Vector2 p2 = GetEllipsePoint(center, ellipse.MajorAxis, ellipse.MinorAxis, t2, ellipse.Rotation);
 
-                        // ★ 元と同じ DXFdata(0, sx, sy, ex, ey, ...) 形式に統一
+                        // 元と同じ DXFdata(0, sx, sy, ex, ey, ...) 形式に統一
                         DXFdata dx = new DXFdata(0, (float)p1.X + movx, (float)p1.Y + movy, (float)p2.X + movx, (float)p2.Y + movy, 0, 0, 0, 0, 0);
                         DXFlist.Add(dx);
                     }
@@ -591,7 +591,7 @@ namespace NC2T
                             break;
                         }
 
-                        // ★★★ 分岐があるとき sssl を true にする！！！ ★★★
+                        // 分岐があるとき sssl を true にする
                         if (Item.Count >= 2)
                             sssl = true;
 

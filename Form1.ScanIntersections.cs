@@ -26,7 +26,7 @@ namespace NC2T
 {
     public partial class Form1 : Form
     {
-        // ★★★ 追加ここから：円弧範囲判定（startAngle→endAngle が lac の方向をたどる弧に含まれるか） ★★★
+        // 円弧範囲判定（startAngle→endAngle が lac の方向をたどる弧に含まれるか）
         private bool IsAngleInArc(float startAngle, float endAngle, float angle, int lac)
         {
             if (lac == 2) // CW
@@ -45,14 +45,13 @@ namespace NC2T
             }
             return false;
         }
-        // ★★★ 追加ここまで ★★★
 
         private float DegreeToRadian(float angle)
         {
             return (float)(PIs180I * angle);
         }
 
-        // ★★★ 追加ここから：平行線（Y走査）の交点算出メソッド ★★★
+        // 平行線（Y走査）の交点算出メソッド
         public List<ScanningLdata> YScanIntersections(List<DXFdata> Ldxf, float minX, float maxX, float minY, float maxY, float pitch)
         {
             List<ScanningLdata> MakeLines = new List<ScanningLdata>();
@@ -465,9 +464,8 @@ namespace NC2T
 
             return MakeLines;
         }
-        // ★★★ 追加ここまで ★★★
 
-        // ★★★ 追加ここから：DXF→工程座標(G90G15H1...)生成 ★★★
+        // DXF→工程座標(G90G15H1...)生成
         private void DXFDataGcordOut(List<DXFdata> Ldxf)
         {
             // I, J は始点からの相対値（書式 0.0##）
@@ -495,7 +493,6 @@ namespace NC2T
 
             textBox1.Text = ProcessNCProgram(gcode);
         }
-        // ★★★ 追加ここまで ★★★
 
 
         // チェックボックス系

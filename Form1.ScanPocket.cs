@@ -12,7 +12,7 @@ namespace NC2T
 {
     public partial class Form1 : Form
     {
-        // N! 走査線
+        // 走査線
         public void Scanning1(DxfDocument dxf = null)
         {
             // 変数初期化等
