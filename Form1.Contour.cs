@@ -326,7 +326,7 @@ namespace NC2T
                                 double bulge = v0.Bulge;
 
                                 // 2点の距離（弦の長さ）
-                                double chord = Math.Sqrt(Math.Pow((double)(exp - sxp), 2) + Math.Pow((double)(eyp - syp), 2));
+                                double chord = Math.Sqrt(Math.Pow(exp - sxp, 2) + Math.Pow(eyp - syp, 2));
 
                                 // 弧の矢高（ふくらみの高さ）
                                 double sagitta = Math.Abs(bulge) * chord / 2.0;
@@ -776,8 +776,8 @@ namespace NC2T
                                             NCstr += "G0" + v.lac.ToString()
                                                    + string.Format("X{0:" + ri + "}", v.ex)
                                                    + string.Format("Y{0:" + ri + "}", v.ey)
-                                                   + ((float)(v.cx - v.sx) != 0 ? string.Format("I{0:" + ri + "}", (float)(v.cx - v.sx)) : "")
-                                                   + ((float)(v.cy - v.sy) != 0 ? string.Format("J{0:" + ri + "}", (float)(v.cy - v.sy)) : "")
+                                                   + ((v.cx - v.sx) != 0 ? string.Format("I{0:" + ri + "}", v.cx - v.sx) : "")
+                                                   + ((v.cy - v.sy) != 0 ? string.Format("J{0:" + ri + "}", v.cy - v.sy) : "")
                                                    + string.Format("F{0}", rlf) + "\r\n";
                                         }
 
@@ -864,8 +864,8 @@ namespace NC2T
                                         NCstr += "G0" + v.lac.ToString()
                                                + string.Format("X{0:" + ri + "}", v.ex)
                                                + string.Format("Y{0:" + ri + "}", v.ey)
-                                               + ((float)(v.cx - v.sx) != 0 ? string.Format("I{0:" + ri + "}", (float)(v.cx - v.sx)) : "")
-                                               + ((float)(v.cy - v.sy) != 0 ? string.Format("J{0:" + ri + "}", (float)(v.cy - v.sy)) : "")
+                                               + ((v.cx - v.sx) != 0 ? string.Format("I{0:" + ri + "}", v.cx - v.sx) : "")
+                                               + ((v.cy - v.sy) != 0 ? string.Format("J{0:" + ri + "}", v.cy - v.sy) : "")
                                                + string.Format("F{0}", rlf) + "\r\n";
                                     }
 
@@ -972,8 +972,8 @@ namespace NC2T
                                             NCstr += "G0" + v.lac.ToString()
                                                    + string.Format("X{0:" + ri + "}", v.ex)
                                                    + string.Format("Y{0:" + ri + "}", v.ey)
-                                                   + ((float)(v.cx - v.sx) != 0 ? string.Format("I{0:" + ri + "}", (float)(v.cx - v.sx)) : "")
-                                                   + ((float)(v.cy - v.sy) != 0 ? string.Format("J{0:" + ri + "}", (float)(v.cy - v.sy)) : "")
+                                                   + ((v.cx - v.sx) != 0 ? string.Format("I{0:" + ri + "}", v.cx - v.sx) : "")
+                                                   + ((v.cy - v.sy) != 0 ? string.Format("J{0:" + ri + "}", v.cy - v.sy) : "")
                                                    + string.Format("F{0}", rlf) + "\r\n";
                                         }
 

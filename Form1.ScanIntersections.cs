@@ -48,7 +48,7 @@ namespace NC2T
 
         private float DegreeToRadian(float angle)
         {
-            return (float)(PIs180I * angle);
+            return PIs180I * angle;
         }
 
         // 平行線（Y走査）の交点算出メソッド
@@ -480,14 +480,14 @@ namespace NC2T
                 else if (Ldxf[i].lac == 2)
                 {
                     gcode += string.Format("G02X{0:0.0##}", Ldxf[i].ex) + string.Format("Y{0:0.0##}", Ldxf[i].ey) +
-                        ((float)(Ldxf[i].cx - Ldxf[i].sx) != 0f ? string.Format("I{0:0.0##}", (float)(Ldxf[i].cx - Ldxf[i].sx)) : "") +
-                        ((float)(Ldxf[i].cy - Ldxf[i].sy) != 0f ? string.Format("J{0:0.0##}", (float)(Ldxf[i].cy - Ldxf[i].sy)) : "") + "\r\n";
+                        ((Ldxf[i].cx - Ldxf[i].sx) != 0f ? string.Format("I{0:0.0##}", Ldxf[i].cx - Ldxf[i].sx) : "") +
+                        ((Ldxf[i].cy - Ldxf[i].sy) != 0f ? string.Format("J{0:0.0##}", Ldxf[i].cy - Ldxf[i].sy) : "") + "\r\n";
                 }
                 else if (Ldxf[i].lac == 3)
                 {
                     gcode += string.Format("G03X{0:0.0##}", Ldxf[i].ex) + string.Format("Y{0:0.0##}", Ldxf[i].ey) +
-                        ((float)(Ldxf[i].cx - Ldxf[i].sx) != 0f ? string.Format("I{0:0.0##}", (float)(Ldxf[i].cx - Ldxf[i].sx)) : "") +
-                        ((float)(Ldxf[i].cy - Ldxf[i].sy) != 0f ? string.Format("J{0:0.0##}", (float)(Ldxf[i].cy - Ldxf[i].sy)) : "") + "\r\n";
+                        ((Ldxf[i].cx - Ldxf[i].sx) != 0f ? string.Format("I{0:0.0##}", Ldxf[i].cx - Ldxf[i].sx) : "") +
+                        ((Ldxf[i].cy - Ldxf[i].sy) != 0f ? string.Format("J{0:0.0##}", Ldxf[i].cy - Ldxf[i].sy) : "") + "\r\n";
                 }
             }
 
@@ -765,7 +765,7 @@ namespace NC2T
             double df = d - m * (1.25 - xcof) + 0.5f * rootA;//歯底円
             if (checkBoxGA.Checked == false) df = d - m * (1.156999945640564 - xcof) + 0.5f * rootA;//歯底円（14.5度）
 
-            double t0 = 2.0 * pai / (double)n;
+            double t0 = 2.0 * pai / n;
             double toth = 0.00475f * n + 0.5f;
             if (checkBoxGA.Checked == false) toth = 0.001765f * n + 0.5f;
             double hom = t0 * toth / 2.0;

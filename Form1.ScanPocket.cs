@@ -1096,7 +1096,7 @@ namespace NC2T
                                 else
                                 {
                                     s += "G0" + seg.lac.ToString() + string.Format("X{0:0.0##}", seg.ex) + string.Format("Y{0:0.0##}", seg.ey)
-                                        + ArcIJ((float)(seg.cx - seg.sx), (float)(seg.cy - seg.sy));
+                                        + ArcIJ(seg.cx - seg.sx, seg.cy - seg.sy);
                                 }
                                 if (feedEachSegment) s += string.Format("F{0:0.#}", rlF);
                             }
@@ -1126,7 +1126,7 @@ namespace NC2T
                             else
                             {
                                 s += "G0" + seg.lac.ToString() + string.Format("X{0:0.0##}", seg.ex) + string.Format("Y{0:0.0##}", seg.ey)
-                                    + ArcIJ((float)(seg.cx - seg.sx), (float)(seg.cy - seg.sy));
+                                    + ArcIJ(seg.cx - seg.sx, seg.cy - seg.sy);
                             }
                             s += string.Format("F{0:0.#}", rlF);
                         }
@@ -1218,7 +1218,7 @@ namespace NC2T
                         float outX = forward ? line.ex : line.sx;
                         float outY = forward ? line.ey : line.sy;
 
-                        if (Math.Sqrt(Math.Pow((double)(pz - inX), 2) + Math.Pow((double)(pzY - inY), 2)) < F1tNextTolerance * F1tSXY)
+                        if (Math.Sqrt(Math.Pow(pz - inX, 2) + Math.Pow(pzY - inY, 2)) < F1tNextTolerance * F1tSXY)
                         {
                             // 近距離なら切込んだまま直線で繋ぐ
                             s += ScanMove(inX, inY) + "\r\n";
