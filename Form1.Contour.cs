@@ -148,8 +148,7 @@ namespace NC2T
                             sx = (cx + r * (float)Math.Cos(0 * Math.PI / 180));
                             sy = (cy + r * (float)Math.Sin(0 * Math.PI / 180));
 
-                            DXFdata DXFdata = new DXFdata(3, cx + r, cy, cx - r, cy, cx, cy, r, 0, 180);   // 半円２つで全周（原点移動は後でまとめて加算）
-                            DXFlist.Add(DXFdata);
+                            DXFlist.Add(new DXFdata(3, cx + r, cy, cx - r, cy, cx, cy, r, 0, 180));   // 半円２つで全周（原点移動は後でまとめて加算）
                             DXFlist.Add(new DXFdata(3, cx - r, cy, cx + r, cy, cx, cy, r, 180, 360));
                         }
                     }
@@ -171,8 +170,7 @@ namespace NC2T
                         sx = (cx + r * (float)Math.Cos(0 * Math.PI / 180));
                         sy = (cy + r * (float)Math.Sin(0 * Math.PI / 180));
                         
-                        DXFdata DXFdata = new DXFdata(3, cx + r, cy, cx - r, cy, cx, cy, r, 0, 180);   // 半円２つで全周（原点移動は後でまとめて加算）
-                        DXFlist.Add(DXFdata);
+                        DXFlist.Add(new DXFdata(3, cx + r, cy, cx - r, cy, cx, cy, r, 0, 180));   // 半円２つで全周（原点移動は後でまとめて加算）
                         DXFlist.Add(new DXFdata(3, cx - r, cy, cx + r, cy, cx, cy, r, 180, 360));
                     }
                 }
@@ -224,8 +222,7 @@ namespace NC2T
                     
                     if ((sx != 0f || sy != 0f || ex != 0f || ey != 0f) && !(sx == ex && sy == ey))
                     {
-                        DXFdata DXFdata = new DXFdata(0, sx + movx, sy + movy, ex + movx, ey + movy, 0, 0, 0, 0, 0);
-                        DXFlist.Add(DXFdata);
+                        DXFlist.Add(new DXFdata(0, sx + movx, sy + movy, ex + movx, ey + movy, 0, 0, 0, 0, 0));
                     }
                 }
 
@@ -253,8 +250,7 @@ namespace NC2T
                     if (!(sx == ex && sy == ey))
                     {
                         //制御番号
-                        DXFdata DXFdata = new DXFdata(3, sx + movx, sy + movy, ex + movx, ey + movy, cx + movx, cy + movy, r, sa, ea);
-                        DXFlist.Add(DXFdata);
+                        DXFlist.Add(new DXFdata(3, sx + movx, sy + movy, ex + movx, ey + movy, cx + movx, cy + movy, r, sa, ea));
                     }
 
                 }
@@ -299,8 +295,7 @@ namespace NC2T
                                     // 始点と終点が同じでなければ線分を追加
                                     if (!(sxp == exp && syp == eyp))
                                     {
-                                        DXFdata DXFdata = new DXFdata(0, sxp + movx, syp + movy, exp + movx, eyp + movy, 0, 0, 0, 0, 0);
-                                        DXFlist.Add(DXFdata);
+                                        DXFlist.Add(new DXFdata(0, sxp + movx, syp + movy, exp + movx, eyp + movy, 0, 0, 0, 0, 0));
                                     }
                                 }
                                 else
@@ -309,8 +304,7 @@ namespace NC2T
                                     // 始点と終点が異なり、かつ最初の点ではない場合に追加
                                     if (!(sxp == exp && syp == eyp) && !(exp == firstX && eyp == firstY))
                                     {
-                                        DXFdata DXFdata = new DXFdata(0, sxp + movx, syp + movy, exp + movx, eyp + movy, 0, 0, 0, 0, 0);
-                                        DXFlist.Add(DXFdata);
+                                        DXFlist.Add(new DXFdata(0, sxp + movx, syp + movy, exp + movx, eyp + movy, 0, 0, 0, 0, 0));
                                     }
                                 }
                             }
@@ -364,14 +358,13 @@ namespace NC2T
                                 // 始点と終点が同じでなければ円弧データを登録
                                 if (!(sxp == exp && syp == eyp))
                                 {
-                                    DXFdata DXFdata = new DXFdata(
+                                    DXFlist.Add(new DXFdata(
                                         (bulge < 0) ? 2 : 3,          // Bulge が負 → 時計回り(2) / 正 → 反時計回り(3)
                                         sxp + movx, syp + movy,       // 始点座標
                                         exp + movx, eyp + movy,       // 終点座標
                                         cx + movx, cy + movy,         // 中心座標
                                         r, sa, ea                     // 半径と開始角度・終了角度
-                                    );
-                                    DXFlist.Add(DXFdata);
+                                    ));
                                 }
                             }
                         }
@@ -399,8 +392,7 @@ namespace NC2T
                         Vector2 p2 = GetEllipsePoint(center, ellipse.MajorAxis, ellipse.MinorAxis, t2, ellipse.Rotation);
 
                         // 元と同じ DXFdata(0, sx, sy, ex, ey, ...) 形式に統一
-                        DXFdata dx = new DXFdata(0, (float)p1.X + movx, (float)p1.Y + movy, (float)p2.X + movx, (float)p2.Y + movy, 0, 0, 0, 0, 0);
-                        DXFlist.Add(dx);
+                        DXFlist.Add(new DXFdata(0, (float)p1.X + movx, (float)p1.Y + movy, (float)p2.X + movx, (float)p2.Y + movy, 0, 0, 0, 0, 0));
                     }
                 }
 
@@ -449,8 +441,7 @@ namespace NC2T
 
                         if (!p1.Equals(p2))
                         {
-                            DXFdata dx = new DXFdata(0, (float)p1.X + movx, (float)p1.Y + movy, (float)p2.X + movx, (float)p2.Y + movy, 0, 0, 0, 0, 0);
-                            DXFlist.Add(dx);
+                            DXFlist.Add(new DXFdata(0, (float)p1.X + movx, (float)p1.Y + movy, (float)p2.X + movx, (float)p2.Y + movy, 0, 0, 0, 0, 0));
                         }
                     }
                 }
@@ -613,8 +604,7 @@ namespace NC2T
                         // ---- 経路を格納する DXFdata を追加（各ストローク）----
                         if (LocalPath.Count == 0)
                         {
-                            DXFdata dx = new DXFdata(0, px, py, ix, iy, 0, 0, 0, 0, 0);
-                            LocalPath.Add(dx);
+                            LocalPath.Add(new DXFdata(0, px, py, ix, iy, 0, 0, 0, 0, 0));
                         }
 
                         // ---- 形状を修正して座標を整える ----
@@ -657,8 +647,7 @@ namespace NC2T
                         if (checkBoxReturn.Checked && sssl)
                         {
                             {
-                                DXFdata dx = new DXFdata(1, px, py, sx, sy, 0, 0, 0, 0, 0);
-                                LocalPath.Add(dx); // 出発点へ戻るNC指示
+                                LocalPath.Add(new DXFdata(1, px, py, sx, sy, 0, 0, 0, 0, 0)); // 出発点へ戻るNC指示
                                 sssl = false;      // フラグをリセット
                             }
                         }

@@ -492,9 +492,7 @@ namespace NC2T
                 MessageBox.Show("計算に失敗しました。<(＿ ＿)>");
                 return;
             }
-            string sh = i;
-
-            string[] lines = sh.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
+            string[] lines = i.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
             this.textBox1.Text = string.Join("\r\n", lines) + SF;
         }
     }

@@ -79,8 +79,7 @@ namespace NC2T
                         }
                         else if (dxfElement.lac == 2 || dxfElement.lac == 3) // 円弧
                         {
-                            var arcPoints = ArcIntersection(dxfElement, y);
-                            intersections.AddRange(arcPoints);
+                            intersections.AddRange(ArcIntersection(dxfElement, y));
                         }
                     }
 
@@ -104,8 +103,7 @@ namespace NC2T
                         if (intersections[i].X != intersections[i + 1].X)
                         {
                             // StartX, StartY, EndX, EndY に y を詰めて格納
-                            ScanningLdata MakeData = new ScanningLdata(intersections[i].X, y, intersections[i + 1].X, y);
-                            MakeLines.Add(MakeData);
+                            MakeLines.Add(new ScanningLdata(intersections[i].X, y, intersections[i + 1].X, y));
                         }
                         else
                         {
@@ -133,8 +131,7 @@ namespace NC2T
                         }
                         else if (dxfElement.lac == 2 || dxfElement.lac == 3) // 円弧
                         {
-                            var arcPoints = ArcIntersection(dxfElement, y);
-                            intersections.AddRange(arcPoints);
+                            intersections.AddRange(ArcIntersection(dxfElement, y));
                         }
                     }
 
@@ -157,8 +154,7 @@ namespace NC2T
                     {
                         if (intersections[i].X != intersections[i + 1].X)
                         {
-                            ScanningLdata MakeData = new ScanningLdata(intersections[i].X, y, intersections[i + 1].X, y);
-                            MakeLines.Add(MakeData);
+                            MakeLines.Add(new ScanningLdata(intersections[i].X, y, intersections[i + 1].X, y));
                         }
                         else
                         {
@@ -255,8 +251,7 @@ namespace NC2T
                         }
                         else if (dxfElement.lac == 2 || dxfElement.lac == 3) // 円弧
                         {
-                            var arcPoints = ArcIntersectionWithVerticalLine(dxfElement, x);
-                            intersections.AddRange(arcPoints);
+                            intersections.AddRange(ArcIntersectionWithVerticalLine(dxfElement, x));
                         }
                     }
 
@@ -279,8 +274,7 @@ namespace NC2T
                     {
                         if (intersections[i].Y != intersections[i + 1].Y)
                         {
-                            ScanningLdata MakeData = new ScanningLdata(x, intersections[i].Y, x, intersections[i + 1].Y);
-                            MakeLines.Add(MakeData);
+                            MakeLines.Add(new ScanningLdata(x, intersections[i].Y, x, intersections[i + 1].Y));
                         }
                         else
                         {
@@ -308,8 +302,7 @@ namespace NC2T
                         }
                         else if (dxfElement.lac == 2 || dxfElement.lac == 3) // 円弧
                         {
-                            var arcPoints = ArcIntersectionWithVerticalLine(dxfElement, x);
-                            intersections.AddRange(arcPoints);
+                            intersections.AddRange(ArcIntersectionWithVerticalLine(dxfElement, x));
                         }
                     }
 
@@ -332,8 +325,7 @@ namespace NC2T
                     {
                         if (intersections[i].Y != intersections[i + 1].Y)
                         {
-                            ScanningLdata MakeData = new ScanningLdata(x, intersections[i].Y, x, intersections[i + 1].Y);
-                            MakeLines.Add(MakeData);
+                            MakeLines.Add(new ScanningLdata(x, intersections[i].Y, x, intersections[i + 1].Y));
                         }
                         else
                         {
@@ -411,8 +403,7 @@ namespace NC2T
                     }
                     else if (dxfElement.lac == 2 || dxfElement.lac == 3) // 円弧
                     {
-                        var arcPoints = ArcIntersectionWithVerticalLine(dxfElement, x);
-                        intersections.AddRange(arcPoints);
+                        intersections.AddRange(ArcIntersectionWithVerticalLine(dxfElement, x));
                     }
                 }
 
@@ -436,8 +427,7 @@ namespace NC2T
                     {
                         if (intersections[i].Y != intersections[i + 1].Y)
                         {
-                            ScanningLdata MakeData = new ScanningLdata(x, intersections[i + 1].Y, x, intersections[i].Y);
-                            MakeLines.Add(MakeData);
+                            MakeLines.Add(new ScanningLdata(x, intersections[i + 1].Y, x, intersections[i].Y));
                         }
                         else
                         {
@@ -451,8 +441,7 @@ namespace NC2T
                     {
                         if (intersections[i].Y != intersections[i + 1].Y)
                         {
-                            ScanningLdata MakeData = new ScanningLdata(x, intersections[i].Y, x, intersections[i + 1].Y);
-                            MakeLines.Add(MakeData);
+                            MakeLines.Add(new ScanningLdata(x, intersections[i].Y, x, intersections[i + 1].Y));
                         }
                         else
                         {

@@ -497,8 +497,7 @@ namespace NC2T
                                     wdata.lac = 2;
                                 }
                                 else if (wdata.lac == 2) wdata.lac = 3;
-                                DXFdata wdata1 = new DXFdata(wdata.lac, wdata.ex, wdata.ey, wdata.sx, wdata.sy, wdata.cx, wdata.cy, wdata.r, wdata.ea, wdata.sa);
-                                Ldxfa.Add(wdata1);
+                                Ldxfa.Add(new DXFdata(wdata.lac, wdata.ex, wdata.ey, wdata.sx, wdata.sy, wdata.cx, wdata.cy, wdata.r, wdata.ea, wdata.sa));
                                 Ldxfb.RemoveAt(i);
                                 i = 0; // 丸形状の一致を検索の為
                             }
@@ -537,8 +536,7 @@ namespace NC2T
                                 wdata.lac = 2;
                             }
 
-                            DXFdata wdata1 = new DXFdata(wdata.lac, wdata.ex, wdata.ey, wdata.sx, wdata.sy, wdata.cx, wdata.cy, wdata.r, wdata.ea, wdata.sa);
-                            Ldxfa.Add(wdata1);
+                            Ldxfa.Add(new DXFdata(wdata.lac, wdata.ex, wdata.ey, wdata.sx, wdata.sy, wdata.cx, wdata.cy, wdata.r, wdata.ea, wdata.sa));
                             Ldxfb.RemoveAt(i);
                             i = 0; // 丸形状の一致を検索の為
                         }
@@ -560,8 +558,7 @@ namespace NC2T
                             wdata.lac = 2;
                         }
                         else if (wdata.lac == 2) wdata.lac = 3;
-                        DXFdata wdata1 = new DXFdata(wdata.lac, wdata.ex, wdata.ey, wdata.sx, wdata.sy, wdata.cx, wdata.cy, wdata.r, wdata.ea, wdata.sa);
-                        Ldxfa.Add(wdata1);
+                        Ldxfa.Add(new DXFdata(wdata.lac, wdata.ex, wdata.ey, wdata.sx, wdata.sy, wdata.cx, wdata.cy, wdata.r, wdata.ea, wdata.sa));
                     }
                 }
 
