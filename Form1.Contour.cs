@@ -52,7 +52,7 @@ namespace NC2T
                         {
                             this.Text = "NCくD F (FANUC) - " + System.IO.Path.GetFileName(sDXFfileName);
                         }
-                        dotLen = bk(sDXFfileName);
+                        dotLen = DXFCheck(sDXFfileName);
                         if (dotLen != 2)
                         {
                             // DXF以外はテキストとして表示
@@ -456,8 +456,8 @@ namespace NC2T
                 }
                 else if (radioButtonFr.Checked)
                 {
-                    // 既存の関数 bl(Startingpoints) を利用して並べ替え
-                    Startingpoints = bl(Startingpoints);
+                    // 既存の関数 circles3(Startingpoints) を利用して並べ替え
+                    Startingpoints = circles3(Startingpoints);
                 }
                 else
                 {
@@ -500,9 +500,9 @@ namespace NC2T
                 float sxy;                                                          // XY停止位置
                 try { sxy = float.Parse(F1tSXY.Text); }
                 catch { sxy = 5.0f; F1tSXY.Text = "5.0"; }
-                float sxy2;                                                         // 次点許容差
-                try { sxy2 = float.Parse(F1tNextTolerance.Text); }
-                catch { sxy2 = 0.5f; F1tNextTolerance.Text = "0.5"; }
+                float nextTol;                                                      // 次点許容差
+                try { nextTol = float.Parse(F1tNextTolerance.Text); }
+                catch { nextTol = 0.5f; F1tNextTolerance.Text = "0.5"; }
 
                 int ofsn;
                 if (checkBoxTD.Checked)
@@ -543,7 +543,7 @@ namespace NC2T
                 }
 
                 // ---- 分岐があったかのフラグ ----
-                bool sssl = false;
+                bool hasBranch = false;
 
                 // ---- DXF形状パス格納リスト ----
                 List<List<DXFdata>> DXFPath = new List<List<DXFdata>>();
@@ -565,40 +565,40 @@ namespace NC2T
                     while (true)
                     {
                         // DXFリスト内で現在の座標に接続できる線分を探す
-                        List<(DXFdata dx, bool rv)> Item = new List<(DXFdata dx, bool rv)>();
+                        List<(DXFdata dx, bool rv)> candidates = new List<(DXFdata dx, bool rv)>();
                         foreach (DXFdata v in DXFlist)
                         {
-                            bool a1 = Math.Abs(v.sx - ix) <= tol && Math.Abs(v.sy - iy) <= tol;
-                            bool a2 = Math.Abs(v.ex - ix) <= tol && Math.Abs(v.ey - iy) <= tol;
-                            if (a1 || a2)
+                            bool atStart = Math.Abs(v.sx - ix) <= tol && Math.Abs(v.sy - iy) <= tol;
+                            bool atEnd = Math.Abs(v.ex - ix) <= tol && Math.Abs(v.ey - iy) <= tol;
+                            if (atStart || atEnd)
                             {
-                                Item.Add((v, a2));
+                                candidates.Add((v, atEnd));
                             }
                         }
 
                         // 繋がる線分が無ければ連結を終了
-                        if (Item.Count == 0)
+                        if (candidates.Count == 0)
                         {
                             break;
                         }
 
-                        // 分岐があるとき sssl を true にする
-                        if (Item.Count >= 2)
-                            sssl = true;
+                        // 分岐があるとき hasBranch を true にする
+                        if (candidates.Count >= 2)
+                            hasBranch = true;
 
                         // 複数候補がある場合、ラジオボタンで優先方向を選択
                         (DXFdata dx, bool rv) selected;
                         if (radioButtonFirst.Checked)
                         {
-                            selected = Item[0]; // 見つかった順に処理
+                            selected = candidates[0]; // 見つかった順に処理
                         }
-                        else if (Item.Count >= 2)
+                        else if (candidates.Count >= 2)
                         {
-                            selected = Item[1]; // 第2候補を使用
+                            selected = candidates[1]; // 第2候補を使用
                         }
                         else
                         {
-                            selected = Item[0]; // 候補が1本しかない
+                            selected = candidates[0]; // 候補が1本しかない
                         }
 
                         // ---- 経路を格納する DXFdata を追加（各ストローク）----
@@ -620,7 +620,7 @@ namespace NC2T
                             else if (add.lac == 2 || add.lac == 3)  // 円弧なら
                             {
                                 add.lac = 5 - add.lac;              // 逆向きの円弧へ反転（時計⇔反時計）
-                                float B = add.ea; add.ea = add.sa; add.sa = B; // 開始終了角度を反転
+                                float oldEa = add.ea; add.ea = add.sa; add.sa = oldEa; // 開始終了角度を反転
                             }
 
                             // 修正後の線分オブジェクトを再構築
@@ -644,11 +644,11 @@ namespace NC2T
                     {
                         LdxfShape.AddRange(LocalPath);
                         //ルート復帰
-                        if (checkBoxReturn.Checked && sssl)
+                        if (checkBoxReturn.Checked && hasBranch)
                         {
                             {
                                 LocalPath.Add(new DXFdata(1, px, py, sx, sy, 0, 0, 0, 0, 0)); // 出発点へ戻るNC指示
-                                sssl = false;      // フラグをリセット
+                                hasBranch = false;      // フラグをリセット
                             }
                         }
                         DXFPath.Add(LocalPath); // まとまった加工パスを登録   
@@ -661,7 +661,7 @@ namespace NC2T
                 // ================================
                 string ri = "0.0##";      // 数値表示フォーマット
                 bool rz = false;       // 最初の移動かを判定するフラグ
-                string ss = "";        // Z降下前に付ける文字列
+                string zPrefix = "";        // Z降下前に付ける文字列
                 int ofs = 1;            // 繰り返し回数
 
                 // ================================
@@ -719,18 +719,18 @@ namespace NC2T
                                                 {
                                                     NCstr += "G0" + v.lac.ToString() + string.Format("X{0:" + ri + "}", v.ex) + string.Format("Y{0:" + ri + "}", v.ey) + "\r\n";
                                                 }
-                                                ss = "\r\n";
+                                                zPrefix = "\r\n";
                                             }
                                             else
                                             {
                                                 // 初回は逃げ位置へ早送り（G00）
-                                                ss = "G00" + "Z" + string.Format("{0:0.0##}", zfin) + "\r\n";
+                                                zPrefix = "G00" + "Z" + string.Format("{0:0.0##}", zfin) + "\r\n";
                                                 rz = true;
                                             }
                                             if (ofs1 == 0)
                                             {
                                                 // 送り速度付きのZ移動
-                                                NCstr += ss + "G01" + "Z" + string.Format("{0:0.0##}", z) + string.Format("F{0:0.#}", dwf) + "\r\n";
+                                                NCstr += zPrefix + "G01" + "Z" + string.Format("{0:0.0##}", z) + string.Format("F{0:0.#}", dwf) + "\r\n";
                                             }
                                         }
                                         else if (v.lac == 1)
@@ -816,11 +816,11 @@ namespace NC2T
                                         {
                                             NCstr += "G0" + v.lac.ToString() + string.Format("X{0:" + ri + "}", v.ex) + string.Format("Y{0:" + ri + "}", v.ey) + "\r\n";
                                         }
-                                        ss = "\r\n";
+                                        zPrefix = "\r\n";
 
                                         if (ofs1 == 0)
                                         {
-                                            NCstr += ss + "G01" + "Z" + string.Format("{0:0.0##}", z) + string.Format("F{0:0.#}", dwf) + "\r\n";
+                                            NCstr += zPrefix + "G01" + "Z" + string.Format("{0:0.0##}", z) + string.Format("F{0:0.#}", dwf) + "\r\n";
                                         }
                                     }
                                     else if (v.lac == 1)
@@ -920,17 +920,17 @@ namespace NC2T
                                                 {
                                                     NCstr += "G0" + v.lac.ToString() + string.Format("X{0:" + ri + "}", v.ex) + string.Format("Y{0:" + ri + "}", v.ey) + "\r\n";
                                                 }
-                                                ss = "\r\n";
+                                                zPrefix = "\r\n";
                                             }
                                             else
                                             {
                                                 // 初回は逃げ位置へ早送り（G00）
-                                                ss = "G00" + "Z" + string.Format("{0:0.0##}", zfin) + "\r\n";
+                                                zPrefix = "G00" + "Z" + string.Format("{0:0.0##}", zfin) + "\r\n";
                                                 rz = true;
                                             }
                                             if (ofs1 == 0)
                                             {
-                                                NCstr += ss + "G01" + "Z" + string.Format("{0:0.0##}", z) + string.Format("F{0:0.#}", dwf) + "\r\n";
+                                                NCstr += zPrefix + "G01" + "Z" + string.Format("{0:0.0##}", z) + string.Format("F{0:0.#}", dwf) + "\r\n";
                                             }
                                         }
                                         else if (v.lac == 1)
