@@ -79,12 +79,12 @@ namespace NC2T
             if (NC2T.Properties.Settings.Default.D_checkBoxDxfClean)
                 CleanDxfGeometry(dxf, snapTolerance: 1e-6, mergeRadiusTol: 0.01, deduplicateTol: 1e-3);
 
-            string i = "";
+            string NCstr = "";
 
-            float CAM_Z;
+            float CAM_CirH0;
             try
-            { CAM_Z = float.Parse(textBoxCAM_CirH0.Text); }
-            catch { CAM_Z = 0; textBoxCAM_CirH0.Text = "0.0"; }
+            { CAM_CirH0 = float.Parse(textBoxCAM_CirH0.Text); }
+            catch { CAM_CirH0 = 0; textBoxCAM_CirH0.Text = "0.0"; }
 
             float CAM_CirH;
             try
@@ -103,7 +103,7 @@ namespace NC2T
             float offsetX = 0;
             float offsetY = 0;
 
-            bool dact = false;
+            bool OriginC = false;
 
             if (!NC2T.Properties.Settings.Default.D_F2OriginCheck)
             {
@@ -114,9 +114,9 @@ namespace NC2T
             
             foreach (var circle in dxf.Entities.Circles)
             {
-                if (NC2T.Properties.Settings.Default.D_F2OriginCheck && (!dact))
+                if (NC2T.Properties.Settings.Default.D_F2OriginCheck && (!OriginC))
                 {
-                    if (circle.Layer.Name.Contains(NC2T.Properties.Settings.Default.D_DxfOriginName) && (!dact)) //2025/12/1 Contains追加
+                    if (circle.Layer.Name.Contains(NC2T.Properties.Settings.Default.D_DxfOriginName) && (!OriginC)) //2025/12/1 Contains追加
                     {
                         NC2T.Properties.Settings.Default.D_F2tMovX =
                            (Math.Abs((float)circle.Center.X) <= 1e-06f ? 0 : (0 - circle.Center.X)).ToString("F5");
@@ -131,11 +131,11 @@ namespace NC2T
                             form2.F2tMovY.Text = NC2T.Properties.Settings.Default.D_F2tMovY;
                         }
 
-                        dact = true;
+                        OriginC = true;
                     }
                     else
                     {
-                        if ((float)circle.Radius >= CAM_Z * 0.5f && (float)circle.Radius <= CAM_CirH * 0.5f)
+                        if ((float)circle.Radius >= CAM_CirH0 * 0.5f && (float)circle.Radius <= CAM_CirH * 0.5f)
                         {
                             var center = circle.Center;
                             float r = (float)circle.Radius;
@@ -155,7 +155,7 @@ namespace NC2T
                 }
                 else
                 {
-                    if ((float)circle.Radius >= CAM_Z * 0.5f && (float)circle.Radius <= CAM_CirH * 0.5f)
+                    if ((float)circle.Radius >= CAM_CirH0 * 0.5f && (float)circle.Radius <= CAM_CirH * 0.5f)
                     {
                         var center = circle.Center;
                         float r = (float)circle.Radius;
@@ -191,7 +191,7 @@ namespace NC2T
                 double ST = CAM_CirH;//loopSTノートが0.1mmでも対策
                 string stString = (ST == Math.Floor(ST)) ? ST.ToString("F1") : ST.ToString("0.####");
 
-                double ED = CAM_Z;//loopSTノートが0.1mmでも対策
+                double ED = CAM_CirH0;//loopSTノートが0.1mmでも対策
                 string edString = (ED == Math.Floor(ED)) ? ED.ToString("F1") : ED.ToString("0.####");
 
                 textBox1.Text = "MISSING ( " + edString + " < CIRCLE SIZE < " + stString + " MM )" + "\r\n";
@@ -204,7 +204,7 @@ namespace NC2T
                 circles[n] = (c.Item1 + offsetX, c.Item2 + offsetY, c.Item3);
             }
 
-            if (NC2T.Properties.Settings.Default.D_F2OriginCheck && !dact)
+            if (NC2T.Properties.Settings.Default.D_F2OriginCheck && !OriginC)
             {
                 MessageBox.Show("原点レイヤ名： " + NC2T.Properties.Settings.Default.D_DxfOriginName +" の円がありませんでした。");
                 NC2T.Properties.Settings.Default.D_F2tMovX = "0";
@@ -235,7 +235,7 @@ namespace NC2T
             float reP = float.Parse(NC2T.Properties.Settings.Default.D_F2tReP);
             float frP = float.Parse(NC2T.Properties.Settings.Default.D_F2tFrP);
             float cFP = float.Parse(NC2T.Properties.Settings.Default.D_F2tCFP);
-            float cYP = float.Parse(NC2T.Properties.Settings.Default.D_F2tCuP);
+            float cuP = float.Parse(NC2T.Properties.Settings.Default.D_F2tCuP);
             float cuZ = float.Parse(NC2T.Properties.Settings.Default.D_F2tCuZ);
 
             float cutOS;
@@ -364,7 +364,7 @@ namespace NC2T
 
             if (NC2T.Properties.Settings.Default.D_checkBoxOnceZ)
             {
-                cuZ = -(cYP - cFP);
+                cuZ = -(cuP - cFP);
                 F1tSiZ = 0;
             }
 
@@ -382,21 +382,21 @@ namespace NC2T
 
                 //起工式の置き換え
 
-                string s = string.Empty;
+                string oNumber = string.Empty;
                 var rawLines = SH.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
                 var cleanedLines = new List<string>();
                 foreach (var raw in rawLines)
                 {
                     var t = raw.Trim();
-                    if (s == string.Empty && t.StartsWith("O") && t.Length > 1 && IsAllDigits(t))
+                    if (oNumber == string.Empty && t.StartsWith("O") && t.Length > 1 && IsAllDigits(t))
                     {
-                        s = t + "\r\n";
+                        oNumber = t + "\r\n";
                     }
                     else
                         cleanedLines.Add(raw);
                 }
                 SH = string.Join("\r\n", cleanedLines);
-                i = s;
+                NCstr = oNumber;
 
                 if (NC2T.Properties.Settings.Default.D_OSP)
                 {
@@ -405,12 +405,12 @@ namespace NC2T
                         string SH1 = SH.Replace("[S]", "S" + S1.ToString());
                         SH1 = SH1.Replace("[ZI]", string.Format("Z{0:0.0##}", reP));
                         SH1 = SH1.Replace("[N]", T1.ToString());
-                        i += SH1;
-                        i += "NCYL G" + G1.ToString()
+                        NCstr += SH1;
+                        NCstr += "NCYL G" + G1.ToString()
                                + string.Format("Z{0:" + pat + "}", Z1)
                                + string.Format("R{0:" + pat + "}", R1)
                                + string.Format("F{0:0.#}", F1) + "( = Cycle G" + G1.ToString() + " = )" + "\r\n";
-                        i += cp; i += "G80( = G" + G1.ToString() + " Cycle Reset G80 = )" + "\r\n";
+                        NCstr += cp; NCstr += "G80( = G" + G1.ToString() + " Cycle Reset G80 = )" + "\r\n";
                     }
 
                     if (checkBoxG83.Checked)
@@ -418,13 +418,13 @@ namespace NC2T
                         string SH2 = SH.Replace("[S]", "S" + S2.ToString());
                         SH2 = SH2.Replace("[ZI]", string.Format("Z{0:0.0##}", reP));
                         SH2 = SH2.Replace("[N]", T2.ToString());
-                        i += SH2;
-                        i += "NCYL G" + G2.ToString()
+                        NCstr += SH2;
+                        NCstr += "NCYL G" + G2.ToString()
                                + string.Format("Z{0:" + pat + "}", Z2)
                                + string.Format("R{0:" + pat + "}", R2)
                                + string.Format("Q{0:" + pat + "}", Q2)
                                + string.Format("F{0:0.#}", F2) + "( = Cycle G" + G2.ToString() + " = )" + "\r\n";
-                        i += cp; i += "G80( = G" + G2.ToString() + " Cycle Reset G80 = )" + "\r\n";
+                        NCstr += cp; NCstr += "G80( = G" + G2.ToString() + " Cycle Reset G80 = )" + "\r\n";
                     }
 
                     if (checkBoxG84.Checked)
@@ -432,12 +432,12 @@ namespace NC2T
                         string SH3 = SH.Replace("[S]", "S" + S3.ToString());
                         SH3 = SH3.Replace("[ZI]", string.Format("Z{0:0.0##}", reP));
                         SH3 = SH3.Replace("[N]", T3.ToString());
-                        i += SH3;
-                        i += "NCYL G" + G3.ToString()
+                        NCstr += SH3;
+                        NCstr += "NCYL G" + G3.ToString()
                                + string.Format("Z{0:" + pat + "}", Z3)
                                + string.Format("R{0:" + pat + "}", R3)
                                + string.Format("F{0:0.#}", F3) + "( = Cycle G" + G3.ToString() + " = )" + "\r\n";
-                        i += cp; i += "G80( = G" + G3.ToString() + " Cycle Reset G80 = )" + "\r\n";
+                        NCstr += cp; NCstr += "G80( = G" + G3.ToString() + " Cycle Reset G80 = )" + "\r\n";
                     }
                 }
                 else
@@ -448,12 +448,12 @@ namespace NC2T
                         string SH1 = SH.Replace("[S]", "S" + S1.ToString());
                         SH1 = SH1.Replace("[ZI]", string.Format("Z{0:0.0##}", reP));
                         SH1 = SH1.Replace("[N]", T1.ToString());
-                        i += SH1;
-                        i += "G99G" + G1.ToString()
+                        NCstr += SH1;
+                        NCstr += "G99G" + G1.ToString()
                                + string.Format("Z{0:" + pat + "}", Z1)
                                + string.Format("R{0:" + pat + "}", R1)
                                + string.Format("F{0:0.#}", F1) + "L0" + "( = Cycle G" + G1.ToString() + " = )" + "\r\n";
-                        i += cp; i += "G80( = G" + G1.ToString() + " Cycle Reset G80 = )" + "\r\n";
+                        NCstr += cp; NCstr += "G80( = G" + G1.ToString() + " Cycle Reset G80 = )" + "\r\n";
                     }
 
                     if (checkBoxG83.Checked)
@@ -461,14 +461,14 @@ namespace NC2T
                         string SH2 = SH.Replace("[S]", "S" + S2.ToString());
                         SH2 = SH2.Replace("[ZI]", string.Format("Z{0:0.0##}", reP));
                         SH2 = SH2.Replace("[N]", T2.ToString());
-                        i += SH2;
+                        NCstr += SH2;
                         
-                        i += "G99G" + G2.ToString()
+                        NCstr += "G99G" + G2.ToString()
                                + string.Format("Z{0:" + pat + "}", Z2)
                                + string.Format("R{0:" + pat + "}", R2)
                                + string.Format("Q{0:" + pat + "}", Q2)
                                + string.Format("F{0:0.#}", F2) + "L0" + "( = Cycle G" + G2.ToString() + " = )" + "\r\n";
-                        i += cp; i += "G80( = G" + G2.ToString() + " Cycle Reset G80 = )" + "\r\n";
+                        NCstr += cp; NCstr += "G80( = G" + G2.ToString() + " Cycle Reset G80 = )" + "\r\n";
                     }
 
                     if (checkBoxG84.Checked)
@@ -476,12 +476,12 @@ namespace NC2T
                         string SH3 = SH.Replace("[S]", "S" + S3.ToString());
                         SH3 = SH3.Replace("[ZI]", string.Format("Z{0:0.0##}", reP));
                         SH3 = SH3.Replace("[N]", T3.ToString());
-                        i += SH3;
-                        i += "G99G" + G3.ToString()
+                        NCstr += SH3;
+                        NCstr += "G99G" + G3.ToString()
                                + string.Format("Z{0:" + pat + "}", Z3)
                                + string.Format("R{0:" + pat + "}", R3)
                                + string.Format("F{0:0.#}", F3) + "L0" + "( = Cycle G" + G3.ToString() + " = )" + "\r\n";
-                        i += cp; i += "G80( = G" + G3.ToString() + " Cycle Reset G80 = )" + "\r\n";
+                        NCstr += cp; NCstr += "G80( = G" + G3.ToString() + " Cycle Reset G80 = )" + "\r\n";
                     }
                     
                 }
@@ -492,7 +492,7 @@ namespace NC2T
                 MessageBox.Show("計算に失敗しました。<(＿ ＿)>");
                 return;
             }
-            string[] lines = i.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
+            string[] lines = NCstr.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
             this.textBox1.Text = string.Join("\r\n", lines) + SF;
         }
     }
