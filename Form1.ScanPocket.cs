@@ -26,11 +26,11 @@ namespace NC2T
             Single sa;
             Single ea;
 
-            string p;
-            string q;
-            string s;
+            string bodyStr;
+            string profileStr;
+            string scanStr;
 
-            Single W;
+            Single joinTol;
             DXFdata wdata;
 
             List<DXFdata> wLdxf;
@@ -43,8 +43,8 @@ namespace NC2T
 
             float xmin;
             float ymax;
-            float xmax;
             float ymin;
+            float xmax;
 
             // 走査線モードを保存（設定画面ではオレンジ表示のモード）
             Properties.Settings.Default.D_F1radioB_Ps = F1radioB_Ps.Checked || F1radioB_Ps.ForeColor == Color.OrangeRed;
@@ -118,13 +118,13 @@ namespace NC2T
 
             if (Properties.Settings.Default.D_checkBoxDxfClean) CleanDxfGeometry(dxf, 1e-6, 0.01, 0.001); // DXF読込み後ジオメトリの整理
 
-            q = "";
-            s = ""; // 走査線NCプログラム
+            profileStr = "";
+            scanStr = ""; // 走査線NCプログラム
 
             ex = 0; // 終点X
             ey = 0; // 終点Y
 
-            W = 0.01F; // 連結判定誤差
+            joinTol = 0.01F; // 連結判定誤差
 
             Ldxfb = new List<DXFdata>(); // 原寸dxfデータリスト
             Ldxfa = new List<DXFdata>(); // 連結中の輪郭データリスト
@@ -269,7 +269,7 @@ namespace NC2T
             {
                 Single x1 = 0;
                 Single y1 = 0;
-                bool ic = p2d.IsClosed;
+                bool isClosed = p2d.IsClosed;
                 for (int i = 0; i < p2d.Vertexes.Count; i++)
                 {
                     Polyline2DVertex va = p2d.Vertexes[i];
@@ -278,7 +278,7 @@ namespace NC2T
                     sy = Math.Abs(((Single)va.Position.Y)) <= 0.000001 ? 0 : (Single)va.Position.Y;
                     ex = Math.Abs(((Single)vb.Position.X)) <= 0.000001 ? 0 : (Single)vb.Position.X;
                     ey = Math.Abs(((Single)vb.Position.Y)) <= 0.000001 ? 0 : (Single)vb.Position.Y;
-                    if (!ic && i == 0) { x1 = sx; y1 = sy; }
+                    if (!isClosed && i == 0) { x1 = sx; y1 = sy; }
 
                     double bulge = va.Bulge;
                     if (bulge == 0.0) // 点a→bで直線を作る
@@ -286,7 +286,7 @@ namespace NC2T
                         if (sx == ex && sy == ey) continue; // 点が同じなので直線を描かない
 
                         // 開いたポリラインで終点が始点に戻る線分は描かない
-                        if (!ic && ex == x1 && ey == y1) continue;
+                        if (!isClosed && ex == x1 && ey == y1) continue;
                         float xstart = sx * cosA - sy * sinA;
                         float ystart = sx * sinA + sy * cosA;
                         float xend = ex * cosA - ey * sinA;
@@ -393,10 +393,10 @@ namespace NC2T
                 }
 
                 // 終点を追加（重複チェック込み）
-                Vector3 Point = EvaluateSplinePoint(spline, maxT);
-                if (DistanceBetweenPoints(lastPoint.Value, Point) > 1e-6)
+                Vector3 endPoint = EvaluateSplinePoint(spline, maxT);
+                if (DistanceBetweenPoints(lastPoint.Value, endPoint) > 1e-6)
                 {
-                    wsx.Add(new Vector2(Point.X, Point.Y));
+                    wsx.Add(new Vector2(endPoint.X, endPoint.Y));
                 }
 
                 // 線分生成（重複防止付き）
@@ -480,7 +480,7 @@ namespace NC2T
                         }
                         else
                         {
-                            if (IsSamePoint(wdata.sx, wdata.sy, ex, ey, W)) // 一致を検索
+                            if (IsSamePoint(wdata.sx, wdata.sy, ex, ey, joinTol)) // 一致を検索
                             {
                                 ex = wdata.ex;
                                 ey = wdata.ey;
@@ -488,7 +488,7 @@ namespace NC2T
                                 Ldxfb.RemoveAt(i);
                                 i = 0; // 丸形状の一致を検索の為
                             }
-                            else if (IsSamePoint(wdata.ex, wdata.ey, ex, ey, W)) // 一致を検索
+                            else if (IsSamePoint(wdata.ex, wdata.ey, ex, ey, joinTol)) // 一致を検索
                             {
                                 ex = wdata.sx;
                                 ey = wdata.sy;
@@ -514,7 +514,7 @@ namespace NC2T
                     {
                         wdata = Ldxfb[i];
 
-                        if (IsSamePoint(wdata.sx, wdata.sy, ex, ey, W)) // 一致を検索
+                        if (IsSamePoint(wdata.sx, wdata.sy, ex, ey, joinTol)) // 一致を検索
                         {
                             ex = wdata.ex;
                             ey = wdata.ey;
@@ -522,7 +522,7 @@ namespace NC2T
                             Ldxfb.RemoveAt(i);
                             i = 0; // 丸形状の一致を検索の為
                         }
-                        else if (IsSamePoint(wdata.ex, wdata.ey, ex, ey, W)) // 一致を検索
+                        else if (IsSamePoint(wdata.ex, wdata.ey, ex, ey, joinTol)) // 一致を検索
                         {
                             ex = wdata.sx;
                             ey = wdata.sy;
@@ -543,13 +543,13 @@ namespace NC2T
                     }
 
                     wdata = Ldxfb[0];
-                    if (IsSamePoint(wdata.sx, wdata.sy, ex, ey, W)) // 一致を検索
+                    if (IsSamePoint(wdata.sx, wdata.sy, ex, ey, joinTol)) // 一致を検索
                     {
                         sx = wdata.sx;
                         sy = wdata.sy;
                         Ldxfa.Add(wdata);
                     }
-                    else if (IsSamePoint(wdata.ex, wdata.ey, ex, ey, W)) // 一致を検索
+                    else if (IsSamePoint(wdata.ex, wdata.ey, ex, ey, joinTol)) // 一致を検索
                     {
                         sx = wdata.ex;
                         sy = wdata.ey;
@@ -565,7 +565,7 @@ namespace NC2T
                 Ldxfb.RemoveAt(0);
 
                 // 不連続処理
-                if (Math.Abs(sx - ex) > W || Math.Abs(sy - ey) > W) // 不連続チェック
+                if (Math.Abs(sx - ex) > joinTol || Math.Abs(sy - ey) > joinTol) // 不連続チェック
                 {
                     if (wndxf.Count == 0 && Ldxfb.Count == 0) // 残りの輪郭にも閉じた領域が無い
                     {
@@ -602,7 +602,7 @@ namespace NC2T
 
             string headerC;
             string footerC;
-            p = "";
+            bodyStr = "";
             if (Properties.Settings.Default.D_OSP) // OSP
             {
                 headerC = Properties.Settings.Default.D_F2HeaderOSP;
@@ -646,10 +646,10 @@ namespace NC2T
                 siZ = 0;
             }
 
-            Single pz = 0;   // 直前の走査線終点X
-            Single pzY = 0;  // 直前の走査線終点Y
+            Single prevX = 0;  // 直前の走査線終点X
+            Single prevY = 0;  // 直前の走査線終点Y
             Single wz = cFP;
-            bool b = false;
+            bool stop = false;
             string F2cod2 = "";
 
             if (Properties.Settings.Default.D_F1radioB_Ps || Properties.Settings.Default.D_F1radioB_PsI)
@@ -681,7 +681,7 @@ namespace NC2T
 
                 for (int k = 0; k < wndxf.Count; k++)
                 {
-                    b = false;
+                    stop = false;
                     wndxfa = wndxf[k];
                     wndxfa = RemoveSmallSegments(wndxfa, float.Parse(Properties.Settings.Default.D_tReSeg));
                     wndxfa = MergeCollinearSegments(wndxfa, 0.001f, 1f);
@@ -703,11 +703,11 @@ namespace NC2T
                         skippedRegions.Add(k + 1); // 領域番号を記録
                         continue;
                     }
-                    q = ""; // 初期化
+                    profileStr = ""; // 初期化
 
                     wdata = Ldxfc[0];
-                    q += string.Format("G00X{0}Y{1}\r\n", FormatNC(wdata.sx), FormatNC(wdata.sy));
-                    q += string.Format("G01Z{0}F{1}\r\n", FormatNC(cuP), FormatNC0(dwF));
+                    profileStr += string.Format("G00X{0}Y{1}\r\n", FormatNC(wdata.sx), FormatNC(wdata.sy));
+                    profileStr += string.Format("G01Z{0}F{1}\r\n", FormatNC(cuP), FormatNC0(dwF));
 
                     for (int i = 0; i < Ldxfc.Count; i++)
                     {
@@ -715,13 +715,13 @@ namespace NC2T
 
                         if (wdata.lac == 0) // 直線
                         {
-                            q += string.Format("G01X{0}Y{1}F{2}\r\n", FormatNC(wdata.ex), FormatNC(wdata.ey), FormatNC0(rlF));
+                            profileStr += string.Format("G01X{0}Y{1}F{2}\r\n", FormatNC(wdata.ex), FormatNC(wdata.ey), FormatNC0(rlF));
                         }
                         else if (wdata.lac == 2 || wdata.lac == 3) // Ｇ０２→ＣＷ Ｇ０３→ＣＣＷ
                         {
                             double i1 = wdata.cx - wdata.sx;
                             double j1 = wdata.cy - wdata.sy;
-                            q += string.Format("G0{0}X{1}Y{2}I{3}J{4}F{5}\r\n", wdata.lac, FormatNC(wdata.ex), FormatNC(wdata.ey), FormatNC(i1), FormatNC(j1), FormatNC0(rlF));
+                            profileStr += string.Format("G0{0}X{1}Y{2}I{3}J{4}F{5}\r\n", wdata.lac, FormatNC(wdata.ex), FormatNC(wdata.ey), FormatNC(i1), FormatNC(j1), FormatNC0(rlF));
                         }
                     }
 
@@ -729,16 +729,16 @@ namespace NC2T
                     label2.ForeColor = System.Drawing.Color.Black;
                     button3.Visible = true; // 走査線削除ボタン表示
 
-                    GetMinMaxXY(Ldxfc, out xmin, out xmax, out ymin, out ymax);
+                    GetMinMaxXY(Ldxfc, out xmin, out ymin, out xmax, out ymax);
 
                     // オフセットした図形の走査線交点データ取得
                     List<ScanningLdata> sdata;
                     if (radioButtonY.Checked == true)
-                        sdata = YScanIntersections(Ldxfc, xmin, ymin, xmax, ymax, F1tSXY);
+                        sdata = YScanIntersections(Ldxfc, xmin, xmax, ymin, ymax, F1tSXY);
                     else if (radioButtonX.Checked == true)
-                        sdata = XScanIntersections(Ldxfc, xmin, ymin, xmax, ymax, F1tSXY);
+                        sdata = XScanIntersections(Ldxfc, xmin, xmax, ymin, ymax, F1tSXY);
                     else
-                        sdata = AScanIntersections(Ldxfc, xmin, ymin, xmax, ymax, F1tSXY);
+                        sdata = AScanIntersections(Ldxfc, xmin, xmax, ymin, ymax, F1tSXY);
 
                     try
                     {
@@ -750,17 +750,17 @@ namespace NC2T
                                 if (wz < cuP + siZ)
                                 {
                                     wz = cuP + siZ;
-                                    b = true;
+                                    stop = true;
                                 }
 
-                                s += "( - - - - Z" + wz.ToString() + " - - - - )\r\n";
-                                if (checkBoxDownStrat.Checked) s += "(DOWN POINT XY" + (k + 1).ToString() + ")";
+                                scanStr += "( - - - - Z" + wz.ToString() + " - - - - )\r\n";
+                                if (checkBoxDownStrat.Checked) scanStr += "(DOWN POINT XY" + (k + 1).ToString() + ")";
                                 AppendScanPass(sdata, checkBoxDownStrat.Checked);
-                                if (b) break;
+                                if (stop) break;
                             }
                             wz = cuP;
-                            s += "( - - - - FINISH Z" + wz.ToString() + " - - - - )\r\n";
-                            if (checkBoxDownStrat.Checked) s += "(DOWN POINT XY" + (k + 1).ToString() + ")";
+                            scanStr += "( - - - - FINISH Z" + wz.ToString() + " - - - - )\r\n";
+                            if (checkBoxDownStrat.Checked) scanStr += "(DOWN POINT XY" + (k + 1).ToString() + ")";
                             AppendScanPass(sdata, checkBoxDownStrat.Checked);
                         }
                         else
@@ -771,34 +771,34 @@ namespace NC2T
                                 if (wz <= cuP)
                                 {
                                     wz = cuP;
-                                    s += "( - - - - FINISH Z" + wz.ToString() + " - - - - )\r\n";
-                                    b = true;
+                                    scanStr += "( - - - - FINISH Z" + wz.ToString() + " - - - - )\r\n";
+                                    stop = true;
                                 }
-                                else s += "( - - - - Z" + wz.ToString() + " - - - - )\r\n";
+                                else scanStr += "( - - - - Z" + wz.ToString() + " - - - - )\r\n";
 
-                                if (checkBoxDownStrat.Checked) s += "(DOWN POINT XY" + (k + 1).ToString() + ")";
+                                if (checkBoxDownStrat.Checked) scanStr += "(DOWN POINT XY" + (k + 1).ToString() + ")";
                                 AppendScanPass(sdata, checkBoxDownStrat.Checked);
-                                if (b) break;
+                                if (stop) break;
                             }
                         }
                     }
                     catch
                     {
                         MessageBox.Show("走査線計算に失敗しました。<(＿ ＿)>");
-                        q = q.Replace("XNaNYNaN", "(XNANYNAN - ERROR)");
-                        textBox1.Text = ProcessNCProgram(headerC + "\r\n\r\n( - - - - SCAN ERROR - - - - )\r\n\r\n" + string.Format("G00Z{0:0.0##}", fP) + "\r\n( - - - - PROFILE - - - - )\r\n" + q + "\r\n" + footerC);
+                        profileStr = profileStr.Replace("XNaNYNaN", "(XNANYNAN - ERROR)");
+                        textBox1.Text = ProcessNCProgram(headerC + "\r\n\r\n( - - - - SCAN ERROR - - - - )\r\n\r\n" + string.Format("G00Z{0:0.0##}", fP) + "\r\n( - - - - PROFILE - - - - )\r\n" + profileStr + "\r\n" + footerC);
                         return;
                     }
 
-                    p += "( - - - - SCAN - - - - )\r\n" + s + string.Format("G00Z{0:0.0##}", fP) + "\r\n( - - - - PROFILE - - - - )\r\n" + q + F2cod2;
+                    bodyStr += "( - - - - SCAN - - - - )\r\n" + scanStr + string.Format("G00Z{0:0.0##}", fP) + "\r\n( - - - - PROFILE - - - - )\r\n" + profileStr + F2cod2;
                     wz = cFP;
-                    q = "";
-                    s = "";
+                    profileStr = "";
+                    scanStr = "";
                     LdxfOffset.AddRange(Ldxfc);
                     Ldxfc.Clear();
                 } // for終了
 
-                string program = ProcessNCProgram(headerC + p + footerC) + "\r\n";
+                string program = ProcessNCProgram(headerC + bodyStr + footerC) + "\r\n";
                 if (radioButtonA.Checked) // A平面角度逆回転
                 {
                     program = NC_Affine(program);
@@ -851,12 +851,12 @@ namespace NC2T
                     }
 
                     // 先頭以外はZ退避してから移動
-                    if (k != 0) q += string.Format("G00Z{0:0.0##}", fP) + "\r\n";
-                    else q = "";
+                    if (k != 0) profileStr += string.Format("G00Z{0:0.0##}", fP) + "\r\n";
+                    else profileStr = "";
 
                     wdata = Ldxfc[0];
-                    q += string.Format("G00X{0}Y{1}\r\n", FormatNC(wdata.sx), FormatNC(wdata.sy));
-                    q += string.Format("G01Z{0}F{1}\r\n", FormatNC(cuP), FormatNC0(dwF));
+                    profileStr += string.Format("G00X{0}Y{1}\r\n", FormatNC(wdata.sx), FormatNC(wdata.sy));
+                    profileStr += string.Format("G01Z{0}F{1}\r\n", FormatNC(cuP), FormatNC0(dwF));
 
                     for (int i = 0; i < Ldxfc.Count; i++)
                     {
@@ -864,13 +864,13 @@ namespace NC2T
 
                         if (wdata.lac == 0) // 直線
                         {
-                            q += string.Format("G01X{0}Y{1}F{2}\r\n", FormatNC(wdata.ex), FormatNC(wdata.ey), FormatNC0(rlF));
+                            profileStr += string.Format("G01X{0}Y{1}F{2}\r\n", FormatNC(wdata.ex), FormatNC(wdata.ey), FormatNC0(rlF));
                         }
                         else if (wdata.lac == 2 || wdata.lac == 3) // Ｇ０２→ＣＷ Ｇ０３→ＣＣＷ
                         {
                             double i1 = wdata.cx - wdata.sx;
                             double j1 = wdata.cy - wdata.sy;
-                            q += string.Format("G0{0}X{1}Y{2}I{3}J{4}F{5}\r\n", wdata.lac, FormatNC(wdata.ex), FormatNC(wdata.ey), FormatNC(i1), FormatNC(j1), FormatNC0(rlF));
+                            profileStr += string.Format("G0{0}X{1}Y{2}I{3}J{4}F{5}\r\n", wdata.lac, FormatNC(wdata.ex), FormatNC(wdata.ey), FormatNC(i1), FormatNC(j1), FormatNC0(rlF));
                         }
                     }
 
@@ -881,16 +881,16 @@ namespace NC2T
                     button3.Visible = true; // 走査線削除ボタン表示
                 } // for終了
 
-                GetMinMaxXY(LdxfOffset, out xmin, out xmax, out ymin, out ymax);
+                GetMinMaxXY(LdxfOffset, out xmin, out ymin, out xmax, out ymax);
 
                 // オフセットした全図形の走査線交点データ取得
                 List<ScanningLdata> sdata;
                 if (radioButtonY.Checked == true)
-                    sdata = YScanIntersections(LdxfOffset, xmin, ymin, xmax, ymax, F1tSXY);
+                    sdata = YScanIntersections(LdxfOffset, xmin, xmax, ymin, ymax, F1tSXY);
                 else if (radioButtonX.Checked == true)
-                    sdata = XScanIntersections(LdxfOffset, xmin, ymin, xmax, ymax, F1tSXY);
+                    sdata = XScanIntersections(LdxfOffset, xmin, xmax, ymin, ymax, F1tSXY);
                 else
-                    sdata = AScanIntersections(LdxfOffset, xmin, ymin, xmax, ymax, F1tSXY);
+                    sdata = AScanIntersections(LdxfOffset, xmin, xmax, ymin, ymax, F1tSXY);
 
                 if (Properties.Settings.Default.D_F1radioB_IsS) sdata = SortByClosestPoint(sdata); // 近い順に並べ替え
 
@@ -904,15 +904,15 @@ namespace NC2T
                             if (wz < cuP + siZ)
                             {
                                 wz = cuP + siZ;
-                                b = true;
+                                stop = true;
                             }
 
-                            s += "( - - - - Z" + wz.ToString() + " - - - - )\r\n";
+                            scanStr += "( - - - - Z" + wz.ToString() + " - - - - )\r\n";
                             AppendScanPass(sdata, false);
-                            if (b) break;
+                            if (stop) break;
                         }
                         wz = cuP;
-                        s += "( - - - - FINISH Z" + wz.ToString() + " - - - - )\r\n";
+                        scanStr += "( - - - - FINISH Z" + wz.ToString() + " - - - - )\r\n";
                         AppendScanPass(sdata, false);
                     }
                     else
@@ -923,25 +923,25 @@ namespace NC2T
                             if (wz <= cuP)
                             {
                                 wz = cuP;
-                                s += "( - - - - FINISH Z" + wz.ToString() + " - - - - )\r\n";
-                                b = true;
+                                scanStr += "( - - - - FINISH Z" + wz.ToString() + " - - - - )\r\n";
+                                stop = true;
                             }
-                            else s += "( - - - - Z" + wz.ToString() + " - - - - )\r\n";
+                            else scanStr += "( - - - - Z" + wz.ToString() + " - - - - )\r\n";
 
                             AppendScanPass(sdata, false);
-                            if (b) break;
+                            if (stop) break;
                         }
                     }
                 }
                 catch
                 {
                     MessageBox.Show("走査線計算に失敗しました。<(＿ ＿)>");
-                    q = q.Replace("XNaNYNaN", "(XNANYNAN - ERROR)");
-                    textBox1.Text = ProcessNCProgram(headerC + "\r\n\r\n( - - - - SCAN ERROR - - - - )\r\n\r\n" + string.Format("G00Z{0:0.0##}", fP) + "\r\n( - - - - PROFILE - - - - )\r\n" + q + "\r\n" + footerC);
+                    profileStr = profileStr.Replace("XNaNYNaN", "(XNANYNAN - ERROR)");
+                    textBox1.Text = ProcessNCProgram(headerC + "\r\n\r\n( - - - - SCAN ERROR - - - - )\r\n\r\n" + string.Format("G00Z{0:0.0##}", fP) + "\r\n( - - - - PROFILE - - - - )\r\n" + profileStr + "\r\n" + footerC);
                     return;
                 }
 
-                string program = ProcessNCProgram(headerC + "( - - - - SCAN - - - - )\r\n" + s + string.Format("G00Z{0:0.0##}", fP) + "\r\n( - - - - PROFILE - - - - )\r\n" + q + F2cod2 + footerC) + "\r\n";
+                string program = ProcessNCProgram(headerC + "( - - - - SCAN - - - - )\r\n" + scanStr + string.Format("G00Z{0:0.0##}", fP) + "\r\n( - - - - PROFILE - - - - )\r\n" + profileStr + F2cod2 + footerC) + "\r\n";
                 if (radioButtonA.Checked) // A平面角度逆回転
                 {
                     program = NC_Affine(program);
@@ -978,12 +978,12 @@ namespace NC2T
                     }
 
                     // 先頭以外はZ退避してから移動
-                    if (k != 0) q += string.Format("G00Z{0:0.0##}", fP) + "\r\n";
-                    else q = "";
+                    if (k != 0) profileStr += string.Format("G00Z{0:0.0##}", fP) + "\r\n";
+                    else profileStr = "";
 
                     wdata = Ldxfc[0];
-                    q += string.Format("G00X{0}Y{1}\r\n", FormatNC(wdata.sx), FormatNC(wdata.sy));
-                    q += string.Format("G01Z{0}F{1}\r\n", FormatNC(cuP), FormatNC0(dwF));
+                    profileStr += string.Format("G00X{0}Y{1}\r\n", FormatNC(wdata.sx), FormatNC(wdata.sy));
+                    profileStr += string.Format("G01Z{0}F{1}\r\n", FormatNC(cuP), FormatNC0(dwF));
 
                     for (int i = 0; i < Ldxfc.Count; i++)
                     {
@@ -991,13 +991,13 @@ namespace NC2T
 
                         if (wdata.lac == 0) // 直線
                         {
-                            q += string.Format("G01X{0}Y{1}F{2}\r\n", FormatNC(wdata.ex), FormatNC(wdata.ey), FormatNC0(rlF));
+                            profileStr += string.Format("G01X{0}Y{1}F{2}\r\n", FormatNC(wdata.ex), FormatNC(wdata.ey), FormatNC0(rlF));
                         }
                         else if (wdata.lac == 2 || wdata.lac == 3) // Ｇ０２→ＣＷ Ｇ０３→ＣＣＷ
                         {
                             double i1 = wdata.cx - wdata.sx;
                             double j1 = wdata.cy - wdata.sy;
-                            q += string.Format("G0{0}X{1}Y{2}I{3}J{4}F{5}\r\n", wdata.lac, FormatNC(wdata.ex), FormatNC(wdata.ey), FormatNC(i1), FormatNC(j1), FormatNC0(rlF));
+                            profileStr += string.Format("G0{0}X{1}Y{2}I{3}J{4}F{5}\r\n", wdata.lac, FormatNC(wdata.ex), FormatNC(wdata.ey), FormatNC(i1), FormatNC(j1), FormatNC0(rlF));
                         }
                     }
 
@@ -1027,19 +1027,19 @@ namespace NC2T
                             if (wz < cuP + siZ)
                             {
                                 wz = cuP + siZ;
-                                b = true;
+                                stop = true;
                             }
 
-                            s += "( - - - - Z" + wz.ToString() + " - - - - )\r\n";
-                            if (isFirstIteration == true) s += string.Format("G00Z{0:0.0##}", fP) + "\r\n";
+                            scanStr += "( - - - - Z" + wz.ToString() + " - - - - )\r\n";
+                            if (isFirstIteration == true) scanStr += string.Format("G00Z{0:0.0##}", fP) + "\r\n";
 
                             AppendBoringPass(true);
                             isFirstIteration = true;
-                            if (b) break;
+                            if (stop) break;
                         }
                         wz = cuP;
-                        s += "( - - - - FINISH Z" + wz.ToString() + " - - - - )\r\n";
-                        s += string.Format("G00Z{0:0.0##}", fP) + "\r\n";
+                        scanStr += "( - - - - FINISH Z" + wz.ToString() + " - - - - )\r\n";
+                        scanStr += string.Format("G00Z{0:0.0##}", fP) + "\r\n";
 
                         AppendBoringPass(true);
                     }
@@ -1051,30 +1051,30 @@ namespace NC2T
                             if (wz <= cuP)
                             {
                                 wz = cuP;
-                                s += "( - - - - FINISH Z" + wz.ToString() + " - - - - )\r\n";
-                                b = true;
+                                scanStr += "( - - - - FINISH Z" + wz.ToString() + " - - - - )\r\n";
+                                stop = true;
                             }
                             else
                             {
-                                s += "( - - - - Z" + wz.ToString() + " - - - - )\r\n";
+                                scanStr += "( - - - - Z" + wz.ToString() + " - - - - )\r\n";
                             }
-                            if (isFirstIteration == true) s += string.Format("G00Z{0:0.0##}", fP) + "\r\n";
+                            if (isFirstIteration == true) scanStr += string.Format("G00Z{0:0.0##}", fP) + "\r\n";
 
                             AppendBoringPass(false);
                             isFirstIteration = true;
-                            if (b) break;
+                            if (stop) break;
                         }
                     }
                 }
                 catch
                 {
                     MessageBox.Show("走査線計算に失敗しました。<(＿ ＿)>");
-                    q = q.Replace("XNaNYNaN", "(XNANYNAN - ERROR)");
+                    profileStr = profileStr.Replace("XNaNYNaN", "(XNANYNAN - ERROR)");
                     textBox1.Text = ProcessNCProgram(headerC + "\r\n\r\n( - - - - SCAN ERROR - - - - )\r\n\r\n" + string.Format("G00Z{0:0.0##}", fP) + "\r\n( - - - - PROFILE - - - - )\r\n\r\n" + footerC);
                     return;
                 }
 
-                textBox1.Text = ProcessNCProgram(headerC + "( - - - - SCAN - - - - )\r\n" + s + string.Format("G00Z{0:0.0##}", fP) + "\r\n( - - - - PROFILE - - - - )\r\n" + F2cod2 + footerC) + "\r\n";
+                textBox1.Text = ProcessNCProgram(headerC + "( - - - - SCAN - - - - )\r\n" + scanStr + string.Format("G00Z{0:0.0##}", fP) + "\r\n( - - - - PROFILE - - - - )\r\n" + F2cod2 + footerC) + "\r\n";
 
                 // オフセット輪郭１周分（feedEachSegment = 各セグメントにF指令を付ける）
                 void AppendBoringPass(bool feedEachSegment)
@@ -1088,20 +1088,20 @@ namespace NC2T
                             {
                                 if (seg.lac == 0) // 直線
                                 {
-                                    s += string.Format("G01X{0:0.0##}", seg.ex) + string.Format("Y{0:0.0##}", seg.ey);
+                                    scanStr += string.Format("G01X{0:0.0##}", seg.ex) + string.Format("Y{0:0.0##}", seg.ey);
                                 }
                                 else
                                 {
-                                    s += "G0" + seg.lac.ToString() + string.Format("X{0:0.0##}", seg.ex) + string.Format("Y{0:0.0##}", seg.ey)
+                                    scanStr += "G0" + seg.lac.ToString() + string.Format("X{0:0.0##}", seg.ex) + string.Format("Y{0:0.0##}", seg.ey)
                                         + ArcIJ(seg.cx - seg.sx, seg.cy - seg.sy);
                                 }
-                                if (feedEachSegment) s += string.Format("F{0:0.#}", rlF);
+                                if (feedEachSegment) scanStr += string.Format("F{0:0.#}", rlF);
                             }
                             else
                             {
                                 // 交点始点 + Z切込み
-                                s += string.Format("X{0:0.0##}", seg.ex) + string.Format("Y{0:0.0##}", seg.ey) + "\r\n";
-                                s += string.Format("G01Z{0:0.0##}", wz) + string.Format("F{0:0.#}", dwF);
+                                scanStr += string.Format("X{0:0.0##}", seg.ex) + string.Format("Y{0:0.0##}", seg.ey) + "\r\n";
+                                scanStr += string.Format("G01Z{0:0.0##}", wz) + string.Format("F{0:0.#}", dwF);
                                 isCalM = false; // 次の走査線サイクルへ
                             }
                         }
@@ -1109,25 +1109,25 @@ namespace NC2T
                         {
                             if (isFirstIteration == true)
                             {
-                                s += string.Format("X{0:0.0##}", seg.sx) + string.Format("Y{0:0.0##}", seg.sy) + "\r\n";
+                                scanStr += string.Format("X{0:0.0##}", seg.sx) + string.Format("Y{0:0.0##}", seg.sy) + "\r\n";
                                 isFirstIteration = false;
                                 previousIntersection.X = seg.sx;
                                 previousIntersection.Y = seg.sy;
                             }
-                            s += string.Format("G01Z{0:0.0##}", wz) + string.Format("F{0:0.#}", dwF) + "\r\n";
+                            scanStr += string.Format("G01Z{0:0.0##}", wz) + string.Format("F{0:0.#}", dwF) + "\r\n";
 
                             if (seg.lac == 0) // 直線
                             {
-                                s += string.Format("G01X{0:0.0##}", seg.ex) + string.Format("Y{0:0.0##}", seg.ey);
+                                scanStr += string.Format("G01X{0:0.0##}", seg.ex) + string.Format("Y{0:0.0##}", seg.ey);
                             }
                             else
                             {
-                                s += "G0" + seg.lac.ToString() + string.Format("X{0:0.0##}", seg.ex) + string.Format("Y{0:0.0##}", seg.ey)
+                                scanStr += "G0" + seg.lac.ToString() + string.Format("X{0:0.0##}", seg.ex) + string.Format("Y{0:0.0##}", seg.ey)
                                     + ArcIJ(seg.cx - seg.sx, seg.cy - seg.sy);
                             }
-                            s += string.Format("F{0:0.#}", rlF);
+                            scanStr += string.Format("F{0:0.#}", rlF);
                         }
-                        s += "\r\n";
+                        scanStr += "\r\n";
 
                         // 交点交差判定
                         bool atIntersection = previousIntersection.X == seg.ex && previousIntersection.Y == seg.ey;
@@ -1135,7 +1135,7 @@ namespace NC2T
                         {
                             if (isMoveZ == true) AppendReturnMove(seg, false, !feedEachSegment);
                             // Z退避
-                            s += string.Format("G00Z{0:0.0##}", fP) + "\r\n";
+                            scanStr += string.Format("G00Z{0:0.0##}", fP) + "\r\n";
                             // 新規座標取得
                             DXFdata next = LdxfOffset[idx + 1];
                             previousIntersection.X = next.sx;
@@ -1162,7 +1162,7 @@ namespace NC2T
                 {
                     if (nowLac == 0)
                     {
-                        s += string.Format("G01X{0:0.0##}", nowStartPoint.X) + string.Format("Y{0:0.0##}", nowStartPoint.Y) + "\r\n";
+                        scanStr += string.Format("G01X{0:0.0##}", nowStartPoint.X) + string.Format("Y{0:0.0##}", nowStartPoint.Y) + "\r\n";
                         return;
                     }
                     int refLac = isLast ? wndxfa[wndxfa.Count - 1].lac : seg.lac;
@@ -1170,11 +1170,11 @@ namespace NC2T
                         + ArcIJ(nowEndPoint.X - seg.ex, nowEndPoint.Y - seg.ey);
                     if (markUncertain && refLac == 0)
                     {
-                        s += "G0" + nowLac.ToString() + arcEnd + "( G0" + nowLac.ToString() + " OK ? )\r\n";
+                        scanStr += "G0" + nowLac.ToString() + arcEnd + "( G0" + nowLac.ToString() + " OK ? )\r\n";
                     }
                     else
                     {
-                        s += "G0" + refLac.ToString() + arcEnd + "\r\n";
+                        scanStr += "G0" + refLac.ToString() + arcEnd + "\r\n";
                     }
                 }
             } // "T（ﾌﾟﾛﾌｧｲﾙ)" 終了
@@ -1189,21 +1189,21 @@ namespace NC2T
                 if (radioButtonTwo.Checked && scans.Count > 0) // 往復走査（走査線が無い小さな領域は片方向と同じく何も出さない）
                 {
                     ScanningLdata first = scans[0];
-                    bool firstForward = pz != first.ex; // 直前の終点が最初の走査線の終点側なら逆向きに始める
+                    bool firstForward = prevX != first.ex; // 直前の終点が最初の走査線の終点側なら逆向きに始める
                     if (firstForward)
                     {
-                        if (!downStart) s += rapidUp + ScanXY(first.sx, first.sy) + "\r\n" + plunge;
-                        else s += rapidUp + plunge + ScanXY(first.sx, first.sy) + "\r\n";
-                        s += ScanCut(first, first.ex, first.ey) + feed + "\r\n";
-                        pz = first.ex;
-                        pzY = first.ey;
+                        if (!downStart) scanStr += rapidUp + ScanXY(first.sx, first.sy) + "\r\n" + plunge;
+                        else scanStr += rapidUp + plunge + ScanXY(first.sx, first.sy) + "\r\n";
+                        scanStr += ScanCut(first, first.ex, first.ey) + feed + "\r\n";
+                        prevX = first.ex;
+                        prevY = first.ey;
                     }
                     else
                     {
-                        s += rapidUp + ScanXY(first.ex, first.ey) + "\r\n" + plunge;
-                        s += ScanCut(first, first.sx, first.sy) + feed + "\r\n";
-                        pz = first.sx;
-                        pzY = first.sy;
+                        scanStr += rapidUp + ScanXY(first.ex, first.ey) + "\r\n" + plunge;
+                        scanStr += ScanCut(first, first.sx, first.sy) + feed + "\r\n";
+                        prevX = first.sx;
+                        prevY = first.sy;
                     }
 
                     for (int idx = 1; idx < scans.Count; idx++)
@@ -1215,19 +1215,19 @@ namespace NC2T
                         float outX = forward ? line.ex : line.sx;
                         float outY = forward ? line.ey : line.sy;
 
-                        if (Math.Sqrt(Math.Pow(pz - inX, 2) + Math.Pow(pzY - inY, 2)) < F1tNextTolerance * F1tSXY)
+                        if (Math.Sqrt(Math.Pow(prevX - inX, 2) + Math.Pow(prevY - inY, 2)) < F1tNextTolerance * F1tSXY)
                         {
                             // 近距離なら切込んだまま直線で繋ぐ
-                            s += ScanMove(inX, inY) + "\r\n";
-                            s += ScanCut(line, outX, outY) + "\r\n";
+                            scanStr += ScanMove(inX, inY) + "\r\n";
+                            scanStr += ScanCut(line, outX, outY) + "\r\n";
                         }
                         else
                         {
-                            s += rapidUp + ScanXY(inX, inY) + "\r\n" + plunge;
-                            s += ScanCut(line, outX, outY) + feed + "\r\n";
+                            scanStr += rapidUp + ScanXY(inX, inY) + "\r\n" + plunge;
+                            scanStr += ScanCut(line, outX, outY) + feed + "\r\n";
                         }
-                        pz = outX;
-                        pzY = outY;
+                        prevX = outX;
+                        prevY = outY;
                     }
                 }
                 else // 片方向走査
@@ -1235,8 +1235,8 @@ namespace NC2T
                     for (int idx = 0; idx < scans.Count; idx++)
                     {
                         ScanningLdata line = scans[idx];
-                        s += rapidUp + ScanXY(line.sx, line.sy) + "\r\n" + plunge;
-                        s += ScanCut(line, line.ex, line.ey) + feed + "\r\n";
+                        scanStr += rapidUp + ScanXY(line.sx, line.sy) + "\r\n" + plunge;
+                        scanStr += ScanCut(line, line.ex, line.ey) + feed + "\r\n";
                     }
                 }
             }
@@ -1249,8 +1249,8 @@ namespace NC2T
             // 直前位置から変化する軸のみ出力
             string ScanMove(float x, float y)
             {
-                if (pz == x) return string.Format("Y{0:0.0##}", y);
-                if (pzY == y) return string.Format("X{0:0.0##}", x);
+                if (prevX == x) return string.Format("Y{0:0.0##}", y);
+                if (prevY == y) return string.Format("X{0:0.0##}", x);
                 return ScanXY(x, y);
             }
 
