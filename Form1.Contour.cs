@@ -148,8 +148,7 @@ namespace NC2T
                             sx = (cx + r * (float)Math.Cos(0 * Math.PI / 180));
                             sy = (cy + r * (float)Math.Sin(0 * Math.PI / 180));
 
-                            DXFdata DXFdata = new DXFdata(3, cx + r, cy, cx - r, cy, cx, cy, r, 0, 180);   // 半円２つで全周（原点移動は後でまとめて加算）
-                            DXFlist.Add(DXFdata);
+                            DXFlist.Add(new DXFdata(3, cx + r, cy, cx - r, cy, cx, cy, r, 0, 180));   // 半円２つで全周（原点移動は後でまとめて加算）
                             DXFlist.Add(new DXFdata(3, cx - r, cy, cx + r, cy, cx, cy, r, 180, 360));
                         }
                     }
@@ -171,8 +170,7 @@ namespace NC2T
                         sx = (cx + r * (float)Math.Cos(0 * Math.PI / 180));
                         sy = (cy + r * (float)Math.Sin(0 * Math.PI / 180));
                         
-                        DXFdata DXFdata = new DXFdata(3, cx + r, cy, cx - r, cy, cx, cy, r, 0, 180);   // 半円２つで全周（原点移動は後でまとめて加算）
-                        DXFlist.Add(DXFdata);
+                        DXFlist.Add(new DXFdata(3, cx + r, cy, cx - r, cy, cx, cy, r, 0, 180));   // 半円２つで全周（原点移動は後でまとめて加算）
                         DXFlist.Add(new DXFdata(3, cx - r, cy, cx + r, cy, cx, cy, r, 180, 360));
                     }
                 }
@@ -224,8 +222,7 @@ namespace NC2T
                     
                     if ((sx != 0f || sy != 0f || ex != 0f || ey != 0f) && !(sx == ex && sy == ey))
                     {
-                        DXFdata DXFdata = new DXFdata(0, sx + movx, sy + movy, ex + movx, ey + movy, 0, 0, 0, 0, 0);
-                        DXFlist.Add(DXFdata);
+                        DXFlist.Add(new DXFdata(0, sx + movx, sy + movy, ex + movx, ey + movy, 0, 0, 0, 0, 0));
                     }
                 }
 
@@ -253,8 +250,7 @@ namespace NC2T
                     if (!(sx == ex && sy == ey))
                     {
                         //制御番号
-                        DXFdata DXFdata = new DXFdata(3, sx + movx, sy + movy, ex + movx, ey + movy, cx + movx, cy + movy, r, sa, ea);
-                        DXFlist.Add(DXFdata);
+                        DXFlist.Add(new DXFdata(3, sx + movx, sy + movy, ex + movx, ey + movy, cx + movx, cy + movy, r, sa, ea));
                     }
 
                 }
@@ -299,8 +295,7 @@ namespace NC2T
                                     // 始点と終点が同じでなければ線分を追加
                                     if (!(sxp == exp && syp == eyp))
                                     {
-                                        DXFdata DXFdata = new DXFdata(0, sxp + movx, syp + movy, exp + movx, eyp + movy, 0, 0, 0, 0, 0);
-                                        DXFlist.Add(DXFdata);
+                                        DXFlist.Add(new DXFdata(0, sxp + movx, syp + movy, exp + movx, eyp + movy, 0, 0, 0, 0, 0));
                                     }
                                 }
                                 else
@@ -309,8 +304,7 @@ namespace NC2T
                                     // 始点と終点が異なり、かつ最初の点ではない場合に追加
                                     if (!(sxp == exp && syp == eyp) && !(exp == firstX && eyp == firstY))
                                     {
-                                        DXFdata DXFdata = new DXFdata(0, sxp + movx, syp + movy, exp + movx, eyp + movy, 0, 0, 0, 0, 0);
-                                        DXFlist.Add(DXFdata);
+                                        DXFlist.Add(new DXFdata(0, sxp + movx, syp + movy, exp + movx, eyp + movy, 0, 0, 0, 0, 0));
                                     }
                                 }
                             }
@@ -326,7 +320,7 @@ namespace NC2T
                                 double bulge = v0.Bulge;
 
                                 // 2点の距離（弦の長さ）
-                                double chord = Math.Sqrt(Math.Pow((double)(exp - sxp), 2) + Math.Pow((double)(eyp - syp), 2));
+                                double chord = Math.Sqrt(Math.Pow(exp - sxp, 2) + Math.Pow(eyp - syp, 2));
 
                                 // 弧の矢高（ふくらみの高さ）
                                 double sagitta = Math.Abs(bulge) * chord / 2.0;
@@ -364,14 +358,13 @@ namespace NC2T
                                 // 始点と終点が同じでなければ円弧データを登録
                                 if (!(sxp == exp && syp == eyp))
                                 {
-                                    DXFdata DXFdata = new DXFdata(
+                                    DXFlist.Add(new DXFdata(
                                         (bulge < 0) ? 2 : 3,          // Bulge が負 → 時計回り(2) / 正 → 反時計回り(3)
                                         sxp + movx, syp + movy,       // 始点座標
                                         exp + movx, eyp + movy,       // 終点座標
                                         cx + movx, cy + movy,         // 中心座標
                                         r, sa, ea                     // 半径と開始角度・終了角度
-                                    );
-                                    DXFlist.Add(DXFdata);
+                                    ));
                                 }
                             }
                         }
@@ -385,7 +378,7 @@ namespace NC2T
                 {
                     Vector2 center = new Vector2(ellipse.Center.X, ellipse.Center.Y);
 
-                    // ★★★ 楕円の分割数を指定（変更可能） ★★★
+                    // 楕円の分割数を指定（変更可能）
                     int segments = int.Parse(Properties.Settings.Default.D_F1tELL);
 
                     // 各区間の角度計算
@@ -398,9 +391,8 @@ namespace NC2T
                         Vector2 p1 = GetEllipsePoint(center, ellipse.MajorAxis, ellipse.MinorAxis, t1, ellipse.Rotation);
                         Vector2 p2 = GetEllipsePoint(center, ellipse.MajorAxis, ellipse.MinorAxis, t2, ellipse.Rotation);
 
-                        // ★ 元と同じ DXFdata(0, sx, sy, ex, ey, ...) 形式に統一
-                        DXFdata dx = new DXFdata(0, (float)p1.X + movx, (float)p1.Y + movy, (float)p2.X + movx, (float)p2.Y + movy, 0, 0, 0, 0, 0);
-                        DXFlist.Add(dx);
+                        // 元と同じ DXFdata(0, sx, sy, ex, ey, ...) 形式に統一
+                        DXFlist.Add(new DXFdata(0, (float)p1.X + movx, (float)p1.Y + movy, (float)p2.X + movx, (float)p2.Y + movy, 0, 0, 0, 0, 0));
                     }
                 }
 
@@ -449,8 +441,7 @@ namespace NC2T
 
                         if (!p1.Equals(p2))
                         {
-                            DXFdata dx = new DXFdata(0, (float)p1.X + movx, (float)p1.Y + movy, (float)p2.X + movx, (float)p2.Y + movy, 0, 0, 0, 0, 0);
-                            DXFlist.Add(dx);
+                            DXFlist.Add(new DXFdata(0, (float)p1.X + movx, (float)p1.Y + movy, (float)p2.X + movx, (float)p2.Y + movy, 0, 0, 0, 0, 0));
                         }
                     }
                 }
@@ -509,9 +500,9 @@ namespace NC2T
                 float sxy;                                                          // XY停止位置
                 try { sxy = float.Parse(F1tSXY.Text); }
                 catch { sxy = 5.0f; F1tSXY.Text = "5.0"; }
-                float sxy2;                                                         // 次点許容差
-                try { sxy2 = float.Parse(F1tNextTolerance.Text); }
-                catch { sxy2 = 0.5f; F1tNextTolerance.Text = "0.5"; }
+                float nextTol;                                                      // 次点許容差
+                try { nextTol = float.Parse(F1tNextTolerance.Text); }
+                catch { nextTol = 0.5f; F1tNextTolerance.Text = "0.5"; }
 
                 int ofsn;
                 if (checkBoxTD.Checked)
@@ -552,7 +543,7 @@ namespace NC2T
                 }
 
                 // ---- 分岐があったかのフラグ ----
-                bool sssl = false;
+                bool hasBranch = false;
 
                 // ---- DXF形状パス格納リスト ----
                 List<List<DXFdata>> DXFPath = new List<List<DXFdata>>();
@@ -574,47 +565,46 @@ namespace NC2T
                     while (true)
                     {
                         // DXFリスト内で現在の座標に接続できる線分を探す
-                        List<(DXFdata dx, bool rv)> Item = new List<(DXFdata dx, bool rv)>();
+                        List<(DXFdata dx, bool rv)> candidates = new List<(DXFdata dx, bool rv)>();
                         foreach (DXFdata v in DXFlist)
                         {
-                            bool a1 = Math.Abs(v.sx - ix) <= tol && Math.Abs(v.sy - iy) <= tol;
-                            bool a2 = Math.Abs(v.ex - ix) <= tol && Math.Abs(v.ey - iy) <= tol;
-                            if (a1 || a2)
+                            bool atStart = Math.Abs(v.sx - ix) <= tol && Math.Abs(v.sy - iy) <= tol;
+                            bool atEnd = Math.Abs(v.ex - ix) <= tol && Math.Abs(v.ey - iy) <= tol;
+                            if (atStart || atEnd)
                             {
-                                Item.Add((v, a2));
+                                candidates.Add((v, atEnd));
                             }
                         }
 
                         // 繋がる線分が無ければ連結を終了
-                        if (Item.Count == 0)
+                        if (candidates.Count == 0)
                         {
                             break;
                         }
 
-                        // ★★★ 分岐があるとき sssl を true にする！！！ ★★★
-                        if (Item.Count >= 2)
-                            sssl = true;
+                        // 分岐があるとき hasBranch を true にする
+                        if (candidates.Count >= 2)
+                            hasBranch = true;
 
                         // 複数候補がある場合、ラジオボタンで優先方向を選択
                         (DXFdata dx, bool rv) selected;
                         if (radioButtonFirst.Checked)
                         {
-                            selected = Item[0]; // 見つかった順に処理
+                            selected = candidates[0]; // 見つかった順に処理
                         }
-                        else if (Item.Count >= 2)
+                        else if (candidates.Count >= 2)
                         {
-                            selected = Item[1]; // 第2候補を使用
+                            selected = candidates[1]; // 第2候補を使用
                         }
                         else
                         {
-                            selected = Item[0]; // 候補が1本しかない
+                            selected = candidates[0]; // 候補が1本しかない
                         }
 
                         // ---- 経路を格納する DXFdata を追加（各ストローク）----
                         if (LocalPath.Count == 0)
                         {
-                            DXFdata dx = new DXFdata(0, px, py, ix, iy, 0, 0, 0, 0, 0);
-                            LocalPath.Add(dx);
+                            LocalPath.Add(new DXFdata(0, px, py, ix, iy, 0, 0, 0, 0, 0));
                         }
 
                         // ---- 形状を修正して座標を整える ----
@@ -630,7 +620,7 @@ namespace NC2T
                             else if (add.lac == 2 || add.lac == 3)  // 円弧なら
                             {
                                 add.lac = 5 - add.lac;              // 逆向きの円弧へ反転（時計⇔反時計）
-                                float B = add.ea; add.ea = add.sa; add.sa = B; // 開始終了角度を反転
+                                float oldEa = add.ea; add.ea = add.sa; add.sa = oldEa; // 開始終了角度を反転
                             }
 
                             // 修正後の線分オブジェクトを再構築
@@ -654,12 +644,11 @@ namespace NC2T
                     {
                         LdxfShape.AddRange(LocalPath);
                         //ルート復帰
-                        if (checkBoxReturn.Checked && sssl)
+                        if (checkBoxReturn.Checked && hasBranch)
                         {
                             {
-                                DXFdata dx = new DXFdata(1, px, py, sx, sy, 0, 0, 0, 0, 0);
-                                LocalPath.Add(dx); // 出発点へ戻るNC指示
-                                sssl = false;      // フラグをリセット
+                                LocalPath.Add(new DXFdata(1, px, py, sx, sy, 0, 0, 0, 0, 0)); // 出発点へ戻るNC指示
+                                hasBranch = false;      // フラグをリセット
                             }
                         }
                         DXFPath.Add(LocalPath); // まとまった加工パスを登録   
@@ -672,7 +661,7 @@ namespace NC2T
                 // ================================
                 string ri = "0.0##";      // 数値表示フォーマット
                 bool rz = false;       // 最初の移動かを判定するフラグ
-                string ss = "";        // Z降下前に付ける文字列
+                string zPrefix = "";        // Z降下前に付ける文字列
                 int ofs = 1;            // 繰り返し回数
 
                 // ================================
@@ -730,18 +719,18 @@ namespace NC2T
                                                 {
                                                     NCstr += "G0" + v.lac.ToString() + string.Format("X{0:" + ri + "}", v.ex) + string.Format("Y{0:" + ri + "}", v.ey) + "\r\n";
                                                 }
-                                                ss = "\r\n";
+                                                zPrefix = "\r\n";
                                             }
                                             else
                                             {
                                                 // 初回は逃げ位置へ早送り（G00）
-                                                ss = "G00" + "Z" + string.Format("{0:0.0##}", zfin) + "\r\n";
+                                                zPrefix = "G00" + "Z" + string.Format("{0:0.0##}", zfin) + "\r\n";
                                                 rz = true;
                                             }
                                             if (ofs1 == 0)
                                             {
                                                 // 送り速度付きのZ移動
-                                                NCstr += ss + "G01" + "Z" + string.Format("{0:0.0##}", z) + string.Format("F{0:0.#}", dwf) + "\r\n";
+                                                NCstr += zPrefix + "G01" + "Z" + string.Format("{0:0.0##}", z) + string.Format("F{0:0.#}", dwf) + "\r\n";
                                             }
                                         }
                                         else if (v.lac == 1)
@@ -776,8 +765,8 @@ namespace NC2T
                                             NCstr += "G0" + v.lac.ToString()
                                                    + string.Format("X{0:" + ri + "}", v.ex)
                                                    + string.Format("Y{0:" + ri + "}", v.ey)
-                                                   + ((float)(v.cx - v.sx) != 0 ? string.Format("I{0:" + ri + "}", (float)(v.cx - v.sx)) : "")
-                                                   + ((float)(v.cy - v.sy) != 0 ? string.Format("J{0:" + ri + "}", (float)(v.cy - v.sy)) : "")
+                                                   + ((v.cx - v.sx) != 0 ? string.Format("I{0:" + ri + "}", v.cx - v.sx) : "")
+                                                   + ((v.cy - v.sy) != 0 ? string.Format("J{0:" + ri + "}", v.cy - v.sy) : "")
                                                    + string.Format("F{0}", rlf) + "\r\n";
                                         }
 
@@ -827,11 +816,11 @@ namespace NC2T
                                         {
                                             NCstr += "G0" + v.lac.ToString() + string.Format("X{0:" + ri + "}", v.ex) + string.Format("Y{0:" + ri + "}", v.ey) + "\r\n";
                                         }
-                                        ss = "\r\n";
+                                        zPrefix = "\r\n";
 
                                         if (ofs1 == 0)
                                         {
-                                            NCstr += ss + "G01" + "Z" + string.Format("{0:0.0##}", z) + string.Format("F{0:0.#}", dwf) + "\r\n";
+                                            NCstr += zPrefix + "G01" + "Z" + string.Format("{0:0.0##}", z) + string.Format("F{0:0.#}", dwf) + "\r\n";
                                         }
                                     }
                                     else if (v.lac == 1)
@@ -864,8 +853,8 @@ namespace NC2T
                                         NCstr += "G0" + v.lac.ToString()
                                                + string.Format("X{0:" + ri + "}", v.ex)
                                                + string.Format("Y{0:" + ri + "}", v.ey)
-                                               + ((float)(v.cx - v.sx) != 0 ? string.Format("I{0:" + ri + "}", (float)(v.cx - v.sx)) : "")
-                                               + ((float)(v.cy - v.sy) != 0 ? string.Format("J{0:" + ri + "}", (float)(v.cy - v.sy)) : "")
+                                               + ((v.cx - v.sx) != 0 ? string.Format("I{0:" + ri + "}", v.cx - v.sx) : "")
+                                               + ((v.cy - v.sy) != 0 ? string.Format("J{0:" + ri + "}", v.cy - v.sy) : "")
                                                + string.Format("F{0}", rlf) + "\r\n";
                                     }
 
@@ -931,17 +920,17 @@ namespace NC2T
                                                 {
                                                     NCstr += "G0" + v.lac.ToString() + string.Format("X{0:" + ri + "}", v.ex) + string.Format("Y{0:" + ri + "}", v.ey) + "\r\n";
                                                 }
-                                                ss = "\r\n";
+                                                zPrefix = "\r\n";
                                             }
                                             else
                                             {
                                                 // 初回は逃げ位置へ早送り（G00）
-                                                ss = "G00" + "Z" + string.Format("{0:0.0##}", zfin) + "\r\n";
+                                                zPrefix = "G00" + "Z" + string.Format("{0:0.0##}", zfin) + "\r\n";
                                                 rz = true;
                                             }
                                             if (ofs1 == 0)
                                             {
-                                                NCstr += ss + "G01" + "Z" + string.Format("{0:0.0##}", z) + string.Format("F{0:0.#}", dwf) + "\r\n";
+                                                NCstr += zPrefix + "G01" + "Z" + string.Format("{0:0.0##}", z) + string.Format("F{0:0.#}", dwf) + "\r\n";
                                             }
                                         }
                                         else if (v.lac == 1)
@@ -972,8 +961,8 @@ namespace NC2T
                                             NCstr += "G0" + v.lac.ToString()
                                                    + string.Format("X{0:" + ri + "}", v.ex)
                                                    + string.Format("Y{0:" + ri + "}", v.ey)
-                                                   + ((float)(v.cx - v.sx) != 0 ? string.Format("I{0:" + ri + "}", (float)(v.cx - v.sx)) : "")
-                                                   + ((float)(v.cy - v.sy) != 0 ? string.Format("J{0:" + ri + "}", (float)(v.cy - v.sy)) : "")
+                                                   + ((v.cx - v.sx) != 0 ? string.Format("I{0:" + ri + "}", v.cx - v.sx) : "")
+                                                   + ((v.cy - v.sy) != 0 ? string.Format("J{0:" + ri + "}", v.cy - v.sy) : "")
                                                    + string.Format("F{0}", rlf) + "\r\n";
                                         }
 

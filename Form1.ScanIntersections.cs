@@ -26,7 +26,7 @@ namespace NC2T
 {
     public partial class Form1 : Form
     {
-        // ★★★ 追加ここから：円弧範囲判定（startAngle→endAngle が lac の方向をたどる弧に含まれるか） ★★★
+        // 円弧範囲判定（startAngle→endAngle が lac の方向をたどる弧に含まれるか）
         private bool IsAngleInArc(float startAngle, float endAngle, float angle, int lac)
         {
             if (lac == 2) // CW
@@ -45,14 +45,13 @@ namespace NC2T
             }
             return false;
         }
-        // ★★★ 追加ここまで ★★★
 
         private float DegreeToRadian(float angle)
         {
-            return (float)(PIs180I * angle);
+            return PIs180I * angle;
         }
 
-        // ★★★ 追加ここから：平行線（Y走査）の交点算出メソッド ★★★
+        // 平行線（Y走査）の交点算出メソッド
         public List<ScanningLdata> YScanIntersections(List<DXFdata> Ldxf, float minX, float maxX, float minY, float maxY, float pitch)
         {
             List<ScanningLdata> MakeLines = new List<ScanningLdata>();
@@ -80,8 +79,7 @@ namespace NC2T
                         }
                         else if (dxfElement.lac == 2 || dxfElement.lac == 3) // 円弧
                         {
-                            var arcPoints = ArcIntersection(dxfElement, y);
-                            intersections.AddRange(arcPoints);
+                            intersections.AddRange(ArcIntersection(dxfElement, y));
                         }
                     }
 
@@ -105,8 +103,7 @@ namespace NC2T
                         if (intersections[i].X != intersections[i + 1].X)
                         {
                             // StartX, StartY, EndX, EndY に y を詰めて格納
-                            ScanningLdata MakeData = new ScanningLdata(intersections[i].X, y, intersections[i + 1].X, y);
-                            MakeLines.Add(MakeData);
+                            MakeLines.Add(new ScanningLdata(intersections[i].X, y, intersections[i + 1].X, y));
                         }
                         else
                         {
@@ -134,8 +131,7 @@ namespace NC2T
                         }
                         else if (dxfElement.lac == 2 || dxfElement.lac == 3) // 円弧
                         {
-                            var arcPoints = ArcIntersection(dxfElement, y);
-                            intersections.AddRange(arcPoints);
+                            intersections.AddRange(ArcIntersection(dxfElement, y));
                         }
                     }
 
@@ -158,8 +154,7 @@ namespace NC2T
                     {
                         if (intersections[i].X != intersections[i + 1].X)
                         {
-                            ScanningLdata MakeData = new ScanningLdata(intersections[i].X, y, intersections[i + 1].X, y);
-                            MakeLines.Add(MakeData);
+                            MakeLines.Add(new ScanningLdata(intersections[i].X, y, intersections[i + 1].X, y));
                         }
                         else
                         {
@@ -256,8 +251,7 @@ namespace NC2T
                         }
                         else if (dxfElement.lac == 2 || dxfElement.lac == 3) // 円弧
                         {
-                            var arcPoints = ArcIntersectionWithVerticalLine(dxfElement, x);
-                            intersections.AddRange(arcPoints);
+                            intersections.AddRange(ArcIntersectionWithVerticalLine(dxfElement, x));
                         }
                     }
 
@@ -280,8 +274,7 @@ namespace NC2T
                     {
                         if (intersections[i].Y != intersections[i + 1].Y)
                         {
-                            ScanningLdata MakeData = new ScanningLdata(x, intersections[i].Y, x, intersections[i + 1].Y);
-                            MakeLines.Add(MakeData);
+                            MakeLines.Add(new ScanningLdata(x, intersections[i].Y, x, intersections[i + 1].Y));
                         }
                         else
                         {
@@ -309,8 +302,7 @@ namespace NC2T
                         }
                         else if (dxfElement.lac == 2 || dxfElement.lac == 3) // 円弧
                         {
-                            var arcPoints = ArcIntersectionWithVerticalLine(dxfElement, x);
-                            intersections.AddRange(arcPoints);
+                            intersections.AddRange(ArcIntersectionWithVerticalLine(dxfElement, x));
                         }
                     }
 
@@ -333,8 +325,7 @@ namespace NC2T
                     {
                         if (intersections[i].Y != intersections[i + 1].Y)
                         {
-                            ScanningLdata MakeData = new ScanningLdata(x, intersections[i].Y, x, intersections[i + 1].Y);
-                            MakeLines.Add(MakeData);
+                            MakeLines.Add(new ScanningLdata(x, intersections[i].Y, x, intersections[i + 1].Y));
                         }
                         else
                         {
@@ -412,8 +403,7 @@ namespace NC2T
                     }
                     else if (dxfElement.lac == 2 || dxfElement.lac == 3) // 円弧
                     {
-                        var arcPoints = ArcIntersectionWithVerticalLine(dxfElement, x);
-                        intersections.AddRange(arcPoints);
+                        intersections.AddRange(ArcIntersectionWithVerticalLine(dxfElement, x));
                     }
                 }
 
@@ -437,8 +427,7 @@ namespace NC2T
                     {
                         if (intersections[i].Y != intersections[i + 1].Y)
                         {
-                            ScanningLdata MakeData = new ScanningLdata(x, intersections[i + 1].Y, x, intersections[i].Y);
-                            MakeLines.Add(MakeData);
+                            MakeLines.Add(new ScanningLdata(x, intersections[i + 1].Y, x, intersections[i].Y));
                         }
                         else
                         {
@@ -452,8 +441,7 @@ namespace NC2T
                     {
                         if (intersections[i].Y != intersections[i + 1].Y)
                         {
-                            ScanningLdata MakeData = new ScanningLdata(x, intersections[i].Y, x, intersections[i + 1].Y);
-                            MakeLines.Add(MakeData);
+                            MakeLines.Add(new ScanningLdata(x, intersections[i].Y, x, intersections[i + 1].Y));
                         }
                         else
                         {
@@ -465,9 +453,8 @@ namespace NC2T
 
             return MakeLines;
         }
-        // ★★★ 追加ここまで ★★★
 
-        // ★★★ 追加ここから：DXF→工程座標(G90G15H1...)生成 ★★★
+        // DXF→工程座標(G90G15H1...)生成
         private void DXFDataGcordOut(List<DXFdata> Ldxf)
         {
             // I, J は始点からの相対値（書式 0.0##）
@@ -482,20 +469,19 @@ namespace NC2T
                 else if (Ldxf[i].lac == 2)
                 {
                     gcode += string.Format("G02X{0:0.0##}", Ldxf[i].ex) + string.Format("Y{0:0.0##}", Ldxf[i].ey) +
-                        ((float)(Ldxf[i].cx - Ldxf[i].sx) != 0f ? string.Format("I{0:0.0##}", (float)(Ldxf[i].cx - Ldxf[i].sx)) : "") +
-                        ((float)(Ldxf[i].cy - Ldxf[i].sy) != 0f ? string.Format("J{0:0.0##}", (float)(Ldxf[i].cy - Ldxf[i].sy)) : "") + "\r\n";
+                        ((Ldxf[i].cx - Ldxf[i].sx) != 0f ? string.Format("I{0:0.0##}", Ldxf[i].cx - Ldxf[i].sx) : "") +
+                        ((Ldxf[i].cy - Ldxf[i].sy) != 0f ? string.Format("J{0:0.0##}", Ldxf[i].cy - Ldxf[i].sy) : "") + "\r\n";
                 }
                 else if (Ldxf[i].lac == 3)
                 {
                     gcode += string.Format("G03X{0:0.0##}", Ldxf[i].ex) + string.Format("Y{0:0.0##}", Ldxf[i].ey) +
-                        ((float)(Ldxf[i].cx - Ldxf[i].sx) != 0f ? string.Format("I{0:0.0##}", (float)(Ldxf[i].cx - Ldxf[i].sx)) : "") +
-                        ((float)(Ldxf[i].cy - Ldxf[i].sy) != 0f ? string.Format("J{0:0.0##}", (float)(Ldxf[i].cy - Ldxf[i].sy)) : "") + "\r\n";
+                        ((Ldxf[i].cx - Ldxf[i].sx) != 0f ? string.Format("I{0:0.0##}", Ldxf[i].cx - Ldxf[i].sx) : "") +
+                        ((Ldxf[i].cy - Ldxf[i].sy) != 0f ? string.Format("J{0:0.0##}", Ldxf[i].cy - Ldxf[i].sy) : "") + "\r\n";
                 }
             }
 
             textBox1.Text = ProcessNCProgram(gcode);
         }
-        // ★★★ 追加ここまで ★★★
 
 
         // チェックボックス系
@@ -768,7 +754,7 @@ namespace NC2T
             double df = d - m * (1.25 - xcof) + 0.5f * rootA;//歯底円
             if (checkBoxGA.Checked == false) df = d - m * (1.156999945640564 - xcof) + 0.5f * rootA;//歯底円（14.5度）
 
-            double t0 = 2.0 * pai / (double)n;
+            double t0 = 2.0 * pai / n;
             double toth = 0.00475f * n + 0.5f;
             if (checkBoxGA.Checked == false) toth = 0.001765f * n + 0.5f;
             double hom = t0 * toth / 2.0;
