@@ -29,8 +29,8 @@ namespace NC2T
                     sDXFfileName = openFileDialog1.FileName;
                     sSavefileName = sDXFfileName;
                     this.Text = (Properties.Settings.Default.D_OSP ? "NCくD F (OSP) - " : "NCくD F (FANUC) - ") + Path.GetFileName(sDXFfileName);
-                    dotLen = DXFCheck(sDXFfileName);
-                    if (dotLen != 2)
+                    fileKind = DXFCheck(sDXFfileName);
+                    if (fileKind != 2)
                     {
                         // DXF以外はテキストとして表示
                         using (StreamReader sr = new StreamReader(sDXFfileName, Encoding.GetEncoding(932))) textBox1.Text = sr.ReadToEnd();

@@ -52,8 +52,8 @@ namespace NC2T
                         {
                             this.Text = "NCくD F (FANUC) - " + System.IO.Path.GetFileName(sDXFfileName);
                         }
-                        dotLen = DXFCheck(sDXFfileName);
-                        if (dotLen != 2)
+                        fileKind = DXFCheck(sDXFfileName);
+                        if (fileKind != 2)
                         {
                             // DXF以外はテキストとして表示
                             textBox1.Clear();

@@ -94,7 +94,7 @@ namespace NC2T
 
         #endregion
 
-        public int dotLen = 0;
+        public int fileKind = 0;
         public bool bottan1ON = false;
         private bool preYChecked = false;
         private bool preXChecked = false;
@@ -302,9 +302,9 @@ namespace NC2T
             foreach (string S in Environment.GetCommandLineArgs())
             {
 
-                dotLen = DXFCheck(S);
+                fileKind = DXFCheck(S);
 
-                if (dotLen > 0)
+                if (fileKind > 0)
                 {
                     if (Properties.Settings.Default.D_OSP)
                     {
@@ -315,7 +315,7 @@ namespace NC2T
                         this.Text = "NCくD F" + " (FANUC) - " + Path.GetFileName(S);
                     }
                     上書き保存ToolStripMenuItem.Enabled = false;
-                    if (dotLen == 2)
+                    if (fileKind == 2)
                     {
                         //DXFファイルの場合
                         sDXFfileName = S;
@@ -331,7 +331,7 @@ namespace NC2T
                         else Graphic_OpenTK_DXF();
                     }
 
-                    else if (dotLen == 3)
+                    else if (fileKind == 3)
                     {
                         buttonSTLViwe.Visible = true;
                         checkBoxSTLViwe.Visible = true;

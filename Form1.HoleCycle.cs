@@ -44,8 +44,8 @@ namespace NC2T
                             this.Text = "NCくD F (FANUC) - " + Path.GetFileName(sDXFfileName);
                         }
 
-                        dotLen =  DXFCheck(sDXFfileName);
-                        if (dotLen != 2)
+                        fileKind =  DXFCheck(sDXFfileName);
+                        if (fileKind != 2)
                         {
                             textBox1.Clear();
                             using (StreamReader sr = new StreamReader(sDXFfileName, System.Text.Encoding.GetEncoding("shift_jis")))

@@ -84,8 +84,8 @@ namespace NC2T
                         }
 
                         // ファイルの最初の二行でバージョンを確認する = 2ならOK
-                        dotLen = DXFCheck(sDXFfileName);
-                        if (dotLen != 2) // DXFファイルで無かったら
+                        fileKind = DXFCheck(sDXFfileName);
+                        if (fileKind != 2) // DXFファイルで無かったら
                         {
                             // テキストとして読込み
                             textBox1.Clear();

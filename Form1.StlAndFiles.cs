@@ -373,9 +373,9 @@ namespace NC2T
             }
             button3.Visible = false;
 
-            dotLen = DXFCheck(sSavefileName);
+            fileKind = DXFCheck(sSavefileName);
 
-            if (dotLen == 2)    //dxf
+            if (fileKind == 2)    //dxf
             {
                 // 元dxfデータ
                 sDXFfileName = sSavefileName;
@@ -433,7 +433,7 @@ namespace NC2T
             }
             else
             {
-                if (dotLen == 3)      //STL
+                if (fileKind == 3)      //STL
                 {
                     buttonSTLViwe.Visible=true;
                     checkBoxSTLViwe.Visible = true;
@@ -611,9 +611,9 @@ namespace NC2T
             buttonErase.Visible = false;
             //--------------------------------
 
-            dotLen = DXFCheck(sSavefileName);
+            fileKind = DXFCheck(sSavefileName);
 
-            if (dotLen == 2)    //dxf
+            if (fileKind == 2)    //dxf
             {
                 // 元dxfデータ
                 sDXFfileName = sSavefileName;
@@ -670,7 +670,7 @@ namespace NC2T
                 }
                 else Graphic_OpenTK_DXF();
             }
-            else if( dotLen == 1)   //nc
+            else if( fileKind == 1)   //nc
             {
                 textBox1.Clear();
                 using (StreamReader ifs = new StreamReader(sSavefileName, Encoding.GetEncoding(932)))
@@ -680,7 +680,7 @@ namespace NC2T
                 上書き保存ToolStripMenuItem.Enabled = true;
                 Redraw();
             }
-            else if (dotLen == 3)      //STL
+            else if (fileKind == 3)      //STL
             {
                 buttonSTLViwe.Visible = true;
                 checkBoxSTLViwe.Visible = true;
