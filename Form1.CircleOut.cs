@@ -103,7 +103,7 @@ namespace NC2T
                 Properties.Settings.Default.D_F2tMovX = "0";
                 Properties.Settings.Default.D_F2tMovY = "0";
             }
-            circles = circles3(circles);    // 原点から近い順にたどる
+            circles = SortCirclesByNearest(circles);    // 原点から近い順にたどる
 
             buttonErase.Visible = true;
 

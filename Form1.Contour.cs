@@ -456,8 +456,8 @@ namespace NC2T
                 }
                 else if (radioButtonFr.Checked)
                 {
-                    // 既存の関数 circles3(Startingpoints) を利用して並べ替え
-                    Startingpoints = circles3(Startingpoints);
+                    // 既存の関数 SortCirclesByNearest(Startingpoints) を利用して並べ替え
+                    Startingpoints = SortCirclesByNearest(Startingpoints);
                 }
                 else
                 {

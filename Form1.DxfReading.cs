@@ -227,7 +227,7 @@ namespace NC2T
         }
 
         // 円の並べ替え：原点から一番近い円へ順に進む
-        private List<(float x, float y, float r)> circles3(List<(float x, float y, float r)> src)
+        private List<(float x, float y, float r)> SortCirclesByNearest(List<(float x, float y, float r)> src)
         {
             var rest = new List<(float x, float y, float r)>(src);
             var route = new List<(float x, float y, float r)>();

@@ -214,7 +214,7 @@ namespace NC2T
             if (radioButtonOriH.Checked)
             { circles = circles.OrderBy(c => c.Item1 * c.Item1 + c.Item2 * c.Item2).ToList(); }
             else if (radioButtonFrH.Checked)
-            { circles = circles3(circles); }
+            { circles = SortCirclesByNearest(circles); }
             else
             { circles = circles.OrderBy(c => c.Item3).ToList(); } //円図　
 
